@@ -1,0 +1,8 @@
+namespace Pelrenor.GARVAREN.CADCore
+{
+    public enum AttributeMatchingOptions
+    {
+        All = 0,
+        Any = 1,
+    }
+}

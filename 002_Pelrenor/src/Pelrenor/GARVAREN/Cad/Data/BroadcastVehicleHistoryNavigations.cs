@@ -1,0 +1,9 @@
+namespace Pelrenor.GARVAREN.Cad.Data
+{
+    /// <summary>
+    /// This class declares no members.
+    /// </summary>
+    public class BroadcastVehicleHistoryNavigations
+    {
+    }
+}

@@ -1,0 +1,18 @@
+ using Pelrenor.GARVAREN.CADCore.Entity;
+ using Pelrenor.GARVAREN.CADCore.Entity.ComponentModel;
+
+
+namespace Pelrenor.GARVAREN.Cad.Data
+{
+  public class CommonEventContactNavigations
+  {
+    /// <summary>
+    /// Builds the include path "CommonEvent" from contact records, nesting any further paths given
+    /// for the event.
+    /// </summary>
+    public static ObjectQueryIncludePaths<CommonEventContactData> CommonEvent(params ObjectQueryIncludePaths<CommonEventData>[] additionalNavigationProperties)
+    {
+      return new ObjectQueryIncludePaths<CommonEventContactData>("CommonEvent", additionalNavigationProperties);
+    }
+  }
+}

@@ -1,0 +1,6 @@
+namespace Pelrenor.GARVAREN.Cad.Data
+{
+    public partial class CommonEventSupplement15Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pelrenor.GARVAREN.Cad.Data
+{
+    /// <summary>
+    /// Placeholder with no members.
+    /// </summary>
+    public class FireStationReportNavigations 
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.IO.Compression;
+using Pelrenor.GARVAREN.Cad.Data;
+
+namespace Pelrenor.GARVAREN.Cad.Data
+{
+    public partial class MessageDestinationData
+    {
+    }
+}

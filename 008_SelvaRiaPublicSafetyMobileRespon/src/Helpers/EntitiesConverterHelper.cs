@@ -1,0 +1,181 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using DC = SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities;
+using SC = SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.DataEntities;
+using log4net;
+using C = SelvaRia.PublicSafety.MobileResponder.DataContracts.Common;
+using SelvaRia.PublicSafety.MobileResponder.Configuration;
+
+namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
+{
+    public static class EntitiesConverterHelper
+    {
+        private static readonly ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+        private static double latitudeOffset = 0;
+        private static double longitudeOffset = 0;
+        
+        /// <summary>
+        /// Offsets are read once per process, so a change to the map location offset setting needs
+        /// a restart. With no offset configured both stay 0.
+        /// </summary>
+        static EntitiesConverterHelper()
+        {
+            SMobileResponderSettings mobileResponderSettings = SMobileResponderSection.GetSection();
+            if (mobileResponderSettings.Map.LocationOffset != null)
+            {
+                latitudeOffset = mobileResponderSettings.Map.LocationOffset.Latitude;
+                longitudeOffset = mobileResponderSettings.Map.LocationOffset.Longitude;
+            }
+        }
+
+
+        public static DC.Employee Convert(Pelrenor.GARVAREN.Cad.Data.DefinedEmployeeData unitData)
+        {
+            var unit = new DC.Employee
+            {
+                EmployeeId = unitData.EmployeeId,
+                UserName = unitData.UserName,
+                FirstName = unitData.FirstName,
+                LastName = unitData.LastName,
+                Email = unitData.Email,
+                Agency = unitData.AgencyId
+            };
+            return unit;
+        }
+
+
+        /// <summary>
+        /// The unit status is cast directly, so the numeric values of DC.UnitStatus must match the
+        /// dispatch status codes.
+        /// </summary>
+        public static DC.Unit Convert(SC.ActiveUnitDataExtended unitData)
+        {
+            var unit = new DC.Unit
+            {
+                Agency = unitData.ActiveUnitData.AgencyId,
+                DispatchGroup = unitData.ActiveUnitData.DispatchGroup,
+                AgencyEventId = unitData.ActiveUnitData.AgencyEventId,
+                Status = (DC.UnitStatus)unitData.ActiveUnitData.Status,
+                UnitId = unitData.ActiveUnitData.UnitId
+            };
+
+            return unit;
+        }
+        public static DC.AgencyEvent Convert(SC.AgencyEventDataExtended agencyEventData)
+        {
+            var event2 = new DC.AgencyEvent
+            {
+                EventId = agencyEventData.AgencyEventData.AgencyEventId,
+                Agency = agencyEventData.AgencyEventData.AgencyId,
+                DispatchGroup = agencyEventData.AgencyEventData.DispatchGroup,
+                Type = agencyEventData.AgencyEventData.AgencyEventTypeCodeDesc,
+                SubType = agencyEventData.AgencyEventData.AgencyEventSubtypeCodeDesc,
+                Status = (DC.EventStatus?)agencyEventData.AgencyEventData.StatusCode,
+                Priority = (DC.EventPriority?)agencyEventData.AgencyEventData.Priority
+            };
+
+            // Stored as UTC ticks; a time with Unspecified kind is treated as local by
+            // ToUniversalTime.
+            event2.CreatedTime = agencyEventData.AgencyEventData.CreatedTime.ToUniversalTime().Ticks;
+            // CommonEvent is dereferenced here without a check, so the null test further down
+            // never protects these lines.
+            event2.CallerName = agencyEventData.AgencyEventData.CommonEvent.CallerName;
+            event2.CallerPhone = agencyEventData.AgencyEventData.CommonEvent.CallerPhone;
+            event2.CallerStreetAddress = agencyEventData.AgencyEventData.CommonEvent.CallerStreetAddress;
+            event2.VictimName = agencyEventData.AgencyEventData.VictimName;
+            event2.VictimAge = agencyEventData.AgencyEventData.VictimAge;
+            event2.VictimAgeMonth = agencyEventData.AgencyEventData.VictimAgeMonth;
+            event2.VictimSex = agencyEventData.AgencyEventData.VictimSex;
+            event2.VictimComplaint = agencyEventData.AgencyEventData.VictimComplaint;
+            event2.VictimConduct = agencyEventData.AgencyEventData.VictimConduct;
+            event2.RegulationMedic = agencyEventData.AgencyEventData.RegulationMedic;
+            event2.HospitalToken = agencyEventData.AgencyEventData.HospitalToken;
+            event2.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
+            event2.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
+            event2.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
+            event2.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
+
+            // Hospital and radio lookups are kept apart and each failure is only logged, so one
+            // failed lookup does not stop the event conversion or the other lookup.
+            try
+            {
+                DC.Hospital hospital = MobileInteroperabilityController.Instance.EventsCommands.GetHospitalInfo(event2.EventId);
+                event2.HospitalId = hospital.HospitalId;
+                event2.Hospital = hospital.HospitalDescription;
+                event2.LatLon = hospital.LatLon;
+            }
+            catch (Exception ex)
+            {
+                logger.ErrorFormat("Error during hospital info processing for agency event id {0}: {1}", event2.EventId, ex.Message);
+            }
+
+            try
+            {
+                event2.DispatchedRadio = MobileInteroperabilityController.Instance.EventsCommands.GetOperatorRadio(agencyEventData.AgencyEventData.AgencyEventId);
+            }
+            catch(Exception ex)
+            {
+                logger.ErrorFormat("Error during radio operator info processing for agency event id {0}: {1}", event2.EventId, ex.Message);
+            }
+
+            if (agencyEventData.LocationData != null)
+            {
+                event2.Address = agencyEventData.LocationData.Location;
+                event2.Location = new C.Location
+                {
+                    Latitude = GetDecimalCoordinate(agencyEventData.LocationData.Latitude) - latitudeOffset, 
+                    Longitude = GetDecimalCoordinate(agencyEventData.LocationData.Longitude) - longitudeOffset
+                };
+            }
+
+            if (agencyEventData.AgencyEventData.CommonEvent != null)
+            {
+                // Only non-system comments are kept, oldest first, as plain text.
+                event2.Comments = agencyEventData.AgencyEventData.CommonEvent.CommonEventCommentLines.Where(p => !p.IsSystemComment).
+                                                                                                      OrderBy(p => p.CreatedTime).
+                                                                                                      Select(p => p.CommentText).
+                                                                                                      ToList();
+            }
+
+            event2.IsOpen = agencyEventData.AgencyEventData.IsOpen;
+
+            return event2;
+        }
+
+        /// <summary>
+        /// Converts "D:M:S" to decimal degrees. Example: "-23:30:36" gives -(23 + 30/60 + 36/3600)
+        /// = -23.51. Blank text or a part count other than three gives 0; a non-numeric part
+        /// throws.
+        /// </summary>
+        private static double GetDecimalCoordinate(string dmsCoordinate)
+        {
+            if (string.IsNullOrWhiteSpace(dmsCoordinate))
+            {
+                return 0;
+            }
+
+            string[] coordinateParts = dmsCoordinate.Split(new[] { ":" }, StringSplitOptions.RemoveEmptyEntries);
+
+            if (coordinateParts.Length != 3)
+            {
+                return 0;
+            }
+
+            int degrees = int.Parse(coordinateParts[0]);
+            // The sign is taken from the text rather than the parsed value, because "-0" parses to
+            // 0 and would otherwise lose its sign.
+            int sign = coordinateParts[0].TrimStart().StartsWith("-") ? -1 : 1;
+
+            degrees = Math.Abs(degrees);
+
+            int minuts = int.Parse(coordinateParts[1]);
+            double seconds = double.Parse(coordinateParts[2], CultureInfo.InvariantCulture);
+
+            double decimalCoordinate = sign * (degrees + (minuts / (double)60) + (seconds / (double)3600));
+            return decimalCoordinate;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Pelrenor.GARVAREN.CADCore
+{
+	/// <summary>
+	/// Generic confirmation response.
+	/// </summary>
+	public enum ConfirmationResponse
+	{
+		/// <summary>
+		/// The user has responded 'Yes' to a question posed to them through the interface.
+		/// </summary>
+		Yes,
+		
+		/// <summary>
+		/// The user has responded 'No' to a question posed to them through the interface.
+		/// </summary>
+		No,
+		
+		/// <summary>
+		/// The remote station has not yet been asked the question.
+		/// </summary>
+		HaveNotAsked,
+		
+		/// <summary>
+		/// The user did not care about this response.
+		/// </summary>
+		DoNotCare
+	}
+}

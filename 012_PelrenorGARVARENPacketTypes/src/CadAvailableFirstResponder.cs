@@ -1,0 +1,64 @@
+using System;
+using Pelrenor.GARVAREN.Interop;
+using System.Runtime.Serialization;
+
+namespace Pelrenor.GARVAREN.PacketTypes
+{
+	/// <summary>
+	/// CadAvailableFirstResponder packet
+	/// </summary>
+	[DataContract]
+	public class CadAvailableFirstResponder : NetworkUnitTemplate
+	{
+		/// <summary>
+		/// Only sets the message type. All other header defaults come from NetworkUnitTemplate.
+		/// </summary>
+		public CadAvailableFirstResponder()
+		{
+			this.Header.MessageType = (int)NetworkMessageType.CAD_AV_FST_RSPNDR;
+		}
+
+		/// <summary>
+		/// Copies the header from the packet, then decodes only the first msg_size bytes.
+		/// MatchesPacket should be checked first.
+		/// </summary>
+		internal CadAvailableFirstResponder(NetworkPacket packet)
+		{
+			this.Header.PacketType = (int)packet.Qmsg_type;
+			this.Header.SourceProcessId = (short)(packet.verison / 16);
+			this.Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
+			this.Header.MessageNumber = packet.msg_num;
+			this.Header.AckRequest = packet.ack_request;
+			this.Header.DestinationType = (short)packet.dest_type;
+			this.Header.SourceType = packet.source_type;
+			this.Header.MessageType = (int)packet.msg_type;
+			this.Header.Destination = packet.dest;
+			this.Header.Sender = packet.sender;
+			this.Header.Filter = packet.filter;
+			int offset = 0;
+			byte[] msgArray = new byte[packet.msg_size];
+			System.Array.Copy(packet.msg, 0, msgArray, 0, packet.msg_size);
+
+			this.ReadBytes(msgArray, ref offset);
+		}
+
+		/// <param name="packet">packet with raw data</param>
+		/// <returns>true if packet matches requirements</returns>
+		static new public bool MatchesPacket(NetworkPacket packet)
+		{
+			// Passes only when the template's own checks pass and the message type is
+			// CAD_AV_FST_RSPNDR.
+			return NetworkUnitTemplate.MatchesPacket(packet)
+				&& (packet.msg_type == NetworkMessageType.CAD_AV_FST_RSPNDR);
+		}
+
+		protected override void WriteBytes(byte[] bytes, ref int currentOffset)
+		{
+			base.WriteBytes(bytes, ref currentOffset);
+		}
+		protected override void ReadBytes(byte[] bytes, ref int currentOffset)
+		{
+			base.ReadBytes(bytes, ref currentOffset);
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using Pelrenor.GARVAREN.Interop;
+using System.Runtime.Serialization;
+
+namespace Pelrenor.GARVAREN.PacketTypes
+{
+	/// <summary>
+	/// CadAvailableOnFoot packet
+	/// </summary>
+	[DataContract]
+	public class CadAvailableOnFoot : NetworkUnitTemplate
+	{
+		/// <summary>
+		/// Marks new messages as CAD_AV_ON_FOOT. The rest of the header comes from
+		/// NetworkUnitTemplate.
+		/// </summary>
+		public CadAvailableOnFoot()
+		{
+			this.Header.MessageType = (int)NetworkMessageType.CAD_AV_ON_FOOT;
+		}
+
+		/// <summary>
+		/// Copies the header from the packet, then decodes only the first msg_size bytes.
+		/// MatchesPacket should be checked first.
+		/// </summary>
+		internal CadAvailableOnFoot(NetworkPacket packet)
+		{
+			this.Header.PacketType = (int)packet.Qmsg_type;
+			this.Header.SourceProcessId = (short)(packet.verison / 16);
+			this.Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
+			this.Header.MessageNumber = packet.msg_num;
+			this.Header.AckRequest = packet.ack_request;
+			this.Header.DestinationType = (short)packet.dest_type;
+			this.Header.SourceType = packet.source_type;
+			this.Header.MessageType = (int)packet.msg_type;
+			this.Header.Destination = packet.dest;
+			this.Header.Sender = packet.sender;
+			this.Header.Filter = packet.filter;
+			int offset = 0;
+			byte[] msgArray = new byte[packet.msg_size];
+			System.Array.Copy(packet.msg, 0, msgArray, 0, packet.msg_size);
+
+			this.ReadBytes(msgArray, ref offset);
+		}
+
+		/// <param name="packet">packet with raw data</param>
+		/// <returns>true if packet matches requirements</returns>
+		static new public bool MatchesPacket(NetworkPacket packet)
+		{
+			// Passes only when the template's checks pass and the type is CAD_AV_ON_FOOT.
+			return NetworkUnitTemplate.MatchesPacket(packet)
+				&& (packet.msg_type == NetworkMessageType.CAD_AV_ON_FOOT);
+		}
+
+		protected override void WriteBytes(byte[] bytes, ref int currentOffset)
+		{
+			base.WriteBytes(bytes, ref currentOffset);
+		}
+		protected override void ReadBytes(byte[] bytes, ref int currentOffset)
+		{
+			base.ReadBytes(bytes, ref currentOffset);
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using Pelrenor.GARVAREN.Interop;
+using System.Runtime.Serialization;
+
+namespace Pelrenor.GARVAREN.PacketTypes
+{
+	/// <summary>
+	/// CadAvailableOnMDT packet
+	/// </summary>
+	[DataContract]
+	public class CadAvailableOnMDT : NetworkUnitTemplate
+	{
+		/// <summary>
+		/// Marks new messages as CAD_AV_ON_MDT. The with-event variant uses the same type.
+		/// </summary>
+		public CadAvailableOnMDT()
+		{
+			this.Header.MessageType = (int)NetworkMessageType.CAD_AV_ON_MDT;
+		}
+
+		/// <summary>
+		/// Copies the header from the packet, then decodes only the first msg_size bytes.
+		/// MatchesPacket should be checked first.
+		/// </summary>
+		internal CadAvailableOnMDT(NetworkPacket packet)
+		{
+			this.Header.PacketType = (int)packet.Qmsg_type;
+			this.Header.SourceProcessId = (short)(packet.verison / 16);
+			this.Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
+			this.Header.MessageNumber = packet.msg_num;
+			this.Header.AckRequest = packet.ack_request;
+			this.Header.DestinationType = (short)packet.dest_type;
+			this.Header.SourceType = packet.source_type;
+			this.Header.MessageType = (int)packet.msg_type;
+			this.Header.Destination = packet.dest;
+			this.Header.Sender = packet.sender;
+			this.Header.Filter = packet.filter;
+			int offset = 0;
+			byte[] msgArray = new byte[packet.msg_size];
+			System.Array.Copy(packet.msg, 0, msgArray, 0, packet.msg_size);
+
+			this.ReadBytes(msgArray, ref offset);
+		}
+
+		/// <param name="packet">packet with raw data</param>
+		/// <returns>true if packet matches requirements</returns>
+		static new public bool MatchesPacket(NetworkPacket packet)
+		{
+			// This checks the same message type as CadAvailableOnMDTWithEvent, so a packet can
+			// match both. Which type gets built depends on the order in which the caller tests
+			// them.
+			return NetworkUnitTemplate.MatchesPacket(packet)
+				&& (packet.msg_type == NetworkMessageType.CAD_AV_ON_MDT);
+		}
+
+		protected override void WriteBytes(byte[] bytes, ref int currentOffset)
+		{
+			base.WriteBytes(bytes, ref currentOffset);
+		}
+		protected override void ReadBytes(byte[] bytes, ref int currentOffset)
+		{
+			base.ReadBytes(bytes, ref currentOffset);
+		}
+	}
+}

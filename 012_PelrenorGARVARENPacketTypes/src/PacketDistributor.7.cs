@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Pelrenor.GARVAREN.PacketHandling;
+
+namespace Pelrenor.GARVAREN.PacketTypes
+{
+    public partial class PacketDistributor : IDisposable
+    {
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadDeleteRoadRestrictionPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadDeleteRoadRestrictionReceivedEventArgs> CadDeleteRoadRestrictionReceived
+        {
+            // Each event keeps its own backing field, and every add and remove goes through the
+            // same compare-and-swap helpers, so subscribing and unsubscribing are safe across
+            // threads without a lock. A raiser that copies the field into a local before invoking
+            // sees one consistent list even while handlers change.
+            add { CombineHandler(ref es, value); }
+            remove { RemoveHandler(ref es, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadActivateRoadRestrictionPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadActivateRoadRestrictionReceivedEventArgs> CadActivateRoadRestrictionReceived
+        {
+            // Accessors must pass this event's own field; passing another event's field would
+            // silently move handlers between unrelated notices, since all fields are set only
+            // through these helpers.
+            add { CombineHandler(ref et, value); }
+            remove { RemoveHandler(ref et, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadDeactivateRoadRestrictionPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadDeactivateRoadRestrictionReceivedEventArgs> CadDeactivateRoadRestrictionReceived
+        {
+            add { CombineHandler(ref eu, value); }
+            remove { RemoveHandler(ref eu, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AvlCordPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AvlCordReceivedEventArgs> AvlCordReceived
+        {
+            add { CombineHandler(ref ev, value); }
+            remove { RemoveHandler(ref ev, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AvlAuxDataExPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AvlAuxDataExReceivedEventArgs> AvlAuxDataExReceived
+        {
+            add { CombineHandler(ref ew, value); }
+            remove { RemoveHandler(ref ew, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="PttAuxDataExPacket"/> is received.
+        /// </summary>
+        public event EventHandler<PttAuxDataExReceivedEventArgs> PttAuxDataExReceived
+        {
+            add { CombineHandler(ref ey, value); }
+            remove { RemoveHandler(ref ey, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadMdtsvrDebugCommandPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadMdtsvrDebugCommandReceivedEventArgs> CadMdtsvrDebugCommandReceived
+        {
+            add { CombineHandler(ref ez, value); }
+            remove { RemoveHandler(ref ez, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadMdtsvrLoopCommandPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadMdtsvrLoopCommandReceivedEventArgs> CadMdtsvrLoopCommandReceived
+        {
+            add { CombineHandler(ref fa, value); }
+            remove { RemoveHandler(ref fa, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadMdtsvrDumpCommandPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadMdtsvrDumpCommandReceivedEventArgs> CadMdtsvrDumpCommandReceived
+        {
+            add { CombineHandler(ref fb, value); }
+            remove { RemoveHandler(ref fb, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadMdtsvrGenericReportCommandPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadMdtsvrGenericReportCommandReceivedEventArgs> CadMdtsvrGenericReportCommandReceived
+        {
+            add { CombineHandler(ref fc, value); }
+            remove { RemoveHandler(ref fc, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AvlPollUnitLocationPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AvlPollUnitLocationReceivedEventArgs> AvlPollUnitLocationReceived
+        {
+            add { CombineHandler(ref fd, value); }
+            remove { RemoveHandler(ref fd, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AvlSendGpsTextPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AvlSendGPSTextReceivedEventArgs> AvlSendGPSTextReceived
+        {
+            add { CombineHandler(ref fe, value); }
+            remove { RemoveHandler(ref fe, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AutoDispatchRefreshNotifyPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AutoDispatchRefreshNotifyReceivedEventArgs> AutoDispatchRefreshNotifyReceived
+        {
+            add { CombineHandler(ref ff, value); }
+            remove { RemoveHandler(ref ff, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AutoDispatchUnitEtaPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AutoDispatchUnitEtaReceivedEventArgs> AutoDispatchUnitEtaReceived
+        {
+            add { CombineHandler(ref fg, value); }
+            remove { RemoveHandler(ref fg, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="AutoDispatchPolygonNotifyPacket"/> is received.
+        /// </summary>
+        public event EventHandler<AutoDispatchPolygonNotifyReceivedEventArgs> AutoDispatchPolygonNotifyReceived
+        {
+            add { CombineHandler(ref fh, value); }
+            remove { RemoveHandler(ref fh, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="FspPrintClearRequestedPacket"/> is received.
+        /// </summary>
+        public event EventHandler<FspPrintClearRequestedReceivedEventArgs> FspPrintClearRequestedReceived
+        {
+            add { CombineHandler(ref fi, value); }
+            remove { RemoveHandler(ref fi, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="FspPrintRequestedPacket"/> is received.
+        /// </summary>
+        public event EventHandler<FspPrintRequestedReceivedEventArgs> FspPrintRequestedReceived
+        {
+            add { CombineHandler(ref fj, value); }
+            remove { RemoveHandler(ref fj, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="SupervisorErrorMessagePacket"/> is received.
+        /// </summary>
+        public event EventHandler<SupervisorErrorMessageReceivedEventArgs> SupervisorErrorMessageReceived
+        {
+            add { CombineHandler(ref fk, value); }
+            remove { RemoveHandler(ref fk, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="EsmdTerminalMessagePacket"/> is received.
+        /// </summary>
+        public event EventHandler<EsmdTerminalMessageReceivedEventArgs> EsmdTerminalMessageReceived
+        {
+            add { CombineHandler(ref fl, value); }
+            remove { RemoveHandler(ref fl, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="EsmdBroadcastMessagePacket"/> is received.
+        /// </summary>
+        public event EventHandler<EsmdBroadcastMessageReceivedEventArgs> EsmdBroadcastMessageReceived
+        {
+            add { CombineHandler(ref fm, value); }
+            remove { RemoveHandler(ref fm, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="RefreshStationListPacket"/> is received.
+        /// </summary>
+        public event EventHandler<RefreshStationListReceivedEventArgs> RefreshStationListReceived
+        {
+            add { CombineHandler(ref fn, value); }
+            remove { RemoveHandler(ref fn, value); }
+        }
+        /// <summary>
+        /// Raised when a packet of type <see cref="CadStationListCommandPacket"/> is received.
+        /// </summary>
+        public event EventHandler<CadStationListCommandReceivedEventArgs> CadStationListCommandReceived
+        {
+            add { CombineHandler(ref fo, value); }
+            remove { RemoveHandler(ref fo, value); }
+        }
+
+        /// <summary>
+        /// Atomically adds a handler to the invocation list held in the given field.
+        /// </summary>
+        private static void CombineHandler<T>(ref T field, T value) where T : class
+        {
+            // Lock-free add: read the current list, build a new combined delegate, and publish it
+            // only if the field still holds the list that was read. Delegates are immutable, so a
+            // concurrent add or remove never alters the list being combined here; it only replaces
+            // the field.
+            T current = field;
+            T previous;
+            do
+            {
+                previous = current;
+                // Combine with a null list returns value, so the first subscriber needs no special
+                // case; combining a null value leaves the list unchanged. The casts through object
+                // are needed because the constraint is only class, not Delegate; a T that is not a
+                // delegate type fails here with an invalid cast.
+                T combined = (T)(object)Delegate.Combine((Delegate)(object)previous, (Delegate)(object)value);
+                // CompareExchange returns what the field held at the moment of the attempt. If
+                // another thread swapped the field after the read, that value differs from
+                // previous, nothing is written, and the loop retries against the newer list, so no
+                // concurrent subscription is lost.
+                current = Interlocked.CompareExchange(ref field, combined, previous);
+            } while (current != previous);
+        }
+
+        /// <summary>
+        /// Atomically removes a handler from the invocation list held in the given field.
+        /// </summary>
+        private static void RemoveHandler<T>(ref T field, T value) where T : class
+        {
+            // Same compare-and-swap loop as CombineHandler, so adds and removes on one field can
+            // interleave freely across threads without a lock.
+            T current = field;
+            T previous;
+            do
+            {
+                previous = current;
+                // Remove takes out the last occurrence of value, so a handler subscribed twice
+                // must be unsubscribed twice. Removing a handler that is not present returns the
+                // list unchanged, and removing the only handler returns null, leaving the field
+                // empty as before any subscription.
+                T reduced = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
+                current = Interlocked.CompareExchange(ref field, reduced, previous);
+            } while (current != previous);
+        }
+    }
+}
