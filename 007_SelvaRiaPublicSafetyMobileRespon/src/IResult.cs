@@ -61,6 +61,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts
         InvalidUser,
 
         [Details("UserLoggedOn")]
-        UserLoggedOn
+        UserLoggedOn,
+
+        [Details("InvalidCredential")]
+        InvalidCredential
     }
 }

@@ -2,8 +2,6 @@ using System.Configuration;
 using System.Xml.Serialization;
 
 using SelvaRia.Services.Common.Configuration;
-using SelvaRia.Services.Common.Exceptions;
-using SelvaRia.Services.Common.Xml;
 
 
 namespace SelvaRia.PublicSafety.MobileResponder.Configuration
