@@ -146,7 +146,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
         /// formatType picks the output format only. The input format is carried by
         /// args.LatitudeLongitudeType.
         /// </summary>
-        public LatLongData ConvertUorsToLatLong(UorsData args, LatLongType formatType)
+        public LatLongData ConvertUorsToLatLong(UorsData args, CommandEntities.LatLongType formatType)
         {
             return Channel.ConvertUorsToLatLong(args, formatType);
         }
