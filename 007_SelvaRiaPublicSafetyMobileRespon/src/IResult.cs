@@ -64,6 +64,39 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts
         UserLoggedOn,
 
         [Details("InvalidCredential")]
-        InvalidCredential
+        InvalidCredential,
+
+        [Details("CADException")]
+        CADException,
+
+        [Details("CADGeneralException")]
+        CADGeneralException,
+
+        [Details("EI_INTERNAL_SERVER_ERROR")]
+        EI_INTERNAL_SERVER_ERROR,
+
+        [Details("EmployeeLoggedInAnotherUnit")]
+        EmployeeLoggedInAnotherUnit,
+
+        [Details("ErrorCommandFailed")]
+        ErrorCommandFailed,
+
+        [Details("InvalidLogin")]
+        InvalidLogin,
+
+        [Details("NoRecordsFound")]
+        NoRecordsFound,
+
+        [Details("NotFound")]
+        NotFound,
+
+        [Details("ServiceError")]
+        ServiceError,
+
+        [Details("UnknowError")]
+        UnknowError,
+
+        [Details("UserDoesNotExists")]
+        UserDoesNotExists
     }
 }

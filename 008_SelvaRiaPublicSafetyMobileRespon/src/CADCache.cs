@@ -53,13 +53,13 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 		{
 			string unitId = packet.NetworkUnit.UnitId;
 		    // An acknowledge notice is mapped to the AtHome status.
-		    AddUnitStatusChangeAction(unitId, UnitStatus.AtHome);
+		    AddUnitStatusChangeAction(unitId, UnitStatus.AvailableInQuarters);
 		}
 
 		private void OnUnitArrived(CadUnitOnScene packet)
 		{
 			string unitId = packet.NetworkUnit.UnitId;
-			AddUnitStatusChangeAction(unitId, UnitStatus.Onscene);
+			AddUnitStatusChangeAction(unitId, UnitStatus.Arrive);
 		}
 
 		private void OnUnitTransport (CadUnitTransport packet)
@@ -71,7 +71,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 		private void OnUnitTransportArrived (CadTransportArrive packet)
 		{
 			string unitId = packet.NetworkUnit.UnitId;
-			AddUnitStatusChangeAction(unitId, UnitStatus.TransportArrived);
+			AddUnitStatusChangeAction(unitId, UnitStatus.TransportArrive);
 		}
 
 		private void OnUnitUpdated (CadUpdateUnit packet)
@@ -106,13 +106,13 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 		private void OnUnitInService(CadUnitInservice packet)
 		{
 			string unitId = packet.NetworkUnit.UnitId;
-			AddUnitStatusChangeAction(unitId, UnitStatus.Inservice);
+			AddUnitStatusChangeAction(unitId, UnitStatus.Available);
 		}
 
         private void OnUnitOutService(CadUnitOutService packet)
         {
             string unitId = packet.NetworkUnit.UnitId;
-            AddUnitStatusChangeAction(unitId, UnitStatus.Outservice);
+            AddUnitStatusChangeAction(unitId, UnitStatus.OutOfService);
         }
 
 		private void OnUnitClear(CadUnitClear packet)
@@ -121,7 +121,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 			// The dispatch is cleared before the status is queued, so the unit is left with no
 			// current event and in service.
 			AddDispathEventAction(unitId, null);
-		    AddUnitStatusChangeAction(unitId, UnitStatus.Inservice);
+		    AddUnitStatusChangeAction(unitId, UnitStatus.Available);
 		}
 
 		private void OnUnitDispatched(CadUnitDisp packet)
@@ -149,7 +149,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 			// A preempted unit is treated like a cleared one: it loses its event and goes back in
 			// service.
 			AddDispathEventAction(unitId, null);
-		    AddUnitStatusChangeAction(unitId, UnitStatus.Inservice);
+		    AddUnitStatusChangeAction(unitId, UnitStatus.Available);
 		}
 
 		private void OnIfCadMessageReceived(CadAdminMessageGroup packet)
@@ -240,7 +240,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 			// dispatched to it and set on scene.
 			var unitId2 = packet.NetworkUnit.UnitId;
 			AddDispathEventAction(unitId2, agencyEvent);
-			AddUnitStatusChangeAction(unitId2, UnitStatus.Onscene);
+			AddUnitStatusChangeAction(unitId2, UnitStatus.Arrive);
 		}
 
 

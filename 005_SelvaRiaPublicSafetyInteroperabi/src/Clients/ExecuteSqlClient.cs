@@ -17,7 +17,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             return Channel.ExecuteInsert(intoTable, columnValues);
         }
 
-        public XElement ExecuteSelect(string[] selectColumns, string[] fromTables, string where, string orderBy, string groupBy, string having, bool distinct)
+        public XElement ExecuteSelect(string[] selectColumns, string[] fromTables, string where = null, string orderBy = null, string groupBy = null, string having = null, bool distinct = false)
         {
             return Channel.ExecuteSelect(selectColumns, fromTables, where, orderBy, groupBy, having, distinct);
         }

@@ -41,5 +41,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities
         // They should never be changed.
         ExitHospitalSAMU = 54,
         RedirectingSAMU = 55,
+        // Statuses a unit update packet may carry; 20 to 22 are free in the list above.
+        Staged = 20,
+        AtPatient = 21,
+        Committed = 22,
     }
 }

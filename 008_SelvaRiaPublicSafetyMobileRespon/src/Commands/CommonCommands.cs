@@ -225,7 +225,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                         CoordinateSystemPrimary = coordinateSystemPrimary,
                         Latitude = latitude.ToString(),
                         Longitude = longitude.ToString(),
-                        LatitudeLongitudeType = IFCADPlusPlus.CommandEntities.LatLongType.EightHundredMetersToPrimary,
+                        LatitudeLongitudeType = IFCADPlusPlus.CommandEntities.LatLongType.DecimalDegrees,
                         UnitId = credentials.UnitId
                     };
 
@@ -406,7 +406,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
 
             // SUCCESS is returned even when no destination matched any category, or when every
             // group Id was skipped.
-            return new DataContracts.Result(DataContracts.ResultCode.SUCCESS, null);
+            return new DataContracts.Result(DataContracts.ResultCode.Success, null);
         }
 
         public void SendMessageToCad(Credentials credentials, IFCADPlusPlus.CommandEntities.MessageDataArgs messageData, List<IFCADPlusPlus.CommandEntities.Destination> destinations)

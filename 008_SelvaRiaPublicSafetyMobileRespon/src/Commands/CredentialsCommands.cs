@@ -406,7 +406,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     MobileInteroperabilityController.Instance.UnitsCommands.LogOnUnit(credentials, args);
                     MobileInteroperabilityController.Instance.CADCache.UnitLogon(credentials);
 
-                    return new DataContracts.Result(ResultCode.Ok, "Success");
+                    return new DataContracts.Result(ResultCode.Success, "Success");
                 }
 
                 // Every branch that did not return ends here: the credentials are marked
@@ -415,7 +415,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 credentials.Authenticate(credentials.UserId, unitId);
                 MobileInteroperabilityController.Instance.CADCache.UnitLogon(credentials);
 
-                return new DataContracts.Result(ResultCode.Ok, "Success");
+                return new DataContracts.Result(ResultCode.Success, "Success");
             }
             catch (Exception e)
             {
@@ -490,7 +490,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 
                 MobileInteroperabilityController.Instance.CADCache.UnitLogon(credentials);
 
-                return new DataContracts.Result(ResultCode.Ok, "Success");
+                return new DataContracts.Result(ResultCode.Success, "Success");
             }
             catch (Exception e)
             {
@@ -520,7 +520,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             credentials.Clear();
             MobileInteroperabilityController.Instance.CADCache.UnitLogoff(credentials);
 
-            return new DataContracts.Result(ResultCode.Ok, null);
+            return new DataContracts.Result(ResultCode.Success, null);
         }
 
         public Result ChangePassword(Credentials credentials,string password,string newPassword)
@@ -544,7 +544,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 }
             }
 
-            return new DataContracts.Result(ResultCode.Ok, "Success");
+            return new DataContracts.Result(ResultCode.Success, "Success");
         }
         #endregion Public Methods
     }

@@ -10,8 +10,6 @@ using SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients;
 using SelvaRia.PublicSafety.MobileResponder.Configuration;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities;
-using SelvaRia.PublicSafety.MobileResponder.DataContracts.Messages;
-using SelvaRia.PublicSafety.Util;
 using log4net;
 using Action = SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities.Action;
 

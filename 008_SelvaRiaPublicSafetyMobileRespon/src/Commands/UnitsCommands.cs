@@ -164,7 +164,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     var args = new UnitStatusByIdArgs
                     {
                         UnitId = credentials.UnitId,
-                        Status = (short)UnitStatus.Transporting,
+                        Status = (short)UnitStatus.Transport,
                         Comments = comments
                     };
                     commands.ChangeUnitStatusById(args, userInfo);
@@ -186,7 +186,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     var args = new UnitStatusByIdArgs
                     {
                         UnitId = credentials.UnitId,
-                        Status = (short)UnitStatus.TransportationArrived,
+                        Status = (short)UnitStatus.TransportArrive,
                         Comments = comments
                     };
                     commands.ChangeUnitStatusById(args, userInfo);
@@ -208,7 +208,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     var args = new UnitOutOfServiceArgs
                     {
                         Comments = comments,
-                        PreemptActionCode = UnitPreemptAction.None,
+                        PreemptActionCode = UnitPreemptAction.NoAction,
                         ServiceCode = code,
                         UnitId = credentials.UnitId
                     };
@@ -280,7 +280,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     var args = new UnitStatusByIdArgs
                     {
                         UnitId = credentials.UnitId,
-                        Status = (short)UnitStatus.RedirectedPending,
+                        Status = (short)UnitStatus.RedirectingSAMU,
                         Comments = comments
                     };
                     commands.ChangeUnitStatusById(args, userInfo);
@@ -302,7 +302,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     var args = new UnitStatusByIdArgs
                     {
                         UnitId = credentials.UnitId,
-                        Status = (short)UnitStatus.ArrivedTransport,
+                        Status = (short)UnitStatus.TransArrive2,
                         Comments = comments
                     };
                     commands.ChangeUnitStatusById(args, userInfo);
