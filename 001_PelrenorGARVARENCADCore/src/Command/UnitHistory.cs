@@ -356,7 +356,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 if (pendingUnitRow == null)
                 {
                     throw new ArgumentException(
-                        String.Format(Pelrenor.GARVAREN.CADCore.Command.CoreMessage.CMAP_E_UNITNOTFND,
+                        String.Format(Pelrenor.GARVAREN.CADCore.CoreMessage.CMAP_E_UNITNOTFND,
                             unitId), "unitId");
                 }
 

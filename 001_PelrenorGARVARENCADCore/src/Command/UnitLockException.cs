@@ -22,7 +22,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         /// </summary>
         /// <param name="activeUnit">activeUnit the unit is locked to</param>
         public UnitLockException(IActiveUnitData activeUnit)
-            : base(string.Format(Pelrenor.GARVAREN.CADCore.Command.CoreMessage.UnitLocked, activeUnit.UnitId, activeUnit.LockingTerminal))
+            : base(string.Format(Pelrenor.GARVAREN.CADCore.CoreMessage.UnitLocked, activeUnit.UnitId, activeUnit.LockingTerminal))
         {
             // The message names the unit and the terminal holding its lock. activeUnit must not be
             // null, since it is read while building the message, before this body runs.
@@ -36,7 +36,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         /// <param name="activeUnit">activeUnit the unit is locked to</param>
         /// <param name="ex">The ex.</param>
         public UnitLockException(IActiveUnitData activeUnit, Exception ex)
-            : base(string.Format(Pelrenor.GARVAREN.CADCore.Command.CoreMessage.UnitLocked, activeUnit.UnitId, activeUnit.LockingTerminal), ex)
+            : base(string.Format(Pelrenor.GARVAREN.CADCore.CoreMessage.UnitLocked, activeUnit.UnitId, activeUnit.LockingTerminal), ex)
         {
             // The inner exception is logged at WARN before the formatted lock message.
             LogMessage.Write(LogLevel.WARN,
