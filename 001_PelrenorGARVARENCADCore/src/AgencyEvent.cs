@@ -12,7 +12,6 @@ using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.Linq;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.Provider;
 using Pelrenor.GARVAREN.Utility;
 using Pelrenor.GARVAREN.CADCore.Utility;
 using Pelrenor.GARVAREN.CADCore.Command;

@@ -7,7 +7,6 @@ using System.Data.Objects;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using Pelrenor.GARVAREN.Utility;
 using System;
-using Pelrenor.GARVAREN.CADCore.Provider;
 using Pelrenor.GARVAREN.Linq;
 using System.Linq.Expressions;
 using Pelrenor.GARVAREN.CADCore.Command;

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Data.Entity;
 using System.Collections.Generic;
 using Pelrenor.GARVAREN.Cad.Data;
-using System.Data.Entity.Infrastructure;
 using Entity = Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.Linq;
-using Pelrenor.GARVAREN.Common;
 
 namespace Pelrenor.GARVAREN.CADCore
 {

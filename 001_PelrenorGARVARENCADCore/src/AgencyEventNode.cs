@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.Cad.Rule;
-using Pelrenor.GARVAREN.Cad.Client.Data;
 using Pelrenor.GARVAREN.CADCore.Utility;
 
 namespace Pelrenor.GARVAREN.CADCore

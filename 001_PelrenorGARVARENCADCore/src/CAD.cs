@@ -8,7 +8,6 @@ namespace Pelrenor.GARVAREN.CADCore
     using Pelrenor.GARVAREN.Cad.Data;
     using Pelrenor.GARVAREN.CADCore.Command;
     using Pelrenor.GARVAREN.DB;
-    using Pelrenor.GARVAREN.Exceptions;
     using Pelrenor.GARVAREN.Utility;
 
     /// <summary>

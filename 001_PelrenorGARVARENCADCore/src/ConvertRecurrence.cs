@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Pelrenor.GARVAREN.Cad.Common;
 using Pelrenor.GARVAREN.Utility;
 
 namespace Pelrenor.GARVAREN.CADCore

@@ -1,6 +1,4 @@
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADSystem;
-using Pelrenor.GARVAREN.CADSystem.AssignedDispatchGroups;
 using Pelrenor.GARVAREN.Linq;
 using System.Linq;
 using System.Linq.Expressions;

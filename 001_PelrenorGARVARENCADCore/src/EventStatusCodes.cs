@@ -4,7 +4,6 @@ using System.Linq;
 
 using Pelrenor.GARVAREN.Utility;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADCore.Properties;
 
 namespace Pelrenor.GARVAREN.CADCore
 {

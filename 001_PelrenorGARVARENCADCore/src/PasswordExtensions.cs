@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Pelrenor.GARVAREN.SystemSecurity;
 using Pelrenor.GARVAREN.Cad.Data;
 using System.Data.Entity.Design.PluralizationServices;
 using System.Data.Objects;

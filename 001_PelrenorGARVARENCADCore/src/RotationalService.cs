@@ -5,7 +5,6 @@ using System.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Command;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Query;
 using Pelrenor.GARVAREN.Linq;
 using Pelrenor.GARVAREN.Map;
 

@@ -3,19 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Objects;
-using Pelrenor.GARVAREN.Config;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.CADCore.Command;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Extensions;
-using Pelrenor.GARVAREN.CADCore.Systems;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.Linq;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.Map;
-using Pelrenor.GARVAREN.Module.Parameter;
-using Pelrenor.GARVAREN.Shared.Module.Interface;
-using Pelrenor.GARVAREN.Utilities;
 
 namespace Pelrenor.GARVAREN.CADCore 
 {

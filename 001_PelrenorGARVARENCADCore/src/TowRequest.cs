@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Command;
-using Pelrenor.GARVAREN.CADCore.Properties;
 using Pelrenor.GARVAREN.CADCore.Utility;
 using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.Logging;

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.CADCore.Infrastructure;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADCore.CommandExecution;
 
 namespace Pelrenor.GARVAREN.CADCore
 {

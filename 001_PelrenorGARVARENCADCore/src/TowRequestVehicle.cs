@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Diagram;
-using Pelrenor.GARVAREN.Common;
 using Pelrenor.GARVAREN.Logging;
 using System.Linq;
 using System.Data;

@@ -3,7 +3,6 @@ namespace Pelrenor.GARVAREN.CADCore.Command
     using System;
     using System.Collections.Generic;
     using Pelrenor.GARVAREN.Cad.Data;
-    using Pelrenor.GARVAREN.CadEntities;
     using Pelrenor.GARVAREN.CADCore.Entity;
     using Pelrenor.GARVAREN.CADCore.Packet;
     using Pelrenor.GARVAREN.CADCore.Utility;

@@ -1,5 +1,4 @@
 using System;
-using Pelrenor.GARVAREN.CADBase.Exceptions;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.Utility;
 using System.Runtime.Serialization;

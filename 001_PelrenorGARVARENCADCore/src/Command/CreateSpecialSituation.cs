@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.Cad.Data.Enums;
 using Pelrenor.GARVAREN.Linq;
 
 namespace Pelrenor.GARVAREN.CADCore.Command

@@ -1,6 +1,5 @@
 using System;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.Utility.Data;
 
 namespace Pelrenor.GARVAREN.CADCore.Command
 {

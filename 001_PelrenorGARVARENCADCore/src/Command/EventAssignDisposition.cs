@@ -4,14 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADCore.Resources;
 using Pelrenor.GARVAREN.DB;
 using Pelrenor.GARVAREN.DB.Configurability;
 using Pelrenor.GARVAREN.Logging;
-using Pelrenor.GARVAREN.CadCommon;
 using Pelrenor.GARVAREN.CADCore.Utility;
-using BaseCommands = Pelrenor.GARVAREN.CADBase.ExecuteCommand.Commands;
-using PacketTypes = Pelrenor.GARVAREN.CADBase.ExecuteCommand.PacketTypes;
 #endregion
 
 namespace Pelrenor.GARVAREN.CADCore.Command

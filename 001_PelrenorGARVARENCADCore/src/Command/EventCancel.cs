@@ -2,15 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADBase;
-using Pelrenor.GARVAREN.CadEntities;
-using Pelrenor.GARVAREN.CADBase.Temporary;
-using Pelrenor.GARVAREN.CADCore.Database;
 using Pelrenor.GARVAREN.CADCore.Packet;
-using Pelrenor.GARVAREN.CADCore.Timer;
-using Pelrenor.GARVAREN.CADCore.Parameter;
-using Pelrenor.GARVAREN.CADCore.Utilities;
-using Pelrenor.GARVAREN.DataAccess.CAD;
 using Pelrenor.GARVAREN.PacketTypes;
 
 namespace Pelrenor.GARVAREN.CADCore.Command

@@ -1,7 +1,5 @@
 using System;
-using Pelrenor.GARVAREN.CADBase.Route;
 using Pelrenor.GARVAREN.Utility;
-using Pelrenor.GARVAREN.CADBase;
 using Pelrenor.GARVAREN.PacketTypes;
 
 namespace Pelrenor.GARVAREN.CADCore.Command

@@ -1,7 +1,6 @@
 namespace Pelrenor.GARVAREN.CADCore.Command
 {
     using Pelrenor.GARVAREN.Cad.Data;
-    using Pelrenor.GARVAREN.Common.Entities;
     using Pelrenor.GARVAREN.Utility;
     using System;
     using System.Data;

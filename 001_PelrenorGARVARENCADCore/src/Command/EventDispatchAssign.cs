@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Pelrenor.GARVAREN.CADCore.Events;
-using Pelrenor.GARVAREN.CADCore.IncidentManagement;
 
 namespace Pelrenor.GARVAREN.CADCore.Command
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADCore.Events;
-using Pelrenor.GARVAREN.CADCore.IncidentManagement;
 using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GARVAREN.SystemsManager.DataAccess.Server.EF;
 using Pelrenor.GARVAREN.Utility;
 
 namespace Pelrenor.GARVAREN.CADCore.Command

@@ -1,6 +1,5 @@
 using Pelrenor.GARVAREN.PacketTypes;
 using Pelrenor.GARVAREN.CADCore.Packet;
-using Pelrenor.GARVAREN.CADCore.IncidentManagement;
 using Pelrenor.GARVAREN.Interop;
 
 namespace Pelrenor.GARVAREN.CADCore.Command

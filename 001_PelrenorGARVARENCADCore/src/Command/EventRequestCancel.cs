@@ -1,10 +1,8 @@
 using System;
-using Pelrenor.GARVAREN.CADCore.IncidentManagement;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.PacketTypes;
 using Pelrenor.GARVAREN.Utility;
 using Pelrenor.GARVAREN.Logging;
-using Pelrenor.GARVAREN.CADCore.Events;
 
 
 namespace Pelrenor.GARVAREN.CADCore.Command

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GARVAREN.CADCore.Events;
-using Pelrenor.GARVAREN.CADCore.IncidentManagement;
 using Pelrenor.GARVAREN.Interop;
 using System.Linq;
 using NetworkEventTemplate = Pelrenor.GARVAREN.PacketTypes.NetworkEventTemplate;

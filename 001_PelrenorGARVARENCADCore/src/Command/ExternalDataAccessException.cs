@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.Utility;
-using Pelrenor.GARVAREN.Runtime;
 using System.Data.Objects.DataClasses;
 using System.Data.Objects;
-using Pelrenor.GARVAREN.Utility.Metrics;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Entity;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.Common;
 
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.Utility.Data;
 
 namespace Pelrenor.GARVAREN.CADCore.Command
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GARVAREN.Enum;
 using Pelrenor.GARVAREN.Linq;
 using System.Data.Objects;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GARVAREN.Enum;
 using Pelrenor.GARVAREN.Linq;
 using System.Data.Objects.DataClasses;
 using System.Data.Objects;

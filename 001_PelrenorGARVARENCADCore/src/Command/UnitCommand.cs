@@ -4,7 +4,6 @@ using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.CADCore.Command;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Messages;
 using Pelrenor.GARVAREN.CADCore.Packet;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.PacketTypes;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Pelrenor.GTS.ClientFramework;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Entity;
 

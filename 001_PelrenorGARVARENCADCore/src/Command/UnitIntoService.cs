@@ -1,6 +1,5 @@
 using System;
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GTS.ClientFramework;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using Pelrenor.GARVAREN.CADCore.Packet;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
-using Pelrenor.GARVAREN.CADCore.Helpers;
 using Pelrenor.GARVAREN.CADCore.Packet;
 using Pelrenor.GARVAREN.PacketTypes;
 

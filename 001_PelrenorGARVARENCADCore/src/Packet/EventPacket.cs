@@ -3,7 +3,6 @@ using System.Text;
 using Pelrenor.GARVAREN.PacketTypes;
 using Pelrenor.GARVAREN.CADCore.Utility;
 using Pelrenor.GARVAREN.Utility;
-using Pelrenor.GARVAREN.Diagnostics;
 
 
 namespace Pelrenor.GARVAREN.CADCore.Packet

@@ -1,7 +1,6 @@
 using Pelrenor.GARVAREN.PacketTypes;
 using Pelrenor.GARVAREN.CADCore.Utility;
 using Pelrenor.GARVAREN.Utility;
-using Pelrenor.GARVAREN.Diagnostics;
 
 
 namespace Pelrenor.GARVAREN.CADCore.Packet

@@ -1,9 +1,5 @@
 using System;
 using Logging = Pelrenor.GARVAREN.Logging;
-using Pelrenor.GARVAREN.Provider;
-using Pelrenor.GARVAREN.Util;
-using Pelrenor.GARVAREN.Common;
-using Pelrenor.GARVAREN.MapRender;
 using Pelrenor.GARVAREN.PacketTypes;
 
 namespace Pelrenor.GARVAREN.CADCore.Packet
