@@ -11,6 +11,11 @@ namespace Pelrenor.GARVAREN.PacketTypes {
 	/// </summary>
 	[DataContract]
 	public class CadStationEmployeeTemplate : ListenerMessage {
+		/// <summary>
+		/// Station employee status codes, named by their code number.
+		/// </summary>
+		public enum StationEmployeeStatus { T19 = 19, T20 = 20, T21 = 21, T22 = 22 }
+
 		private AgencyDispatchGroupFilter _filter;
 		private string _Station;
 		private int _EmployeeId;

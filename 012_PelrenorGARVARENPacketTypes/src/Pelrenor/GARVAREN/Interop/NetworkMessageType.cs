@@ -206,6 +206,7 @@ namespace Pelrenor.GARVAREN.Interop
         CAD_FIELD_EVENT_CT = 165,
         CAD_EMG_FIELD_EVENT_CT = 166,
         CAD_EVENT_PENDING = 167,
+        EventPending = CAD_EVENT_PENDING,
         CAD_EVENT_DISP_CT = 168,
         MDT_LOCK_ALL_UNITS_DISP = 169,
         CAD_CLEAR_ASSIGNED_UNIT_CT = 170,     // CAD -> MDT
