@@ -206,6 +206,7 @@ namespace Pelrenor.GARVAREN.Interop
         CAD_FIELD_EVENT_CT = 165,
         CAD_EMG_FIELD_EVENT_CT = 166,
         CAD_EVENT_PENDING = 167,
+        EventPending = CAD_EVENT_PENDING,
         CAD_EVENT_DISP_CT = 168,
         MDT_LOCK_ALL_UNITS_DISP = 169,
         CAD_CLEAR_ASSIGNED_UNIT_CT = 170,     // CAD -> MDT
@@ -483,6 +484,7 @@ namespace Pelrenor.GARVAREN.Interop
         CAD_TOWREQUEST_UPDATE_WITH_STATUSCHANGE = 434,
         CAD_LASTDISPATCHER_LOGOUT = 435,              // CAD -> CAD (Redundant) - due to last disp on Active logging off will sync Standby
         CAD_REFRESH_CONFIGURATION_FILES = 436,        // CAD -> MDT
+        TDD_CAD_TIMER_CREATED = 437,                  // Service timer created (ServiceTimerCreated)
 
         CAD_STATION_EMPLOYEE_LOGON = 438,
         CAD_STATION_EMPLOYEE_UPDATE = 439,
