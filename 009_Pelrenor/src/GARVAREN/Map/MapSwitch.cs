@@ -77,7 +77,7 @@ namespace Pelrenor.GARVAREN.Map
         private MapSwitch()
         {
             // load default connection string
-            using (IPSConnection connection = new IPSConnection())
+            using (GARVARENConnection connection = new GARVARENConnection())
             {
                 _dbDefaultString = connection.ConnectionString;
             }

@@ -5,9 +5,6 @@ using System.Text;
 using System.Reflection;
 using System.Resources;
 
-using Pelrenor.Utility;
-using GARVARENProvider;
-using Pelrenor.GARVAREN.Form;
 using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.DB;
 

@@ -12,8 +12,6 @@ using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.Utility;
 
-using PacketTypes;
-using IPSProvider;
 
 namespace Pelrenor.GARVAREN.Utility
 {
@@ -341,11 +339,11 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 		/// Only the statements with a value table (insert/update) have a DataTable here; for a
 		/// select or delete it is null.
 		/// </summary>
-		public DataTable FillSchema(IPSConnection connection)
+		public DataTable FillSchema(GARVARENConnection connection)
 		{
-			using (IPSCommand cmd = new IPSCommand())
+			using (GARVARENCommand cmd = new GARVARENCommand())
 			{
-				using (IPSDataAdapter adapter = new IPSDataAdapter(cmd))
+				using (GARVARENDataAdapter adapter = new GARVARENDataAdapter(cmd))
 				{
 					adapter.SelectCommand.Connection = connection;
 					// The select text comes from _columns and _fromClause, so the schema read
