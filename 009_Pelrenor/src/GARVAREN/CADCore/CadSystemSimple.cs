@@ -7,7 +7,6 @@ using System.Linq;
 using Pelrenor.GARVAREN.Map;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using Pelrenor.GARVAREN.CADCore.Utility;
-using Pelrenor.GARVAREN.Listener;
 using Pelrenor.GARVAREN.Utility;
 using Interop = Pelrenor.GARVAREN.Interop;
 

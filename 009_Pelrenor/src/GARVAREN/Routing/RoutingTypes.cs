@@ -9,6 +9,7 @@ namespace Pelrenor.GARVAREN.Routing
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Pelrenor.GARVAREN.Routing")]
     public enum RoutingCriteria
     {
+        [EnumMember] MinCost,
         [EnumMember] MinNodes,
         [EnumMember] MinTime,
         [EnumMember] MinDistance,

@@ -92,7 +92,7 @@ namespace Pelrenor.GARVAREN.Utility
         {
             // A connection-string context active on the calling scope takes precedence over the
             // configured string.
-            get { return (Cad.Data.DbConnectionStringContext.Current) != null ? Cad.Data.DbConnectionStringContext.Current.AlternateConnectionString : CADBase._dbConnectionString; }
+            get { return (Pelrenor.Cad.Data.DbConnectionStringContext.Current) != null ? Pelrenor.Cad.Data.DbConnectionStringContext.Current.AlternateConnectionString : CADBase._dbConnectionString; }
         }
 
         private static string _dbConnectionString;

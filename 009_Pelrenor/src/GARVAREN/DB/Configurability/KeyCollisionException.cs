@@ -7,7 +7,7 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 	/// <summary>
 	/// An exception that is thrown when the Configurator server identifies a key collision when returning a result set generated from a query or set of queries.
 	/// </summary>
-	[s.Serializable]
+	[System.Serializable]
 	public class KeyCollisionException : System.Exception
     {
 		private static ClassDetails _classDetails = new ClassDetails(typeof(KeyCollisionException));
