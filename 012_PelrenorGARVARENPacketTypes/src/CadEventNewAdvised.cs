@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.Interop;
-using IPSLogging;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

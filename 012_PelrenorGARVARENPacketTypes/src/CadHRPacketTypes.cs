@@ -1,9 +1,7 @@
 using System;
 
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GARVAREN.Util;
 
-using IPSLogging;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.Interop;
-using IPSLogging;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

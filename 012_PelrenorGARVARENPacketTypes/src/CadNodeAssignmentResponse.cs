@@ -4,7 +4,6 @@ using System.Text;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.Interop;
-using IPSLogging;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.Interop;
-using IPSLogging;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

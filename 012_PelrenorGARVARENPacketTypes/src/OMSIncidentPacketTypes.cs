@@ -1,7 +1,6 @@
 using System;
 
 using Pelrenor.GARVAREN.PacketTypes;
-using Pelrenor.GARVAREN.Util;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

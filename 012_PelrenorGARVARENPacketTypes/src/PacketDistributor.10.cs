@@ -412,8 +412,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadCommonEventChangeWithSuppInfoReceived(CadCommonEventChangeWithSuppInfoReceivedEventArgs args)
         {
             #region CadCommonEventChangeWithSuppInfo implementation - called from OnCadCommonEventChangeWithSuppInfoReceived
-            if (this.CadCommonEventChangeWithSuppInfoReceived != null)
-                this.CadCommonEventChangeWithSuppInfoReceived(this, args);
+            if (this._cadCommonEventChangeWithSuppInfoReceived != null)
+                this._cadCommonEventChangeWithSuppInfoReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -421,8 +421,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadContactUnitReceived(CadContactUnitReceivedEventArgs args)
         {
             #region CadContactUnit implementation - called from OnCadContactUnitReceived
-            if (this.CadContactUnitReceived != null)
-                this.CadContactUnitReceived(this, args);
+            if (this._cadContactUnitReceived != null)
+                this._cadContactUnitReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -430,8 +430,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadContactUnitWithEventReceived(CadContactUnitWithEventReceivedEventArgs args)
         {
             #region CadContactUnitWithEvent implementation - called from OnCadContactUnitWithEventReceived
-            if (this.CadContactUnitWithEventReceived != null)
-                this.CadContactUnitWithEventReceived(this, args);
+            if (this._cadContactUnitWithEventReceived != null)
+                this._cadContactUnitWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -439,8 +439,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadCoverUnitReceived(CadCoverUnitReceivedEventArgs args)
         {
             #region CadCoverUnit implementation - called from OnCadCoverUnitReceived
-            if (this.CadCoverUnitReceived != null)
-                this.CadCoverUnitReceived(this, args);
+            if (this._cadCoverUnitReceived != null)
+                this._cadCoverUnitReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -452,8 +452,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableFirstResponderReceived(CadDefAvailableFirstResponderReceivedEventArgs args)
         {
             #region CadDefAvailableFirstResponder implementation - called from OnCadDefAvailableFirstResponderReceived
-            if (this.CadDefAvailableFirstResponderReceived != null)
-                this.CadDefAvailableFirstResponderReceived(this, args);
+            if (this._cadDefAvailableFirstResponderReceived != null)
+                this._cadDefAvailableFirstResponderReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -461,8 +461,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableFirstResponderWithEventReceived(CadDefAvailableFirstResponderWithEventReceivedEventArgs args)
         {
             #region CadDefAvailableFirstResponderWithEvent implementation - called from OnCadDefAvailableFirstResponderWithEventReceived
-            if (this.CadDefAvailableFirstResponderWithEventReceived != null)
-                this.CadDefAvailableFirstResponderWithEventReceived(this, args);
+            if (this._cadDefAvailableFirstResponderWithEventReceived != null)
+                this._cadDefAvailableFirstResponderWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -470,8 +470,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableEmergencyOnlyReceived(CadDefAvailableEmergencyOnlyReceivedEventArgs args)
         {
             #region CadDefAvailableEmergencyOnly implementation - called from OnCadDefAvailableEmergencyOnlyReceived
-            if (this.CadDefAvailableEmergencyOnlyReceived != null)
-                this.CadDefAvailableEmergencyOnlyReceived(this, args);
+            if (this._cadDefAvailableEmergencyOnlyReceived != null)
+                this._cadDefAvailableEmergencyOnlyReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -479,8 +479,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableEmergencyOnlyWithEventReceived(CadDefAvailableEmergencyOnlyWithEventReceivedEventArgs args)
         {
             #region CadDefAvailableEmergencyOnlyWithEvent implementation - called from OnCadDefAvailableEmergencyOnlyWithEventReceived
-            if (this.CadDefAvailableEmergencyOnlyWithEventReceived != null)
-                this.CadDefAvailableEmergencyOnlyWithEventReceived(this, args);
+            if (this._cadDefAvailableEmergencyOnlyWithEventReceived != null)
+                this._cadDefAvailableEmergencyOnlyWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -488,8 +488,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableInQuartersReceived(CadDefAvailableInQuartersReceivedEventArgs args)
         {
             #region CadDefAvailableInQuarters implementation - called from OnCadDefAvailableInQuartersReceived
-            if (this.CadDefAvailableInQuartersReceived != null)
-                this.CadDefAvailableInQuartersReceived(this, args);
+            if (this._cadDefAvailableInQuartersReceived != null)
+                this._cadDefAvailableInQuartersReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -497,8 +497,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableInQuartersWithEventReceived(CadDefAvailableInQuartersWithEventReceivedEventArgs args)
         {
             #region CadDefAvailableInQuartersWithEvent implementation - called from OnCadDefAvailableInQuartersWithEventReceived
-            if (this.CadDefAvailableInQuartersWithEventReceived != null)
-                this.CadDefAvailableInQuartersWithEventReceived(this, args);
+            if (this._cadDefAvailableInQuartersWithEventReceived != null)
+                this._cadDefAvailableInQuartersWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -506,8 +506,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableOnFootReceived(CadDefAvailableOnFootReceivedEventArgs args)
         {
             #region CadDefAvailableOnFoot implementation - called from OnCadDefAvailableOnFootReceived
-            if (this.CadDefAvailableOnFootReceived != null)
-                this.CadDefAvailableOnFootReceived(this, args);
+            if (this._cadDefAvailableOnFootReceived != null)
+                this._cadDefAvailableOnFootReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -515,8 +515,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableOnFootWithEventReceived(CadDefAvailableOnFootWithEventReceivedEventArgs args)
         {
             #region CadDefAvailableOnFootWithEvent implementation - called from OnCadDefAvailableOnFootWithEventReceived
-            if (this.CadDefAvailableOnFootWithEventReceived != null)
-                this.CadDefAvailableOnFootWithEventReceived(this, args);
+            if (this._cadDefAvailableOnFootWithEventReceived != null)
+                this._cadDefAvailableOnFootWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -524,8 +524,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableOnPagerReceived(CadDefAvailableOnPagerReceivedEventArgs args)
         {
             #region CadDefAvailableOnPager implementation - called from OnCadDefAvailableOnPagerReceived
-            if (this.CadDefAvailableOnPagerReceived != null)
-                this.CadDefAvailableOnPagerReceived(this, args);
+            if (this._cadDefAvailableOnPagerReceived != null)
+                this._cadDefAvailableOnPagerReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -533,8 +533,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableOnPagerWithEventReceived(CadDefAvailableOnPagerWithEventReceivedEventArgs args)
         {
             #region CadDefAvailableOnPagerWithEvent implementation - called from OnCadDefAvailableOnPagerWithEventReceived
-            if (this.CadDefAvailableOnPagerWithEventReceived != null)
-                this.CadDefAvailableOnPagerWithEventReceived(this, args);
+            if (this._cadDefAvailableOnPagerWithEventReceived != null)
+                this._cadDefAvailableOnPagerWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -542,8 +542,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableOnRadioReceived(CadDefAvailableOnRadioReceivedEventArgs args)
         {
             #region CadDefAvailableOnRadio implementation - called from OnCadDefAvailableOnRadioReceived
-            if (this.CadDefAvailableOnRadioReceived != null)
-                this.CadDefAvailableOnRadioReceived(this, args);
+            if (this._cadDefAvailableOnRadioReceived != null)
+                this._cadDefAvailableOnRadioReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -551,8 +551,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDefAvailableOnRadioWithEventReceived(CadDefAvailableOnRadioWithEventReceivedEventArgs args)
         {
             #region CadDefAvailableOnRadioWithEvent implementation - called from OnCadDefAvailableOnRadioWithEventReceived
-            if (this.CadDefAvailableOnRadioWithEventReceived != null)
-                this.CadDefAvailableOnRadioWithEventReceived(this, args);
+            if (this._cadDefAvailableOnRadioWithEventReceived != null)
+                this._cadDefAvailableOnRadioWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -560,8 +560,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDeleteDispatchWarningReceived(CadDeleteDispatchWarningReceivedEventArgs args)
         {
             #region CadDeleteDispatchWarning implementation - called from OnCadDeleteDispatchWarningReceived
-            if (this.CadDeleteDispatchWarningReceived != null)
-                this.CadDeleteDispatchWarningReceived(this, args);
+            if (this._cadDeleteDispatchWarningReceived != null)
+                this._cadDeleteDispatchWarningReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -569,8 +569,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDeleteDispatchWarningWithEventReceived(CadDeleteDispatchWarningWithEventReceivedEventArgs args)
         {
             #region CadDeleteDispatchWarningWithEvent implementation - called from OnCadDeleteDispatchWarningWithEventReceived
-            if (this.CadDeleteDispatchWarningWithEventReceived != null)
-                this.CadDeleteDispatchWarningWithEventReceived(this, args);
+            if (this._cadDeleteDispatchWarningWithEventReceived != null)
+                this._cadDeleteDispatchWarningWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -582,8 +582,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDispatchAssignedStatusChangeReceived(CadDispatchAssignedStatusChangeReceivedEventArgs args)
         {
             #region CadDispatchAssignedStatusChange implementation - called from OnCadDispatchAssignedStatusChangeReceived
-            if (this.CadDispatchAssignedStatusChangeReceived != null)
-                this.CadDispatchAssignedStatusChangeReceived(this, args);
+            if (this._cadDispatchAssignedStatusChangeReceived != null)
+                this._cadDispatchAssignedStatusChangeReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -591,8 +591,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadDispatchAssignedOrderReceived(CadDispatchAssignedOrderReceivedEventArgs args)
         {
             #region CadDispatchAssignedOrder implementation - called from OnCadDispatchAssignedOrderReceived
-            if (this.CadDispatchAssignedOrderReceived != null)
-                this.CadDispatchAssignedOrderReceived(this, args);
+            if (this._cadDispatchAssignedOrderReceived != null)
+                this._cadDispatchAssignedOrderReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -605,8 +605,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEmergencyEventReceived(CadEmergencyEventReceivedEventArgs args)
         {
             #region CadEmergencyEvent implementation - called from OnCadEmergencyEventReceived
-            if (this.CadEmergencyEventReceived != null)
-                this.CadEmergencyEventReceived(this, args);
+            if (this._cadEmergencyEventReceived != null)
+                this._cadEmergencyEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -614,8 +614,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEmergencyEventUpdateReceived(CadEmergencyEventUpdateReceivedEventArgs args)
         {
             #region CadEmergencyEventUpdate implementation - called from OnCadEmergencyEventUpdateReceived
-            if (this.CadEmergencyEventUpdateReceived != null)
-                this.CadEmergencyEventUpdateReceived(this, args);
+            if (this.cd != null)
+                this.cd(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -623,8 +623,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventDispatchCTReceived(CadEventDispatchCTReceivedEventArgs args)
         {
             #region CadEventDispatchCT implementation - called from OnCadEventDispatchCTReceived
-            if (this.CadEventDispatchCTReceived != null)
-                this.CadEventDispatchCTReceived(this, args);
+            if (this.ce != null)
+                this.ce(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -636,8 +636,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventNewReceived(CadEventNewReceivedEventArgs args)
         {
             #region CadEventNew implementation - called from OnCadEventNewReceived
-            if (this.CadEventNewReceived != null)
-                this.CadEventNewReceived(this, args);
+            if (this.cf != null)
+                this.cf(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -645,8 +645,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventRemoveReceived(CadEventRemoveReceivedEventArgs args)
         {
             #region CadEventRemove implementation - called from OnCadEventRemoveReceived
-            if (this.CadEventRemoveReceived != null)
-                this.CadEventRemoveReceived(this, args);
+            if (this.cg != null)
+                this.cg(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -654,8 +654,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventRequestReceived(CadEventRequestReceivedEventArgs args)
         {
             #region CadEventRequest implementation - called from OnCadEventRequestReceived
-            if (this.CadEventRequestReceived != null)
-                this.CadEventRequestReceived(this, args);
+            if (this.ch != null)
+                this.ch(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -663,8 +663,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventStatusReceived(CadEventStatusReceivedEventArgs args)
         {
             #region CadEventStatus implementation - called from OnCadEventStatusReceived
-            if (this.CadEventStatusReceived != null)
-                this.CadEventStatusReceived(this, args);
+            if (this.ci != null)
+                this.ci(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -672,8 +672,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadNewEventUpdateReceived(CadNewEventUpdateReceivedEventArgs args)
         {
             #region CadNewEventUpdate implementation - called from OnCadNewEventUpdateReceived
-            if (this.CadNewEventUpdateReceived != null)
-                this.CadNewEventUpdateReceived(this, args);
+            if (this.cj != null)
+                this.cj(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -681,8 +681,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventUpdateReceived(CadEventUpdateReceivedEventArgs args)
         {
             #region CadEventUpdate implementation - called from OnCadEventUpdateReceived
-            if (this.CadEventUpdateReceived != null)
-                this.CadEventUpdateReceived(this, args);
+            if (this.ck != null)
+                this.ck(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -690,8 +690,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFailureToRespondReceived(CadFailureToRespondReceivedEventArgs args)
         {
             #region CadFailureToRespond implementation - called from OnCadFailureToRespondReceived
-            if (this.CadFailureToRespondReceived != null)
-                this.CadFailureToRespondReceived(this, args);
+            if (this.cl != null)
+                this.cl(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -699,8 +699,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFailureToRespondWithEventReceived(CadFailureToRespondWithEventReceivedEventArgs args)
         {
             #region CadFailureToRespondWithEvent implementation - called from OnCadFailureToRespondWithEventReceived
-            if (this.CadFailureToRespondWithEventReceived != null)
-                this.CadFailureToRespondWithEventReceived(this, args);
+            if (this.cm != null)
+                this.cm(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -708,8 +708,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventReceived(CadFieldEventReceivedEventArgs args)
         {
             #region CadFieldEvent implementation - called from OnCadFieldEventReceived
-            if (this.CadFieldEventReceived != null)
-                this.CadFieldEventReceived(this, args);
+            if (this.cn != null)
+                this.cn(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -717,8 +717,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventDispatchAssignShortReceived(CadFieldEventDispatchAssignShortReceivedEventArgs args)
         {
             #region CadFieldEventDispatchAssignShort implementation - called from OnCadFieldEventDispatchAssignShortReceived
-            if (this.CadFieldEventDispatchAssignShortReceived != null)
-                this.CadFieldEventDispatchAssignShortReceived(this, args);
+            if (this.co != null)
+                this.co(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -726,8 +726,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventHoldShortReceived(CadFieldEventHoldShortReceivedEventArgs args)
         {
             #region CadFieldEventHoldShort implementation - called from OnCadFieldEventHoldShortReceived
-            if (this.CadFieldEventHoldShortReceived != null)
-                this.CadFieldEventHoldShortReceived(this, args);
+            if (this.cp != null)
+                this.cp(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -735,8 +735,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventServiceReceived(CadFieldEventServiceReceivedEventArgs args)
         {
             #region CadFieldEventService implementation - called from OnCadFieldEventServiceReceived
-            if (this.CadFieldEventServiceReceived != null)
-                this.CadFieldEventServiceReceived(this, args);
+            if (this.cq != null)
+                this.cq(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -748,8 +748,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventPreemptShortReceived(CadFieldEventPreemptShortReceivedEventArgs args)
         {
             #region CadFieldEventPreemptShort implementation - called from OnCadFieldEventPreemptShortReceived
-            if (this.CadFieldEventPreemptShortReceived != null)
-                this.CadFieldEventPreemptShortReceived(this, args);
+            if (this.cr != null)
+                this.cr(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -761,8 +761,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadGlobalEmergencyEventReceived(CadGlobalEmergencyEventReceivedEventArgs args)
         {
             #region CadGlobalEmergencyEvent implementation - called from OnCadGlobalEmergencyEventReceived
-            if (this.CadGlobalEmergencyEventReceived != null)
-                this.CadGlobalEmergencyEventReceived(this, args);
+            if (this.cs != null)
+                this.cs(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -770,8 +770,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadGlobalFieldEventPreemptShortReceived(CadGlobalFieldEventPreemptShortReceivedEventArgs args)
         {
             #region CadGlobalFieldEventPreemptShort implementation - called from OnCadGlobalFieldEventPreemptShortReceived
-            if (this.CadGlobalFieldEventPreemptShortReceived != null)
-                this.CadGlobalFieldEventPreemptShortReceived(this, args);
+            if (this.ct != null)
+                this.ct(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -779,8 +779,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadLongArriveReceived(CadLongArriveReceivedEventArgs args)
         {
             #region CadLongArrive implementation - called from OnCadLongArriveReceived
-            if (this.CadLongArriveReceived != null)
-                this.CadLongArriveReceived(this, args);
+            if (this.cu != null)
+                this.cu(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -792,8 +792,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadRelocateUnitBackMsgReceived(CadRelocateUnitBackMsgReceivedEventArgs args)
         {
             #region CadRelocateUnitBackMsg implementation - called from OnCadRelocateUnitBackMsgReceived
-            if (this.CadRelocateUnitBackMsgReceived != null)
-                this.CadRelocateUnitBackMsgReceived(this, args);
+            if (this.cv != null)
+                this.cv(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -801,8 +801,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadRelocateUnitMsgReceived(CadRelocateUnitMsgReceivedEventArgs args)
         {
             #region CadRelocateUnitMsg implementation - called from OnCadRelocateUnitMsgReceived
-            if (this.CadRelocateUnitMsgReceived != null)
-                this.CadRelocateUnitMsgReceived(this, args);
+            if (this.cw != null)
+                this.cw(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -814,8 +814,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadRemoveDispatchAssignedReceived(CadRemoveDispatchAssignedReceivedEventArgs args)
         {
             #region CadRemoveDispatchAssigned implementation - called from OnCadRemoveDispatchAssignedReceived
-            if (this.CadRemoveDispatchAssignedReceived != null)
-                this.CadRemoveDispatchAssignedReceived(this, args);
+            if (this.cx != null)
+                this.cx(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }

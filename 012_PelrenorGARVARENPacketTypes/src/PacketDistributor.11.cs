@@ -1,6 +1,4 @@
 using System;
-using Pelrenor.GARVAREN.GARVARENLogging;
-using Pelrenor.GARVAREN.Util;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {
@@ -20,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // The event field is copied to a local before the null check. If the last subscriber
             // detaches on another thread between the check and the call, the local still holds the
             // old invocation list, so the call cannot throw a NullReferenceException.
-            var handler = eventCAD_REMOVE_DISPATCH_ASSIGNED_CT;
+            var handler = cy;
             // A null args still reaches the typed subscribers, and the method then throws at
             // args.Data in the next step.
             if (handler != null)
@@ -42,7 +40,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // This uses the same local-copy guard, so subscriptions changed from another thread
             // cannot cause a null call.
-            var handler = eventCAD_REVOKE_REQUEST;
+            var handler = CadRevokeRequestReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -57,7 +55,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadScheduledItemChangeReceived(CadScheduledItemChangeReceivedEventArgs args)
         {
-            var handler = eventCAD_SCHEDULED_ITEM_CHANGE;
+            var handler = CadScheduledItemChangeReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -71,7 +69,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadSpecialContactUnitReceived(CadSpecialContactUnitReceivedEventArgs args)
         {
-            var handler = eventCAD_SPECIAL_CONTACT_UNIT;
+            var handler = CadSpecialContactUnitReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -84,7 +82,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadSpecialContactUnitWithEventReceived(CadSpecialContactUnitWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_SPECIAL_CONTACT_UNIT_WITH_EVENT;
+            var handler = CadSpecialContactUnitWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -97,7 +95,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadTransportArriveReceived(CadTransportArriveReceivedEventArgs args)
         {
-            var handler = eventCAD_TRANSPORT_ARRIVE;
+            var handler = CadTransportArriveReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -109,7 +107,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadTrevEventReceived(CadTrevEventReceivedEventArgs args)
         {
-            var handler = eventCAD_TREV_EVENT;
+            var handler = CadTrevEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -121,7 +119,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadTrevUnitReceived(CadTrevUnitReceivedEventArgs args)
         {
-            var handler = eventCAD_TREV_UNIT;
+            var handler = CadTrevUnitReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -134,7 +132,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnavailableForRecommendReceived(CadUnavailableForRecommendReceivedEventArgs args)
         {
-            var handler = eventCAD_UNAVAILABLE_FOR_RECOMMEND;
+            var handler = CadUnavailableForRecommendReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -147,7 +145,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnavailableForRecommendWithEventReceived(CadUnavailableForRecommendWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNAVAILABLE_FOR_RECOMMEND_WITH_EVENT;
+            var handler = CadUnavailableForRecommendWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -159,7 +157,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAcknowledgeReceived(CadUnitAcknowledgeReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ACKNOWLEDGE;
+            var handler = CadUnitAcknowledgeReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -172,7 +170,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAddReceived(CadUnitAddReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ADD;
+            var handler = CadUnitAddReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -184,7 +182,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAddCommentsReceived(CadUnitAddCommentsReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ADD_COMMENTS;
+            var handler = CadUnitAddCommentsReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -196,7 +194,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAddCommentsWithEventReceived(CadUnitAddCommentsWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ADD_COMMENTS_WITH_EVENT;
+            var handler = CadUnitAddCommentsWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -208,7 +206,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAddGroupMemberReceived(CadUnitAddGroupMemberReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ADD_GROUP_MEMBER;
+            var handler = CadUnitAddGroupMemberReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -220,7 +218,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAddGroupMemberWithEventReceived(CadUnitAddGroupMemberWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ADD_GROUP_MEMBER_WITH_EVENT;
+            var handler = CadUnitAddGroupMemberWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -232,7 +230,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAvailableOnEventReceived(CadUnitAvailableOnEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_AVAILABLE_ON_EVENT;
+            var handler = CadUnitAvailableOnEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -244,7 +242,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitAvailableOnEventWithEventReceived(CadUnitAvailableOnEventWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_AVAILABLE_ON_EVENT_WITH_EVENT;
+            var handler = CadUnitAvailableOnEventWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -257,7 +255,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitChangeLocationReceived(CadUnitChangeLocationReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_CHANGE_LOCATION;
+            var handler = CadUnitChangeLocationReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -269,7 +267,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitChangeLocationWithEventReceived(CadUnitChangeLocationWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_CHANGE_LOCATION_WITH_EVENT;
+            var handler = CadUnitChangeLocationWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -281,7 +279,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitClearReceived(CadUnitClearReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_CLEAR;
+            var handler = CadUnitClearReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -293,7 +291,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitDispReceived(CadUnitDispReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_DISP;
+            var handler = CadUnitDispReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -305,7 +303,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitEnrouteReceived(CadUnitEnrouteReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ENROUTE;
+            var handler = CadUnitEnrouteReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -317,7 +315,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitInserviceReceived(CadUnitInserviceReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_INSERVICE;
+            var handler = CadUnitInserviceReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -329,7 +327,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitOnSceneReceived(CadUnitOnSceneReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_ONSCENE;
+            var handler = CadUnitOnSceneReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -341,7 +339,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitOutServiceReceived(CadUnitOutServiceReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_OUTSERVICE;
+            var handler = CadUnitOutServiceReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -353,7 +351,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitOutServiceWithEventReceived(CadUnitOutServiceWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_OUTSERVICE_WITH_EVENT;
+            var handler = CadUnitOutServiceWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -365,7 +363,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitPreemptReceived(CadUnitPreemptReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_PREEMPT;
+            var handler = CadUnitPreemptReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -377,7 +375,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitRemoveReceived(CadUnitRemoveReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_REMOVE;
+            var handler = CadUnitRemoveReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -389,7 +387,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitStatusReceived(CadUnitStatusReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_STATUS;
+            var handler = CadUnitStatusReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -401,7 +399,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitStatusWithEventReceived(CadUnitStatusWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_STATUS_WITH_EVENT;
+            var handler = CadUnitStatusWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -413,7 +411,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitTransferRemoveReceived(CadUnitTransferRemoveReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_TRANSFER_REMOVE;
+            var handler = CadUnitTransferRemoveReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -425,7 +423,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitTransportReceived(CadUnitTransportReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_TRANSPORT;
+            var handler = CadUnitTransportReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -437,7 +435,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUnitTransportUpdateReceived(CadUnitTransportUpdateReceivedEventArgs args)
         {
-            var handler = eventCAD_UNIT_TRANSPORT_UPDATE;
+            var handler = CadUnitTransportUpdateReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -449,7 +447,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUpdateDefStatusReceived(CadUpdateDefStatusReceivedEventArgs args)
         {
-            var handler = eventCAD_UPDATE_DEF_STATUS;
+            var handler = CadUpdateDefStatusReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -461,7 +459,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUpdateDefStatusWithEventReceived(CadUpdateDefStatusWithEventReceivedEventArgs args)
         {
-            var handler = eventCAD_UPDATE_DEF_STATUS_WITH_EVENT;
+            var handler = CadUpdateDefStatusWithEventReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -473,7 +471,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadUpdateUnitReceived(CadUpdateUnitReceivedEventArgs args)
         {
-            var handler = eventCAD_UPDATE_UNIT;
+            var handler = CadUpdateUnitReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -486,7 +484,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadVisibleAgencyDispatchGroupAddReceived(CadVisibleAgencyDispatchGroupAddReceivedEventArgs args)
         {
-            var handler = eventCAD_VISIBLE_AGENCY_DISPATCH_GROUP_ADD;
+            var handler = CadVisibleAgencyDispatchGroupAddReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -498,7 +496,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadVisibleAgencyDispatchGroupDeleteReceived(CadVisibleAgencyDispatchGroupDeleteReceivedEventArgs args)
         {
-            var handler = eventCAD_VISIBLE_AGENCY_DISPATCH_GROUP_DELETE;
+            var handler = CadVisibleAgencyDispatchGroupDeleteReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -510,7 +508,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnLoiPacketReceived(LoiPacketReceivedEventArgs args)
         {
-            var handler = eventLOI_PACKET;
+            var handler = LoiPacketReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -522,7 +520,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnLoiRdbsPacketReceived(LoiRdbsPacketReceivedEventArgs args)
         {
-            var handler = eventLOI_RDBS_PACKET;
+            var handler = LoiRdbsPacketReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -534,7 +532,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnSimulatorControlReceived(SimulatorControlReceivedEventArgs args)
         {
-            var handler = eventSIM_CONTROL;
+            var handler = SimulatorControlReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -546,7 +544,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadResourceSchedulerUnitUpdateReceived(CadResourceSchedulerUnitUpdateReceivedEventArgs args) 
         {
-            var handler = eventCAD_RESOURCE_SCHEDULER_UNIT_UPDATE;
+            var handler = CadResourceSchedulerUnitUpdateReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -559,7 +557,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadCreateRoadRestrictionReceived(CadCreateRoadRestrictionReceivedEventArgs args) 
         {
-            var handler = eventCAD_CREATE_ROAD_RESTRICTION;
+            var handler = CadCreateRoadRestrictionReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -571,7 +569,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadModifyRoadRestrictionReceived(CadModifyRoadRestrictionReceivedEventArgs args) 
         {
-            var handler = eventCAD_MODIFY_ROAD_RESTRICTION;
+            var handler = CadModifyRoadRestrictionReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -583,7 +581,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadDeleteRoadRestrictionReceived(CadDeleteRoadRestrictionReceivedEventArgs args) 
         {
-            var handler = eventCAD_DELETE_ROAD_RESTRICTION;
+            var handler = es;
             if (handler != null)
                 handler(this, args);
 
@@ -595,7 +593,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadActivateRoadRestrictionReceived(CadActivateRoadRestrictionReceivedEventArgs args) 
         {
-            var handler = eventCAD_ACTIVATE_ROAD_RESTRICTION;
+            var handler = et;
             if (handler != null)
                 handler(this, args);
 
@@ -607,7 +605,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadDeactivateRoadRestrictionReceived(CadDeactivateRoadRestrictionReceivedEventArgs args)
         {
-            var handler = eventCAD_DEACTIVATE_ROAD_RESTRICTION;
+            var handler = eu;
             if (handler != null)
                 handler(this, args);
 
@@ -619,7 +617,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlCordReceived(AvlCordReceivedEventArgs args)
         {
-            var handler = eventAVL_CORD;
+            var handler = ev;
             if (handler != null)
                 handler(this, args);
 
@@ -631,7 +629,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlAuxDataExReceived(AvlAuxDataExReceivedEventArgs args)
         {
-            var handler = eventAVL_AUX_DATA_EX;
+            var handler = ew;
             if (handler != null)
                 handler(this, args);
 
@@ -643,7 +641,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnPttAuxDataExReceived(PttAuxDataExReceivedEventArgs args)
         {
-            var handler = eventPTT_AUX_DATA_EX;
+            var handler = ey;
             if (handler != null)
                 handler(this, args);
 
@@ -656,7 +654,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrDebugCommandReceived(CadMdtsvrDebugCommandReceivedEventArgs args)
         {
-            var handler = eventMDTSVR_DEBUG_COMMAND;
+            var handler = ez;
             if (handler != null)
                 handler(this, args);
 
@@ -668,7 +666,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrLoopCommandReceived(CadMdtsvrLoopCommandReceivedEventArgs args)
         {
-            var handler = eventMDTSVR_LOOP_COMMAND;
+            var handler = fa;
             if (handler != null)
                 handler(this, args);
 
@@ -680,7 +678,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrDumpCommandReceived(CadMdtsvrDumpCommandReceivedEventArgs args)
         {
-            var handler = eventMDTSVR_DUMP_COMMAND;
+            var handler = fb;
             if (handler != null)
                 handler(this, args);
 
@@ -692,7 +690,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrGenericReportCommandReceived(CadMdtsvrGenericReportCommandReceivedEventArgs args)
         {
-            var handler = eventMDTSVR_GENERIC_REPORT_COMMAND;
+            var handler = fc;
             if (handler != null)
                 handler(this, args);
 
@@ -704,7 +702,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlPollUnitLocationReceived(AvlPollUnitLocationReceivedEventArgs args)
         {
-            var handler = eventAVL_POLL_UNIT_LOCATION;
+            var handler = fd;
             if (handler != null)
                 handler(this, args);
 
@@ -716,7 +714,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlSendGPSTextReceived(AvlSendGPSTextReceivedEventArgs args) 
         {
-            var handler = eventAVL_SEND_GPS_TEXT;
+            var handler = fe;
             if (handler != null)
                 handler(this, args);
 
@@ -729,7 +727,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAutoDispatchRefreshNotifyReceived(AutoDispatchRefreshNotifyReceivedEventArgs args) 
         {
-            var handler = eventADD_REFRESH_NOTIFY;
+            var handler = ff;
             if (handler != null)
                 handler(this, args);
 
@@ -741,7 +739,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAutoDispatchUnitEtaReceived(AutoDispatchUnitEtaReceivedEventArgs args) 
         {
-            var handler = eventADD_UNIT_ETA;
+            var handler = fg;
             if (handler != null)
                 handler(this, args);
 
@@ -753,7 +751,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAutoDispatchPolygonNotifyReceived(AutoDispatchPolygonNotifyReceivedEventArgs args)
         {
-            var handler = eventADD_POLYGON_NOTIFY;
+            var handler = fh;
             if (handler != null)
                 handler(this, args);
 
@@ -765,7 +763,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnFspPrintClearRequestedReceived(FspPrintClearRequestedReceivedEventArgs args) 
         {
-            var handler = eventFSP_PRINT_CLEAR_REQUESTED;
+            var handler = fi;
             if (handler != null)
                 handler(this, args);
 
@@ -777,7 +775,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnFspPrintRequestedReceived(FspPrintRequestedReceivedEventArgs args) 
         {
-            var handler = eventFSP_PRINT_REQUESTED;
+            var handler = fj;
             if (handler != null)
                 handler(this, args);
 
@@ -789,7 +787,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnSupervisorErrorMessageReceived(SupervisorErrorMessageReceivedEventArgs args)
         {
-            var handler = eventSUPERVISOR_MSG;
+            var handler = fk;
             if (handler != null)
                 handler(this, args);
 
@@ -801,7 +799,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnEsmdTerminalMessageReceived(EsmdTerminalMessageReceivedEventArgs args) 
         {
-            var handler = eventESMD_TERMINAL_MESSAGE;
+            var handler = fl;
             if (handler != null)
                 handler(this, args);
 
@@ -813,7 +811,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnEsmdBroadcastMessageReceived(EsmdBroadcastMessageReceivedEventArgs args) 
         {
-            var handler = eventESMD_BROADCAST_MESSAGE;
+            var handler = fm;
             if (handler != null)
                 handler(this, args);
 
@@ -825,7 +823,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnRefreshStationListReceived(RefreshStationListReceivedEventArgs args) 
         {
-            var handler = eventREFRESH_STATION_LIST;
+            var handler = fn;
             if (handler != null)
                 handler(this, args);
 
@@ -837,7 +835,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadStationListCommandReceived(CadStationListCommandReceivedEventArgs args)
         {
-            var handler = eventCAD_STATION_LIST_COMMAND;
+            var handler = fo;
             if (handler != null)
                 handler(this, args);
 
@@ -849,7 +847,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnServiceTimerExpiredReceived(ServiceTimerExpiredReceivedEventArgs args)
         {
-            var handler = eventSERVICE_TIMER_EXPIRED;
+            var handler = ServiceTimerExpiredReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -861,7 +859,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnServiceTimerUpdatedReceived(ServiceTimerUpdatedReceivedEventArgs args)
         {
-            var handler = eventSERVICE_TIMER_UPDATED;
+            var handler = ServiceTimerUpdatedReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -873,7 +871,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnServiceTimerCreatedReceived(ServiceTimerCreatedReceivedEventArgs args)
         {
-            var handler = eventSERVICE_TIMER_CREATED;
+            var handler = ServiceTimerCreatedReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -886,7 +884,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnScheduledItemChangedNotificationReceived(ScheduledItemChangedNotificationReceivedEventArgs args)
         {
-            var handler = eventSCHEDULED_ITEM_CHANGED_NOTIFICATION;
+            var handler = ScheduledItemChangedNotificationReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -898,7 +896,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnActiveEventNumReceived(ActiveEventNumReceivedEventArgs args)
         {
-            var handler = eventCAD_ACTIVE_EVENT_NUM;
+            var handler = ActiveEventNumReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -910,7 +908,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadRemoteNodeAssignmentReceived(CadRemoteNodeAssignmentReceivedEventArgs args)
         {
-            var handler = eventCAD_REMOTE_NODE_ASSIGNMENT;
+            var handler = CadRemoteNodeAssignmentReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -922,7 +920,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadNodeAssignmentResponseReceived(CadNodeAssignmentResponseReceivedEventArgs args)
         {
-            var handler = eventCAD_NODE_ASSIGNMENT_RESPONSE;
+            var handler = CadNodeAssignmentResponseReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -934,7 +932,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadManualNotificationReceived(CadManualNotificationReceivedEventArgs args)
         {
-            var handler = eventCAD_MANUAL_NOTIFICATION;
+            var handler = CadManualNotificationReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -946,7 +944,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadEventNewAdvisedReceived(CadEventNewAdvisedReceivedEventArgs args)
         {
-            var handler = eventCAD_EVENT_NEW_ADVISED;
+            var handler = CadEventNewAdvisedReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -959,7 +957,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadTowRequestUpdateWithStatusChangeReceived(CadTowRequestUpdateWithStatusChangeReceivedEventArgs args)
         {
-            var handler = eventCAD_TOW_REQUEST_UPDATE_WITH_STATUS_CHANGE;
+            var handler = CadTowRequestUpdateWithStatusChangeReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -971,7 +969,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadTowRequestUpdateNoStatusChangeReceived(CadTowRequestUpdateNoStatusChangeReceivedEventArgs args)
         {
-            var handler = eventCAD_TOW_REQUEST_UPDATE_NO_STATUS_CHANGE;
+            var handler = CadTowRequestUpdateNoStatusChangeReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -983,7 +981,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadLastDispatcherLogoutReceived(CadLastDispatcherLogoutReceivedEventArgs args)
         {
-            var handler = eventCAD_LAST_DISPATCHER_LOGOUT;
+            var handler = CadLastDispatcherLogoutReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -995,7 +993,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadEventPendingReceived(CadEventPendingReceivedEventArgs args)
         {
-            var handler = eventCAD_EVENT_PENDING;
+            var handler = CadEventPendingReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -1007,7 +1005,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadRefreshConfigurationFilesReceived(CadRefreshConfigurationFilesReceivedEventArgs args)
         {
-            var handler = eventCAD_REFRESH_CONFIGURATION_FILES;
+            var handler = CadRefreshConfigurationFilesReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -1019,7 +1017,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnChatMessageReceived(ChatMessageReceivedEventArgs args)
         {
-            var handler = eventCHAT_MESSAGE;
+            var handler = ChatMessageReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -1031,7 +1029,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnChatControlReceived(ChatControlReceivedEventArgs args)
         {
-            var handler = eventCHAT_CONTROL;
+            var handler = ChatControlReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -1043,7 +1041,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnChatMessageTerminalReceived(ChatMessageTerminalReceivedEventArgs args)
         {
-            var handler = eventCHAT_MESSAGE_TERMINAL;
+            var handler = ChatMessageTerminalReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -1056,7 +1054,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnChatControlTerminalReceived(ChatControlTerminalReceivedEventArgs args)
         {
-            var handler = eventCHAT_CONTROL_TERMINAL;
+            var handler = ChatControlTerminalReceived;
             if (handler != null)
                 handler(this, args);
 

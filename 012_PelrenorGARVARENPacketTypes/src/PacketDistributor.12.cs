@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // use the same delegate. If another thread removes the last subscriber between the
             // test and the call, the local still holds the old invocation list instead of null, so
             // no NullReferenceException is thrown here.
-            EventHandler<ChatMessageServerReceivedEventArgs> handler = gh;
+            EventHandler<ChatMessageServerReceivedEventArgs> handler = ChatMessageServerReceived;
             if (handler != null)
             {
                 // Subscribers run synchronously on the receiving thread, in the order they
@@ -42,7 +42,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // This is the same copy-then-test pattern as the chat message handler. Reading the
             // value twice instead of once would reopen the race between the null check and the
             // call.
-            EventHandler<ChatControlServerReceivedEventArgs> handler = gi;
+            EventHandler<ChatControlServerReceivedEventArgs> handler = ChatControlServerReceived;
             if (handler != null)
             {
                 // Forwarding happens only after this call returns. A subscriber that blocks
@@ -62,7 +62,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is captured once so that a subscriber removed on another thread during
             // dispatch cannot turn the call into a null dereference.
-            EventHandler<CadBroadcastMessageGroupReceivedEventArgs> handler = gj;
+            EventHandler<CadBroadcastMessageGroupReceivedEventArgs> handler = CadBroadcastMessageGroupReceived;
             if (handler != null)
             {
                 // If args is null, subscribers still receive it. The forwarding line then throws
@@ -82,7 +82,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is copied to a local for the same thread-safety reason as the other
             // handlers in this region.
-            EventHandler<CadBroadcastMessageDynamicGroupReceivedEventArgs> handler = gk;
+            EventHandler<CadBroadcastMessageDynamicGroupReceivedEventArgs> handler = CadBroadcastMessageDynamicGroupReceived;
             if (handler != null)
             {
                 // Subscribers see the packet before the known-listener event does. Moving the
@@ -101,7 +101,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is captured once before the null check. With no subscribers, the packet
             // still goes to the known-listener event.
-            EventHandler<CadBroadcastMessageNodeReceivedEventArgs> handler = gl;
+            EventHandler<CadBroadcastMessageNodeReceivedEventArgs> handler = CadBroadcastMessageNodeReceived;
             if (handler != null)
             {
                 // An exception from a subscriber propagates to the caller and skips the forwarding
@@ -120,7 +120,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is copied to a local so that concurrent unsubscribes cannot null it
             // between the check and the call.
-            EventHandler<CadStationEmployeeLogonReceivedEventArgs> handler = gm;
+            EventHandler<CadStationEmployeeLogonReceivedEventArgs> handler = CadStationEmployeeLogonReceived;
             if (handler != null)
             {
                 // Subscribers run synchronously, and all of them finish before the raw data is
@@ -138,7 +138,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadStationEmployeeUpdateReceived(CadStationEmployeeUpdateReceivedEventArgs args)
         {
             // The value is captured once for the same reason as in the logon handler above.
-            EventHandler<CadStationEmployeeUpdateReceivedEventArgs> handler = gn;
+            EventHandler<CadStationEmployeeUpdateReceivedEventArgs> handler = CadStationEmployeeUpdateReceived;
             if (handler != null)
             {
                 // A throwing subscriber stops both the later subscribers and the forwarding of
@@ -157,7 +157,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is copied to a local before testing so the null check stays valid when the
             // call is made.
-            EventHandler<CadStationEmployeeLogoffReceivedEventArgs> handler = go;
+            EventHandler<CadStationEmployeeLogoffReceivedEventArgs> handler = CadStationEmployeeLogoffReceived;
             if (handler != null)
             {
                 // Forwarding always follows this call unless a subscriber throws.
@@ -175,7 +175,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The same snapshot pattern is used here. Keep the local copy if this method is
             // edited.
-            EventHandler<CadUnitRecAddedRequirementReceivedEventArgs> handler = gp;
+            EventHandler<CadUnitRecAddedRequirementReceivedEventArgs> handler = CadUnitRecAddedRequirementReceived;
             if (handler != null)
             {
                 // Subscribers are notified before the connection point, so they cannot observe the
@@ -193,7 +193,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadUnitRecResponseOverrideReceived(CadUnitRecResponseOverrideReceivedEventArgs args)
         {
             // The value is captured once so that unsubscribing during dispatch is tolerated.
-            EventHandler<CadUnitRecResponseOverrideReceivedEventArgs> handler = gq;
+            EventHandler<CadUnitRecResponseOverrideReceivedEventArgs> handler = CadUnitRecResponseOverrideReceived;
             if (handler != null)
             {
                 // If args is null, this call still runs, and the failure surfaces afterwards when
@@ -212,7 +212,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is copied to a local before the null test to avoid a race with concurrent
             // unsubscribes.
-            EventHandler<CadUnitRecUnitAvailabilityReceivedEventArgs> handler = gr;
+            EventHandler<CadUnitRecUnitAvailabilityReceivedEventArgs> handler = CadUnitRecUnitAvailabilityReceived;
             if (handler != null)
             {
                 // The call is synchronous, and the known-listener event waits for every subscriber
@@ -230,7 +230,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadUnitRecSendResultsReceived(CadUnitRecSendResultsReceivedEventArgs args)
         {
             // The value is captured once. With no subscribers, only the forwarding below runs.
-            EventHandler<CadUnitRecSendResultsReceivedEventArgs> handler = gs;
+            EventHandler<CadUnitRecSendResultsReceivedEventArgs> handler = CadUnitRecSendResultsReceived;
             if (handler != null)
             {
                 // An exception thrown here prevents the results from reaching the known-listener
@@ -249,7 +249,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The same copy-then-test pattern as the other handlers is used to keep the call
             // null-safe under concurrency.
-            EventHandler<CadUnitTransferAddReceivedEventArgs> handler = gt;
+            EventHandler<CadUnitTransferAddReceivedEventArgs> handler = CadUnitTransferAddReceived;
             if (handler != null)
             {
                 // Subscribers run first. The forwarded event is built from args.Data, not from any
@@ -267,7 +267,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadPostEventReceived(CadPostEventReceivedEventArgs args)
         {
             // The value is snapshotted into a local so the check and the invocation agree.
-            EventHandler<CadPostEventReceivedEventArgs> handler = gu;
+            EventHandler<CadPostEventReceivedEventArgs> handler = CadPostEventReceived;
             if (handler != null)
             {
                 // Forwarding is skipped if any subscriber throws.
@@ -285,7 +285,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is copied to a local before the null check for thread safety during
             // unsubscribe.
-            EventHandler<CadEmergencyOnlyReceivedEventArgs> handler = gv;
+            EventHandler<CadEmergencyOnlyReceivedEventArgs> handler = CadEmergencyOnlyReceived;
             if (handler != null)
             {
                 // Subscribers are notified synchronously and ahead of the known-listener event.
@@ -303,7 +303,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is captured once, so a concurrent removal of the last subscriber does not
             // cause a null call.
-            EventHandler<CadPerformanceTimesReceivedEventArgs> handler = gw;
+            EventHandler<CadPerformanceTimesReceivedEventArgs> handler = CadPerformanceTimesReceived;
             if (handler != null)
             {
                 // A subscriber exception propagates and stops forwarding for this packet.
@@ -320,7 +320,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadUnitRecRemoveRestrictionReceived(CadUnitRecRemoveRestrictionReceivedEventArgs args)
         {
             // The value is copied to a local before testing, as in every handler in this region.
-            EventHandler<CadUnitRecRemoveRestrictionReceivedEventArgs> handler = gx;
+            EventHandler<CadUnitRecRemoveRestrictionReceivedEventArgs> handler = CadUnitRecRemoveRestrictionReceived;
             if (handler != null)
             {
                 // Forwarding runs only after every subscriber has returned.
@@ -337,7 +337,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadUnitRecNetworkFileReceived(CadUnitRecNetworkFileReceivedEventArgs args)
         {
             // The value is snapshotted so the null check protects the call that follows.
-            EventHandler<CadUnitRecNetworkFileReceivedEventArgs> handler = gy;
+            EventHandler<CadUnitRecNetworkFileReceivedEventArgs> handler = CadUnitRecNetworkFileReceived;
             if (handler != null)
             {
                 // Subscribers see the data first. A throw here keeps it from the connection point.
@@ -354,7 +354,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadRejectUnitReceived(CadRejectUnitReceivedEventArgs args)
         {
             // The value is captured once to avoid the check-then-call race.
-            EventHandler<CadRejectUnitReceivedEventArgs> handler = gz;
+            EventHandler<CadRejectUnitReceivedEventArgs> handler = CadRejectUnitReceived;
             if (handler != null)
             {
                 // The call is synchronous, and its failure skips the known-listener forwarding.
@@ -372,7 +372,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The value is copied to a local so that concurrent unsubscribes cannot null it
             // mid-dispatch.
-            EventHandler<CadOverrideUnitReceivedEventArgs> handler = ha;
+            EventHandler<CadOverrideUnitReceivedEventArgs> handler = CadOverrideUnitReceived;
             if (handler != null)
             {
                 // Subscribers run before the raw data is forwarded below.
@@ -390,7 +390,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // The same snapshot pattern is used. With no subscribers, the packet is still
             // forwarded.
-            EventHandler<CadUnitAwaitingLogoffReceivedEventArgs> handler = hb;
+            EventHandler<CadUnitAwaitingLogoffReceivedEventArgs> handler = CadUnitAwaitingLogoffReceived;
             if (handler != null)
             {
                 // An exception from any subscriber stops the forwarding for this packet.
@@ -407,7 +407,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnTransferServerTransferUnitRemoteReceived(TransferServerTransferUnitRemoteReceivedEventArgs args)
         {
             // The value is captured once before the null test for thread safety.
-            EventHandler<TransferServerTransferUnitRemoteReceivedEventArgs> handler = hc;
+            EventHandler<TransferServerTransferUnitRemoteReceivedEventArgs> handler = TransferServerTransferUnitRemoteReceived;
             if (handler != null)
             {
                 // Subscribers complete before the connection point receives the data.
@@ -424,7 +424,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnCadScheduledCommandLineReceived(CadScheduledCommandLineReceivedEventArgs args)
         {
             // The value is copied to a local so the null check remains valid at the call.
-            EventHandler<CadScheduledCommandLineReceivedEventArgs> handler = hd;
+            EventHandler<CadScheduledCommandLineReceivedEventArgs> handler = CadScheduledCommandLineReceived;
             if (handler != null)
             {
                 // Forwarding waits for this synchronous call. A throw here cancels the forwarding.
@@ -441,7 +441,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnMdtClientMgrAddReceived(MdtClientMgrAddReceivedEventArgs args)
         {
             // The value is snapshotted once, as in the other handlers.
-            EventHandler<MdtClientMgrAddReceivedEventArgs> handler = he;
+            EventHandler<MdtClientMgrAddReceivedEventArgs> handler = MdtClientMgrAddReceived;
             if (handler != null)
             {
                 // Subscribers are notified first, then the raw data goes to the known-listener
@@ -459,7 +459,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnMdtClientMgrRemoveReceived(MdtClientMgrRemoveReceivedEventArgs args)
         {
             // The value is captured once to tolerate unsubscribes on other threads.
-            EventHandler<MdtClientMgrRemoveReceivedEventArgs> handler = hf;
+            EventHandler<MdtClientMgrRemoveReceivedEventArgs> handler = MdtClientMgrRemoveReceived;
             if (handler != null)
             {
                 // A subscriber exception propagates and skips the forwarding.
@@ -476,7 +476,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnMdtClientMgrUpdateReceived(MdtClientMgrUpdateReceivedEventArgs args)
         {
             // The value is copied to a local before the null test.
-            EventHandler<MdtClientMgrUpdateReceivedEventArgs> handler = hg;
+            EventHandler<MdtClientMgrUpdateReceivedEventArgs> handler = MdtClientMgrUpdateReceived;
             if (handler != null)
             {
                 // The call is synchronous, and forwarding follows only if every subscriber returns
@@ -494,7 +494,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnOMSAuxDataExReceived(OMSAuxDataExReceivedEventArgs args)
         {
             // The value is snapshotted so the check and the call use the same delegate.
-            EventHandler<OMSAuxDataExReceivedEventArgs> handler = hh;
+            EventHandler<OMSAuxDataExReceivedEventArgs> handler = OMSAuxDataExReceived;
             if (handler != null)
             {
                 // Subscribers run before the known-listener event receives args.Data.
@@ -511,7 +511,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		protected virtual void OnOMSCompleteOutageUpdateReceived(OMSCompleteOutageUpdateReceivedEventArgs args)
         {
             // The value is captured once before testing, as in every handler in this region.
-            EventHandler<OMSCompleteOutageUpdateReceivedEventArgs> handler = hi;
+            EventHandler<OMSCompleteOutageUpdateReceivedEventArgs> handler = OMSCompleteOutageUpdateReceived;
             if (handler != null)
             {
                 // A throw here keeps the outage update from reaching the connection point.

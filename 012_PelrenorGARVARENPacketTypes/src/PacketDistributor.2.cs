@@ -1,5 +1,4 @@
 using System;
-using Pelrenor.GARVAREN.PacketTypes.Receive;
 
 namespace Pelrenor.GARVAREN.PacketTypes {
     /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using GARVARENLogging;
-using Pelrenor.GARVAREN.Util;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

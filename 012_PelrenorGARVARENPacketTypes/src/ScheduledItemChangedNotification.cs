@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.Interop;
-using IPSLogging;
 
 namespace Pelrenor.GARVAREN.PacketTypes
 {

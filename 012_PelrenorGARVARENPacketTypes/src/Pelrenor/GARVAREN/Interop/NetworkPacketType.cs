@@ -55,5 +55,17 @@ namespace Pelrenor.GARVAREN.Interop
         /// Performance Message
         /// </summary>
         PerformanceMessage = 79,
+
+        /// <summary>
+        /// Not a valid packet type; written to a reader's own queue to wake it for a pause or stop.
+        /// </summary>
+        InvalidMessage = -1,
+
+        // Names the packet classes use for the kinds above.
+        PK_BROADCAST = PriorityMessage,
+        PROCESS_BROADCAST = PriorityMessage,
+        SndqmessageSegment = PriorityMessage,
+        PK_DIRTO = NormalMessage,
+        Query = NormalMessage,
     }
 }

@@ -114,5 +114,9 @@ namespace Pelrenor.GARVAREN.Interop {
         /// Send to the Node which owns the AppID or PortID.
         /// </summary>
         Self = 4,
+        /// <summary>
+        /// Send to the node a terminal is logged on to.
+        /// </summary>
+        Terminal = Node,
     }
 }
