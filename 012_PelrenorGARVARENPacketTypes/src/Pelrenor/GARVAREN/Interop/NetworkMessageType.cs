@@ -483,6 +483,7 @@ namespace Pelrenor.GARVAREN.Interop
         CAD_TOWREQUEST_UPDATE_WITH_STATUSCHANGE = 434,
         CAD_LASTDISPATCHER_LOGOUT = 435,              // CAD -> CAD (Redundant) - due to last disp on Active logging off will sync Standby
         CAD_REFRESH_CONFIGURATION_FILES = 436,        // CAD -> MDT
+        TDD_CAD_TIMER_CREATED = 437,                  // Service timer created (ServiceTimerCreated)
 
         CAD_STATION_EMPLOYEE_LOGON = 438,
         CAD_STATION_EMPLOYEE_UPDATE = 439,

@@ -66,6 +66,7 @@ namespace Pelrenor.GARVAREN.Interop
         PROCESS_BROADCAST = PriorityMessage,
         SndqmessageSegment = PriorityMessage,
         PK_DIRTO = NormalMessage,
+        TRANSIENT_MESSAGE = NormalMessage,
         Query = NormalMessage,
     }
 }
