@@ -3,7 +3,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Class representing agency event response plan data
 	/// </summary>
-	public class AgencyEventResponsePlanData
+	public partial class AgencyEventResponsePlanData
 	{
 		/// <summary>
 		/// The alarm level of the reponse plan

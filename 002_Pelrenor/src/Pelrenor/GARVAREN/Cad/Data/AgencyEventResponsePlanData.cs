@@ -12,7 +12,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyEventResponsePlanData")]
-    public class AgencyEventResponsePlanData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, IAgencyEventResponsePlanData, global::System.ICloneable
+    public partial class AgencyEventResponsePlanData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, IAgencyEventResponsePlanData, global::System.ICloneable
     {
         /// <summary>
         /// Create a new AgencyEventResponsePlanData object.

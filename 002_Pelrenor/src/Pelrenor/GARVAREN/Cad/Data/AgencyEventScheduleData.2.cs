@@ -4,7 +4,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Class representing agency event schedule data
 	/// </summary>
-	public class AgencyEventScheduleData
+	public partial class AgencyEventScheduleData
 	{
 		///<summary>
 		/// The agency event identifier

@@ -21,7 +21,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	[Serializable()]
 	[EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyEventScheduleData")]
 	[DataContractAttribute(IsReference=true)]
-	public class AgencyEventScheduleData : CadEntityObject, IAgencyEventScheduleData, System.ICloneable
+	public partial class AgencyEventScheduleData : CadEntityObject, IAgencyEventScheduleData, System.ICloneable
 	{
 		
 		/// <summary>

@@ -4,7 +4,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Represents agency event timer data
 	/// </summary>
-	public class AgencyEventTimerData
+	public partial class AgencyEventTimerData
 	{
 		/// <summary>
 		/// The agency event identifier

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [DataContract(IsReference=true)]
     [Serializable()]
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyEventTimerData")]
-    public class AgencyEventTimerData : CadEntityObject, IAgencyEventTimerData, ICloneable
+    public partial class AgencyEventTimerData : CadEntityObject, IAgencyEventTimerData, ICloneable
     {
         
         #region Factory Method

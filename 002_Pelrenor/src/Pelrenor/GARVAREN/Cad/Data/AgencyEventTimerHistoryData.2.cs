@@ -4,7 +4,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// The class representing the historical data of an agency event timer
 	/// </summary>
-	public class AgencyEventTimerHistoryData
+	public partial class AgencyEventTimerHistoryData
 	{
 		/// <summary>
 		/// The agency event identifier

@@ -22,7 +22,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyEventTimerHistoryData")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class AgencyEventTimerHistoryData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, IAgencyEventTimerHistoryData, System.ICloneable
+    public partial class AgencyEventTimerHistoryData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, IAgencyEventTimerHistoryData, System.ICloneable
     {
         #region Factory Method
         /// <summary>

@@ -3,7 +3,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Represents alias data for agency event
 	/// </summary>
-	public class AgencyEventTypeAliasData
+	public partial class AgencyEventTypeAliasData
 	{
 		/// <summary>
 		/// The agency event subtype alias

@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	[Serializable()]
 	[EdmEntityType(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="AgencyEventTypeAliasData")]
 	[DataContract(IsReference=true)]
-    public class AgencyEventTypeAliasData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject , Pelrenor.GARVAREN.Cad.Data.IAgencyEventTypeAliasData, System.ICloneable
+    public partial class AgencyEventTypeAliasData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject , Pelrenor.GARVAREN.Cad.Data.IAgencyEventTypeAliasData, System.ICloneable
 	{
 	    #region Factory Method
 	

@@ -3,7 +3,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Represents Agency event type data
 	/// </summary>
-	public class AgencyEventTypeData
+	public partial class AgencyEventTypeData
 	{
 		/// <summary>
 		/// The agency event subtype code

@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityType(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyEventTypeData")]
     [DataContract(IsReference=true)]
     [Serializable]
-    public class AgencyEventTypeData : CadEntityObject, IAgencyEventTypeData, ICloneable
+    public partial class AgencyEventTypeData : CadEntityObject, IAgencyEventTypeData, ICloneable
     {
         /// <summary>
         /// The subtype code is a key part and starts as "default" in both copies. A row created

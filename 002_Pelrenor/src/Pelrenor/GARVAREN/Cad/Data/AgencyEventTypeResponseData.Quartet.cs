@@ -6,7 +6,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	[global::System.Serializable]
 	[global::System.Runtime.Serialization.DataContractAttribute (IsReference=true)]
 	[global::System.Data.Objects.DataClasses.EdmEntityType (NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyEventTypeResponseData")]
-	public class AgencyEventTypeResponseData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, global::Pelrenor.GARVAREN.Cad.Data.IAgencyEventTypeResponseData, global::System.ICloneable
+	public partial class AgencyEventTypeResponseData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, global::Pelrenor.GARVAREN.Cad.Data.IAgencyEventTypeResponseData, global::System.ICloneable
 	{
 		/// <summary>
 		/// The navigation property has two views. The public one reads and writes the Entity

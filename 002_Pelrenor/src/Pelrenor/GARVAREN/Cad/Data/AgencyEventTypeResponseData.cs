@@ -3,7 +3,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Class representing agency type data
 	/// </summary>
-	public class AgencyEventTypeResponseData
+	public partial class AgencyEventTypeResponseData
 	{
 		/// <summary>
 		/// the event subtype code

@@ -3,7 +3,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	/// <summary>
 	/// Class representing agency unit data
 	/// </summary>
-	public class AgencyRosterUnitEmployeeData
+	public partial class AgencyRosterUnitEmployeeData
 	{
 		/// <summary>
 		/// The agency identifier

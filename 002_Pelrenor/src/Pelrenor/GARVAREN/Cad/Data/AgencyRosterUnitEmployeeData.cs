@@ -11,32 +11,10 @@ using Pelrenor.GARVAREN.CADCore;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 { 
-	interface IAgencyRosterUnitEmployeeData : ICadEntityObject
-	{ 
-		// Attributes
-		string AgencyId{ get; set; } 
-		/* nullable */ string DaysOff{ get; set; } 
-		int EmployeeId{ get; set; } 
-		/* nullable */ string RosterDesc{ get; set; } 
-		string RosterName{ get; set; } 
-		string UnitId{ get; set; } 
-		/* nullable */ string VehicleId{ get; set; } 
-		/* nullable */ string WorkShift{ get; set; } 
-		// Navigation properties
-		IAgencyData Agency{ get; set; } 
-		IDefinedEmployeeData DefinedEmployee{ get; set; } 
-		IDefinedVehicleData DefinedVehicle{ get; set; } 
-		IValidUnitData ValidUnit{ get; set; } 
-		// Extended properties
-		IDictionary<Object, Object> ExtendedProperties{ get; } 
-		// Clone
-		IAgencyRosterUnitEmployeeData Clone();
-	} 
-
 	[EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AgencyRosterUnitEmployeeData")]
 	[DataContract(IsReference=true)]
 	[Serializable()]
-	public class AgencyRosterUnitEmployeeData : CadEntityObject, IAgencyRosterUnitEmployeeData, ICloneable
+	public partial class AgencyRosterUnitEmployeeData : CadEntityObject, IAgencyRosterUnitEmployeeData, ICloneable
 	{ 
 	#region Factory Method
 	

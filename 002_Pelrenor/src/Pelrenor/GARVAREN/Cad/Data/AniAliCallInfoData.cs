@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [DataContract(IsReference=true)]
     [EdmEntityType(NamespaceName="Pelrenor.IPS.Cad.Data", Name="AniAliCallInfoData")]
-    public class AniAliCallInfoData : CadEntityObject, IAniAliCallInfoData, ICloneable
+    public partial class AniAliCallInfoData : CadEntityObject, IAniAliCallInfoData, ICloneable
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement11HistoryData")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class CommonEventSupplement11HistoryData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement11HistoryData, global::System.ICloneable
+    public partial class CommonEventSupplement11HistoryData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement11HistoryData, global::System.ICloneable
     {
         #region Factory Method
     

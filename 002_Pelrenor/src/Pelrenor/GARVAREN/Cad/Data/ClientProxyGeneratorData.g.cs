@@ -2322,7 +2322,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
     /// <summary>
     /// Defines methods and properties available for the AgencyRosterUnitEmployeeData.
     /// </summary>
-    public interface IAgencyRosterUnitEmployeeData {
+    public partial interface IAgencyRosterUnitEmployeeData {
     
         /// <summary>
         ///  Gets the extended properties

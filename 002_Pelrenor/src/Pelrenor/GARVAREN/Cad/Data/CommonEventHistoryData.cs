@@ -11,7 +11,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
     [DataContract(IsReference=true)]
     [Serializable()]
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventHistoryData")]
-    public class CommonEventHistoryData : CommonEventBaseData, ICommonEventHistoryData, ICloneable {
+    public partial class CommonEventHistoryData : CommonEventBaseData, ICommonEventHistoryData, ICloneable {
         #region Factory Method
         /// <summary>
         /// Create a new CommonEventHistoryData object.

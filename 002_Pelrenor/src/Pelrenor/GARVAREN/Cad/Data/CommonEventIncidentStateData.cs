@@ -21,7 +21,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [DataContract(IsReference = true)]
     [Serializable]
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventIncidentStateData")]
-    public class CommonEventIncidentStateData : CadEntityObject, ICommonEventIncidentStateData, ISupplementalEntity, ICloneable
+    public partial class CommonEventIncidentStateData : CadEntityObject, ICommonEventIncidentStateData, ISupplementalEntity, ICloneable
     {
         #region Factory Method
     

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	[Serializable()]
 	[DataContract(IsReference = true)]
 	[System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventIncidentStateHistData")]
-	public class CommonEventIncidentStateHistData : CadEntityObject, ICommonEventIncidentStateHistData, ICloneable {
+	public partial class CommonEventIncidentStateHistData : CadEntityObject, ICommonEventIncidentStateHistData, ICloneable {
 		/// <summary>
 		/// Sets only the non-nullable columns. The nullable ones (created time, terminal and
 		/// employee, remarks, state fields) stay null. Because every interface flag starts false,

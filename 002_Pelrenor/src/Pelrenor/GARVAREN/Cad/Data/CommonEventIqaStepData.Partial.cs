@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
     [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventIqaStepData")]
-    public class CommonEventIqaStepData : CadEntityObject , ICommonEventIqaStepData , ISupplementalEntity , System.ICloneable 
+    public partial class CommonEventIqaStepData : CadEntityObject , ICommonEventIqaStepData , ISupplementalEntity , System.ICloneable 
     {
         #region Factory Method
     

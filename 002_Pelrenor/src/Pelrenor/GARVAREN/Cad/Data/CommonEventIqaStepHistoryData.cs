@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable]
     [DataContract(IsReference=true)]
     [EdmEntityType(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventIqaStepHistoryData")]
-    public class CommonEventIqaStepHistoryData : CadEntityObject, ICommonEventIqaStepHistoryData, ICloneable
+    public partial class CommonEventIqaStepHistoryData : CadEntityObject, ICommonEventIqaStepHistoryData, ICloneable
     {
         /// <summary>
         /// Factory for a new row that fills every non-nullable column except IsActive and

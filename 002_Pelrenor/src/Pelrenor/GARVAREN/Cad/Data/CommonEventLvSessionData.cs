@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	[EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventLvSessionData")]
 	[Serializable()]
 	[DataContractAttribute(IsReference=true)]
-	public class CommonEventLvSessionData : CadEntityObject, ICommonEventLvSessionData, ICloneable
+	public partial class CommonEventLvSessionData : CadEntityObject, ICommonEventLvSessionData, ICloneable
 	{
         #region Factory Method
 		

@@ -11,7 +11,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventPersonData")]
     [System.Serializable()]
-    public class CommonEventPersonData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventPersonData, Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity, System.ICloneable
+    public partial class CommonEventPersonData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventPersonData, Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity, System.ICloneable
     {
         /// <summary>
         /// Sets every non-nullable column. Because this goes through the public setters, each

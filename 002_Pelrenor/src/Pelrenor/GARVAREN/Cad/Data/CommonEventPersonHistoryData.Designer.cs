@@ -11,7 +11,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventPersonHistoryData")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class CommonEventPersonHistoryData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventPersonHistoryData, global::System.ICloneable
+    public partial class CommonEventPersonHistoryData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventPersonHistoryData, global::System.ICloneable
     {
         /// <summary>
         /// Factory method for CommonEventPersonHistoryData entity instances.

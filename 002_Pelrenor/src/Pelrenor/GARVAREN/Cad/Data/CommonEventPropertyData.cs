@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityType(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventPropertyData")]
     [Serializable()]
     [DataContract(IsReference=true)]
-    public class CommonEventPropertyData : CadEntityObject, ICommonEventPropertyData, ISupplementalEntity, ICloneable
+    public partial class CommonEventPropertyData : CadEntityObject, ICommonEventPropertyData, ISupplementalEntity, ICloneable
     {
         #region Factory Method
 

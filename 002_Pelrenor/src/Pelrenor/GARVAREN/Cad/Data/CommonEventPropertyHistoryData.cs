@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventPropertyHistoryData")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventPropertyHistoryData : CadEntityObject, ICommonEventPropertyHistoryData, System.ICloneable
+    public partial class CommonEventPropertyHistoryData : CadEntityObject, ICommonEventPropertyHistoryData, System.ICloneable
     {
         #region Factory Method
         /// <summary>

@@ -14,7 +14,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventSupplement11Data")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement11Data : CadEntityObject, ICommonEventSupplement11Data, ISupplementalEntity, System.ICloneable
+    public partial class CommonEventSupplement11Data : CadEntityObject, ICommonEventSupplement11Data, ISupplementalEntity, System.ICloneable
     {
         /// <summary>
         /// Factory for the required values. On a new instance every initialized flag is false, so

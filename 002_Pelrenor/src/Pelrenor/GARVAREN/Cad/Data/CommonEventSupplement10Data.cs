@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [DataContract(IsReference = true)]
     [Serializable()]
     [EdmEntityType(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventSupplement10Data")]
-    public class CommonEventSupplement10Data : CadEntityObject, ICommonEventSupplement10Data, ISupplementalEntity, ICloneable
+    public partial class CommonEventSupplement10Data : CadEntityObject, ICommonEventSupplement10Data, ISupplementalEntity, ICloneable
     {
         #region Factory Method
     

@@ -23,7 +23,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	[EdmEntityType(NamespaceName = "Pelrenor.IPS.Cad.Data", Name = "CommonEventSupplement12Data")]
 	[Serializable]
 	[DataContract(IsReference=true)]
-	public class CommonEventSupplement12Data : CadEntityObject, ICommonEventSupplement12Data, ISupplementalEntity, ICloneable
+	public partial class CommonEventSupplement12Data : CadEntityObject, ICommonEventSupplement12Data, ISupplementalEntity, ICloneable
 	{
 		#region Factory Method
 

@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement12HistoryData")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement12HistoryData : CadEntityObject, ICommonEventSupplement12HistoryData, ICloneable {
+    public partial class CommonEventSupplement12HistoryData : CadEntityObject, ICommonEventSupplement12HistoryData, ICloneable {
         #region Factory Method
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [global::System.Serializable()]
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventSupplement13Data")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement13Data : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement13Data, global::Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity, global::System.ICloneable
+    public partial class CommonEventSupplement13Data : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement13Data, global::Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity, global::System.ICloneable
     {
         #region Factory Method
     

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [DataContract(IsReference = true)]
     [EdmEntityType(NamespaceName = "Pelrenor.GARVAREN.Cad.Data", Name = "CommonEventSupplement13HistoryData")]
     [Serializable]
-    public class CommonEventSupplement13HistoryData : CadEntityObject, ICommonEventSupplement13HistoryData, System.ICloneable
+    public partial class CommonEventSupplement13HistoryData : CadEntityObject, ICommonEventSupplement13HistoryData, System.ICloneable
     {
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [DataMember]

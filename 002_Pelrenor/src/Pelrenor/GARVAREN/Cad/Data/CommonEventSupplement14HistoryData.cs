@@ -3,7 +3,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement14HistoryData")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class CommonEventSupplement14HistoryData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement14HistoryData, global::System.ICloneable
+    public partial class CommonEventSupplement14HistoryData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement14HistoryData, global::System.ICloneable
     {	
         /// <summary>
         /// Builds a record with every non-nullable column set. InformationScope, Remarks, UnitId

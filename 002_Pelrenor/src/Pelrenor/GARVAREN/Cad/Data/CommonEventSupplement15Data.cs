@@ -16,24 +16,9 @@ namespace Pelrenor.GARVAREN.Cad.Data
     public partial interface ICommonEventSupplement15Data : ISupplementalEntity
     {
         /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        ICommonEventData CommonEvent { get; set; }
-
-        /// <summary>
         /// Entity Framework Reference object for Navigation Property CommonEvent used for IDE IntelliSense bindings.
         /// </summary>
         EntityReference<CommonEventData> CommonEventReference { get; }
-
-        /// <summary>
-        /// Contains additional data which is call-context-dependent. This data is not serialized.
-        /// </summary>
-        IDictionary<Object, Object> ExtendedProperties { get; }
-
-        /// <summary>
-        /// Same as calling Clone[T]
-        /// </summary>
-        ICommonEventSupplement15Data Clone();
     }
 
     /// <summary>
@@ -51,8 +36,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
         DateTimeOffset AvailabilityTime { set; }
         Int32 CommonEventId { set; }
         String InformationScope { set; }
-
-        DateTimeOffset? UpdatedTime { set; }
     }
     #endregion
 
@@ -64,7 +47,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [EdmEntityType(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement15Data")]
     [DataContract(IsReference=true)]
-    public class CommonEventSupplement15Data : CadEntityObject, ICommonEventSupplement15Data, ICloneable
+    public partial class CommonEventSupplement15Data : CadEntityObject, ICommonEventSupplement15Data, ICloneable
     {
         #region Factory Method
 

@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [DataContract(IsReference = true)]
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement15HistoryData")]
-    public class CommonEventSupplement15HistoryData : CadEntityObject, ICommonEventSupplement15HistoryData, ICloneable
+    public partial class CommonEventSupplement15HistoryData : CadEntityObject, ICommonEventSupplement15HistoryData, ICloneable
     {
         #region Factory Method
     

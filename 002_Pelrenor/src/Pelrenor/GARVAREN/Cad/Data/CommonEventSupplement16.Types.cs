@@ -14,7 +14,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement16Data")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement16Data : CadEntityObject, ICommonEventSupplement16Data, ISupplementalEntity, ICloneable
+    public partial class CommonEventSupplement16Data : CadEntityObject, ICommonEventSupplement16Data, ISupplementalEntity, ICloneable
     {
         /// <summary>
         /// Factory for a new, detached record that takes only the required values.

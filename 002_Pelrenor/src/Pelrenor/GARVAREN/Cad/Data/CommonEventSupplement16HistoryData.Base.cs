@@ -14,7 +14,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [EdmEntityType(NamespaceName = "Pelrenor.GARVAREN.Cad.Data", Name = "CommonEventSupplement16HistoryData")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement16HistoryData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement16HistoryData, ICloneable
+    public partial class CommonEventSupplement16HistoryData : global::Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement16HistoryData, ICloneable
     {
         /// <summary>
         /// Create a new CommonEventSupplement16HistoryData object.

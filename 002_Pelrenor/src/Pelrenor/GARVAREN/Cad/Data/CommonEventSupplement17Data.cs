@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable]
     [DataContract(IsReference = true)]
     [EdmEntityType(NamespaceName = "Pelrenor.IPS.Cad.Data", Name = "CommonEventSupplement17Data")]
-    public class CommonEventSupplement17Data : CadEntityObject, ICommonEventSupplement17Data, ISupplementalEntity, ICloneable
+    public partial class CommonEventSupplement17Data : CadEntityObject, ICommonEventSupplement17Data, ISupplementalEntity, ICloneable
     {
         /// <summary>
         /// Every mirrored property has three fields: the entity value, the interface copy, and a

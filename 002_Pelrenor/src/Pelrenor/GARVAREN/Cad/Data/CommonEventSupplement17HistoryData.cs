@@ -10,7 +10,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement17HistoryData")]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement17HistoryData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement17HistoryData, System.ICloneable
+    public partial class CommonEventSupplement17HistoryData : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement17HistoryData, System.ICloneable
     {
         /// <summary>
         /// Each persisted value has three fields: the entity field read by the public property, a

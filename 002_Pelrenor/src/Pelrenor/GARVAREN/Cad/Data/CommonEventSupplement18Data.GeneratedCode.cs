@@ -15,7 +15,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventSupplement18Data")]
-    public class CommonEventSupplement18Data : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement18Data, Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity, ICloneable
+    public partial class CommonEventSupplement18Data : Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject, ICommonEventSupplement18Data, Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity, ICloneable
     {
         /// <summary>
         /// Create a new CommonEventSupplement18Data object.

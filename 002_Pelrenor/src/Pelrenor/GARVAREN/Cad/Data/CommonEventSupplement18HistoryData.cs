@@ -14,7 +14,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [Serializable()]
     [DataContractAttribute(IsReference = true)]
     [EdmEntityTypeAttribute(NamespaceName = "Pelrenor.GARVAREN.Cad.Data", Name = "CommonEventSupplement18HistoryData")]
-	public class CommonEventSupplement18HistoryData : CadEntityObject, ICommonEventSupplement18HistoryData, ICloneable
+	public partial class CommonEventSupplement18HistoryData : CadEntityObject, ICommonEventSupplement18HistoryData, ICloneable
 	{
         /// <summary>
         /// Builds a new entity and fills every non-nullable column except IsActive. All assignments

@@ -15,7 +15,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// </summary>
     [DataContract(IsReference = true), EdmEntityType(NamespaceName = "Pelrenor.IPS.Cad.Data", Name = "CommonEventSupplement19Data")]
     [Serializable]
-    public class CommonEventSupplement19Data : CadEntityObject, ICommonEventSupplement19Data, ISupplementalEntity, System.ICloneable
+    public partial class CommonEventSupplement19Data : CadEntityObject, ICommonEventSupplement19Data, ISupplementalEntity, System.ICloneable
     {
         /// <summary>
         /// Static factory method to support generation of CommonEventSupplement19Data instances.

@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName = "Pelrenor.GARVAREN.Cad.Data", Name = "CommonEventSupplement19HistoryData")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement19HistoryData : CadEntityObject, ICommonEventSupplement19HistoryData, System.ICloneable
+    public partial class CommonEventSupplement19HistoryData : CadEntityObject, ICommonEventSupplement19HistoryData, System.ICloneable
     {
         private System.DateTimeOffset _AvailabilityTime;
         private bool _ifaceAvailabilityTimeInitialized;

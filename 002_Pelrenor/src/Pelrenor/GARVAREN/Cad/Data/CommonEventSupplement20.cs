@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName = "Pelrenor.IPS.Cad.Data", Name = "CommonEventSupplement20Data")]
     [DataContract(IsReference = true)]
     [Serializable()]
-    public class CommonEventSupplement20Data : CadEntityObject, ICommonEventSupplement20Data, ISupplementalEntity, System.ICloneable
+    public partial class CommonEventSupplement20Data : CadEntityObject, ICommonEventSupplement20Data, ISupplementalEntity, System.ICloneable
     {
         #region Factory
 

@@ -12,7 +12,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityType(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement20HistoryData")]
     [Serializable()]
     [DataContract(IsReference=true)]
-    public class CommonEventSupplement20HistoryData: CadEntityObject, ICommonEventSupplement20HistoryData, ICloneable
+    public partial class CommonEventSupplement20HistoryData: CadEntityObject, ICommonEventSupplement20HistoryData, ICloneable
     {
         /// <summary>
         /// Sets every non-nullable property except IsActive, which stays false. InformationScope,

@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventSupplement9Data")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement9Data : CadEntityObject, ICommonEventSupplement9Data, ISupplementalEntity, ICloneable
+    public partial class CommonEventSupplement9Data : CadEntityObject, ICommonEventSupplement9Data, ISupplementalEntity, ICloneable
     {
         #region Factory Method
     

@@ -13,7 +13,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement9HistoryData")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement9HistoryData : CadEntityObject, ICommonEventSupplement9HistoryData, ICloneable
+    public partial class CommonEventSupplement9HistoryData : CadEntityObject, ICommonEventSupplement9HistoryData, ICloneable
     {
         #region Factory Method
 

@@ -11,7 +11,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName="Pelrenor.GARVAREN.Cad.Data", Name="CommonEventSupplement10HistoryData")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class CommonEventSupplement10HistoryData : CadEntityObject, ICommonEventSupplement10HistoryData, ICloneable
+    public partial class CommonEventSupplement10HistoryData : CadEntityObject, ICommonEventSupplement10HistoryData, ICloneable
     {
         #region Factory Method
     

@@ -7,7 +7,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// Numbered supplement on an incident. UpdatedTime is nullable, while its history rows require
     /// RevisionTime.
     /// </summary>
-    public interface ICommonEventSupplement15Data: Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity
+    public partial interface ICommonEventSupplement15Data: Pelrenor.GARVAREN.CADCore.Entity.ISupplementalEntity
     {
         IDictionary<System.Object, System.Object> ExtendedProperties { get; }
         System.Boolean IsAutoQueryDisabled { get; set; }

@@ -6,7 +6,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// <summary>
     /// This interface represents the defined unit type data.
     /// </summary>
-    public interface IDefinedUnitTypeData
+    public partial interface IDefinedUnitTypeData
     {
         /// <summary>
         /// Holds values that have no typed member on this unit type. It is get-only. SpeedFactor is

@@ -7,7 +7,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// The client can just use the standard MessageDestinationData(...) constructor
     /// to create new instances of data objects.
     /// </summary>
-    public interface IMessageDestinationData
+    public partial interface IMessageDestinationData
     {
         System.Collections.Generic.IDictionary<object, object> ExtendedProperties { get; }
         int CommandCode { get; set; }

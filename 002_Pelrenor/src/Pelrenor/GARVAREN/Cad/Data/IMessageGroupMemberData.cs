@@ -7,7 +7,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// The client can just use the standard MessageGroupMemberData(...) constructor
     /// to create new instances of data objects.
     /// </summary>
-    public interface IMessageGroupMemberData
+    public partial interface IMessageGroupMemberData
     {
         System.Collections.Generic.IDictionary<object, object> ExtendedProperties { get; }
         DateTimeOffset CreatedTime { get; set; }

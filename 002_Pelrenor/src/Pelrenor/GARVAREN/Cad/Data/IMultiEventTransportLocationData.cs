@@ -7,7 +7,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// The client can just use the standard MultiEventTransportLocationData(...) constructor
     /// to create new instances of data objects.
     /// </summary>
-    public interface IMultiEventTransportLocationData
+    public partial interface IMultiEventTransportLocationData
     {
         System.Collections.Generic.IDictionary<object, object> ExtendedProperties { get; }
         string AgencyEventId { get; set; }

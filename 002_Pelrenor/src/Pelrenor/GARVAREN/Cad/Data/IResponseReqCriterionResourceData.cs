@@ -5,7 +5,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// The client can just use the standard ResponseReqCriterionResourceData(...) constructor
     /// to create new instances of data objects.
     /// </summary>
-    public interface IResponseReqCriterionResourceData
+    public partial interface IResponseReqCriterionResourceData
     {
         System.Collections.Generic.IDictionary<object, object> ExtendedProperties { get; }
         /// <summary>

@@ -5,7 +5,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// The client can just use the standard RotationalServiceCompanyPhoneData(...) constructor
     /// to create new instances of data objects.
     /// </summary>
-    public interface IRotationalServiceCompanyPhoneData
+    public partial interface IRotationalServiceCompanyPhoneData
     {
         System.Collections.Generic.IDictionary<object, object> ExtendedProperties { get; }
         int CompanyId { get; set; }

@@ -7,7 +7,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
    /// Contract for a rotation phone record. Reads through this interface return the mirrored
    /// values, and writes require an active CAD context.
    /// </summary>
-   public  interface IRotationalServiceCompanyPhoneData : Pelrenor.GARVAREN.CADCore.Property.Entity.IHasCadProperties, System.ComponentModel.IDataErrorInfo
+   public  partial interface IRotationalServiceCompanyPhoneData : Pelrenor.GARVAREN.CADCore.Property.Entity.IHasCadProperties, System.ComponentModel.IDataErrorInfo
     {
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
         [Pelrenor.GARVAREN.CADCore.Entity.MirroredEntityProperty(typeof(RotationalServiceCompanyPhoneData), "CompanyId")]

@@ -4,33 +4,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
     
     #endregion
     
-    #region Interfaces
-    
-    [global::Pelrenor.GARVAREN.CADCore.Entity.MirrorInterfaceAttribute(typeof(MultiEventTransportLocationData))]
-    public partial interface IMultiEventTransportLocationData : global::Pelrenor.GARVAREN.CADCore.Entity.IMirrorInterface
-    {
-        string AgencyEventId { get; set; }
-        int CommonEventId { get; set; }
-        System.DateTimeOffset CreatedTime { get; set; }
-        string DestinationLocation { get; set; }
-        int DestinationXCoordinate { get; set; }
-        int DestinationYCoordinate { get; set; }
-        bool IsDestinationVerified { get; set; }
-        bool IsOriginVerified { get; set; }
-        string OriginLocation { get; set; }
-        int OriginXCoordinate { get; set; }
-        int OriginYCoordinate { get; set; }
-        System.Guid TransportLocationId { get; set; }
-        
-        IAgencyEventData AgencyEvent { get; set; }
-        ICommonEventData CommonEvent { get; set; }
-        System.Collections.Generic.IDictionary<object, object> ExtendedProperties { get; }
-        
-        IMultiEventTransportLocationData Clone();
-    }
-    
-    #endregion
-    
     #region Data Classes
     
     /// <summary>

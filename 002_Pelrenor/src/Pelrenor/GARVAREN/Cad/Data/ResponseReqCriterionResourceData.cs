@@ -14,50 +14,9 @@ namespace Pelrenor.GARVAREN.Cad.Data
     /// <summary>
     /// Defines properties for the table responseReqCriterionResource.
     /// </summary>
-    public partial interface IResponseReqCriterionResourceData : ICADEntityObject
+    public partial interface IResponseReqCriterionResourceData
     {
-        #region Primitive Properties
-
-        /// <summary>
-        /// Information for CriteriaNumber.
-        /// </summary>
-        /// <remarks>Primary Key.</remarks>        
-	    int CriteriaNumber { get; set; }
-
-        /// <summary>
-        /// Information for RequirementName.
-        /// </summary>
-        /// <remarks>Primary Key, Max Length=50</remarks> 
-        [StringLength(50, ErrorMessageResourceType = typeof(EntityMessage), ErrorMessageResourceName = "StringTooLongForDb")]
-	    string RequirementName { get; set; }
-
-        /// <summary>
-        /// Information for ResourceName.
-        /// </summary>
-        /// <remarks>Max length=10</remarks> 
-        [StringLength(10, ErrorMessageResourceType = typeof(EntityMessage), ErrorMessageResourceName = "StringTooLongForDb")]
-	    string ResourceName { get; set; }
-
-        /// <summary>
-        /// Information for ResourceOrder.
-        /// </summary>
-        /// <remarks>Primary Key.</remarks>        
-	    int ResourceOrder { get; set; }
-
-        /// <summary>
-        /// Information for ResourceType.
-        /// </summary>
-	    int ResourceType { get; set; }
-
-        #endregion
-
         #region Navigation Properties
-
-        /// <summary>
-        /// Information for ResponseRequirementCriterion.
-        /// </summary>
-        /// <remarks>Navigation reference for table responseReqCriterionResource.</remarks>
-        IResponseRequirementCriterionData ResponseRequirementCriterion { get; set; }
 
         /// <summary>
         /// Information for ResponseRequirementCriterionReference.
