@@ -13,7 +13,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
     using Pelrenor.GARVAREN.CADCore.Entity;
     using Pelrenor.GARVAREN.CADCore.Command;
     using Pelrenor.GARVAREN.CADCore;
-    using Pelrenor.GARVAREN.CADCore.Coordinate;
 
     #endregion
 
@@ -871,7 +870,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
     /// </summary>
     IDictionary<object, object> IActiveStationEmployeeHistoryData.ExtendedProperties
     {
-        get { return ((CadEntityObject)this).ExtendedProperties; }
+        get { return base.ExtendedProperties; }
     }
     #endregion
 

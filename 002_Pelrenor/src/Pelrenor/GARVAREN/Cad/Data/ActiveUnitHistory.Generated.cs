@@ -10,7 +10,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	using Pelrenor.GARVAREN.CADCore.Entity;
 	using Pelrenor.GARVAREN.CADCore;
 	using System.ComponentModel;
-	using Pelrenor.GARVAREN.CADCore.Extensions;
 
 	/// <summary>
 	/// No Metadata Documentation available.

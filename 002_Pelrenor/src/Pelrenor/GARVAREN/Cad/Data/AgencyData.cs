@@ -8,7 +8,6 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 
     using Pelrenor.GARVAREN.CADCore;
     using Pelrenor.GARVAREN.CADCore.Entity;
-    using Pelrenor.GARVAREN.CADCore.ObjectBroker;
 
     /// <summary>
     /// Each scalar value is kept twice: the entity field that change tracking and persistence see,

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.CADCore.CoreEnums;
 using Pelrenor.GARVAREN.CADCore.Entity;
 
 namespace Pelrenor.GARVAREN.Cad.Data

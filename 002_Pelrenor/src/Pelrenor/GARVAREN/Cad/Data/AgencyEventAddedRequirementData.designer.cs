@@ -3,7 +3,6 @@
 namespace Pelrenor.GARVAREN.Cad.Data {
 	using Pelrenor.GARVAREN.CADCore.Entity;
 	using Pelrenor.GARVAREN.CADCore;
-	using Pelrenor.GARVAREN.CADCore.Common;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
@@ -11,7 +10,6 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	using System.Data.Objects.DataClasses;
 	using System.Data.Objects;
 	using System.Runtime.Serialization;
-	using DM = Pelrenor.GARVAREN.CADCore.Common.DataModel;
 	using System.Xml.Serialization;
 	using System.CodeDom;
 	using System.CodeDom.Compiler;

@@ -5,9 +5,7 @@ using System.Data.Objects.DataClasses;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.CADCore.Behavior;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.LateBinding;
 
 
 #region Entity Class

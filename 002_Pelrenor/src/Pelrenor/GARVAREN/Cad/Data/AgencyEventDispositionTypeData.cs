@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
-using Pelrenor.GARVAREN.CADCore.CommonHelper;
-using Schemas = Pelrenor.GARVAREN.CADCore.Entity.CadConstants.Schemas;
 using Pelrenor.GARVAREN.CADCore;
 using CadEntityObject = Pelrenor.GARVAREN.CADCore.Entity.CadEntityObject;
 using MirroredEntityPropertyAttribute = Pelrenor.GARVAREN.CADCore.Entity.MirroredEntityPropertyAttribute;

@@ -1,7 +1,4 @@
-using Pelrenor.GARVAREN.CADCore.CommonHelper;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.CADCore.Framework.DataAccess;
-using Pelrenor.GARVAREN.CADCore.Entity.Query;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using Pelrenor.GARVAREN.CADCore;
 

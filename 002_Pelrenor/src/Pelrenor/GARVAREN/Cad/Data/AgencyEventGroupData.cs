@@ -10,8 +10,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
     using System.Xml.Serialization;
     using Pelrenor.GARVAREN.CADCore;
     using Pelrenor.GARVAREN.CADCore.Entity;
-    using Pelrenor.GARVAREN.CADCore.Locator;
-    using Pelrenor.GARVAREN.CADCore.Storage;
 
     /// <summary>
     /// Entity for an event group. Each mirrored column is held twice: a public backing field that
@@ -72,7 +70,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 				// past it updates both the public value and the interface snapshot.
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				// The public setter runs first and may or may not refresh the snapshot, depending
 				// on the initialized flag and AllPropertiesWritable. The next line then forces the
@@ -124,7 +122,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.ClosingTerminal = value;
 				this._ifaceClosingTerminal = value;
@@ -168,7 +166,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.ClosingTime = value;
 				this._ifaceClosingTime = value;
@@ -214,7 +212,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.CreatedEmployeeId = value;
 				this._ifaceCreatedEmployeeId = value;
@@ -261,7 +259,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.CreatedTerminal = value;
 				this._ifaceCreatedTerminal = value;
@@ -308,7 +306,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.CreatedTime = value;
 				this._ifaceCreatedTime = value;
@@ -384,7 +382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.GroupId = value;
 				this._ifaceGroupId = value;
@@ -435,7 +433,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.GroupStatus = value;
 				this._ifaceGroupStatus = value;
@@ -481,7 +479,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.GroupType = value;
 				this._ifaceGroupType = value;
@@ -525,7 +523,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.UpdatedEmployeeId = value;
 				this._ifaceUpdatedEmployeeId = value;
@@ -570,7 +568,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.UpdatedTerminal = value;
 				this._ifaceUpdatedTerminal = value;
@@ -615,7 +613,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
 				{
-					throw new CADCore.NoTransactionException();
+					throw new NoTransactionException();
 				}
 				this.UpdatedTime = value;
 				this._ifaceUpdatedTime = value;

@@ -725,7 +725,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [global::System.ComponentModel.DataAnnotations.StringLength(10, ErrorMessageResourceType = typeof(Pelrenor.GARVAREN.CADCore.Entity.EntityMessage), ErrorMessageResourceName = "StringTooLongForDb")]
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 
-        public override string MajorEventType
+        public string MajorEventType
         {
             get
             {

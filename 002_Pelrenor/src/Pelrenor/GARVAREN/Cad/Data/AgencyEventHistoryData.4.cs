@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Data.Objects.DataClasses;
-using Pelrenor.GARVAREN.CADServices.Enums;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using System.ComponentModel.DataAnnotations;
 

@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using System.Data.Objects;
 using System.ComponentModel;
 
-using Pelrenor.GARVAREN.CADBase.ExceptionHandling;
-using Pelrenor.GARVAREN.Cad.Utility;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

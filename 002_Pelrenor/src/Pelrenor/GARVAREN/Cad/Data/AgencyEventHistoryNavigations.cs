@@ -3,8 +3,6 @@ using System.Data.Objects.DataClasses;
 
 using Pelrenor.GARVAREN.CADCore.Entity;
 
-using Pelrenor.GARVAREN.Cad.Utility;
-using Pelrenor.GARVAREN.CADBase.ExceptionHandling;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

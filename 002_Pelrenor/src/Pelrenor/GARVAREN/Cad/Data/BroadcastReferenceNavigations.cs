@@ -1,10 +1,6 @@
 using System.ComponentModel.DataAnnotations;
-using System.Data.Entity.Infrastructure;
 using System.Data.Objects.DataClasses;
 using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.CADCore.CADObjects.Data;
-using Pelrenor.GARVAREN.CADCore.Constants;
-using Pelrenor.GARVAREN.CADCore.Data;
 using Pelrenor.GARVAREN.CADCore.Entity;
 
 namespace Pelrenor.GARVAREN.Cad.Data

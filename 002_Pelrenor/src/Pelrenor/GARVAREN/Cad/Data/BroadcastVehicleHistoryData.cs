@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.Cad.Public;
 using Pelrenor.GARVAREN.Cad.Data;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;

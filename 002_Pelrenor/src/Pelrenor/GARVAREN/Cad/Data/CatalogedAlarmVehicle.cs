@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Entity.Collections;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

@@ -12,9 +12,7 @@ using System.Xml.Serialization;
 using System.Dynamic;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.PublicAPI;
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.Cad.Data.Derived;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

@@ -1,5 +1,4 @@
  using Pelrenor.GARVAREN.CADCore.Entity;
- using Pelrenor.GARVAREN.CADCore.Entity.ComponentModel;
 
 
 namespace Pelrenor.GARVAREN.Cad.Data

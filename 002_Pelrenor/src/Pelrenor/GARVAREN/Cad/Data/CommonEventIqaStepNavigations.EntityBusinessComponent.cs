@@ -1,7 +1,4 @@
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Meta;
-using Pelrenor.GARVAREN.Cad.Meta;
-using Pelrenor.GARVAREN.CADCore.Services;
 using System.Data.Entity;
 
 namespace Pelrenor.GARVAREN.Cad.Data

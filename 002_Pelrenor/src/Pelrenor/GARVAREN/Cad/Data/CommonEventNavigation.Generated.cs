@@ -1,8 +1,6 @@
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.QueryableExtensions;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

@@ -1,7 +1,6 @@
 namespace Pelrenor.GARVAREN.Cad.Data
 {
     using Pelrenor.GARVAREN.CADCore.Entity;
-    using Pelrenor.GARVAREN.CADCore.Utility.FilterQueryGenerator;
     
     public class CommonEventPropertyNavigations
     {

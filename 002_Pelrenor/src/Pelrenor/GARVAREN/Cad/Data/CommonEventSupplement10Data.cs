@@ -8,9 +8,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.CADCore.CADBase;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.CADTypeConverter;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

@@ -1,4 +1,3 @@
-using Pelrenor.GARVAREN.CADCore.CADBase;
 using Pelrenor.GARVAREN.CADCore.Entity;
 
 namespace Pelrenor.GARVAREN.Cad.Data

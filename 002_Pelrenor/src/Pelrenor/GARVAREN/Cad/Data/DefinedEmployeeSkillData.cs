@@ -12,10 +12,6 @@ using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.CADCore.Entity;
 
 using Pelrenor.GARVAREN.Cad.Data;
-using Pelrenor.GARVAREN.Administration.Data;
-using Pelrenor.GARVAREN.ItemReference.Data;
-using Pelrenor.GARVAREN.Server.Data;
-using Pelrenor.GARVAREN.Cad.Data.Responder;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {

@@ -340,6 +340,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     }
 }
 namespace Pelrenor.GARVAREN.Cad.Data {
+    using Pelrenor.GARVAREN.CADCore.Entity;
     public class DefinedGroupEmployeeNavigations {
         public static ObjectQueryIncludePaths<global::Pelrenor.GARVAREN.Cad.Data.DefinedGroupEmployeeData> DefinedEmployee(params ObjectQueryIncludePaths<global::Pelrenor.GARVAREN.Cad.Data.DefinedEmployeeData>[] additionalNavigationProperties) {
             return new global::Pelrenor.GARVAREN.CADCore.Entity.ObjectQueryIncludePaths<global::Pelrenor.GARVAREN.Cad.Data.DefinedGroupEmployeeData>("DefinedEmployee", additionalNavigationProperties);

@@ -458,6 +458,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     }
 }
 namespace Pelrenor.GARVAREN.Cad.Data {
+    using Pelrenor.GARVAREN.CADCore.Entity;
     public class DefinedPagerNavigations {
         public static ObjectQueryIncludePaths<global::Pelrenor.GARVAREN.Cad.Data.DefinedPagerData> DefinedPagerGroupMembers(params ObjectQueryIncludePaths<global::Pelrenor.GARVAREN.Cad.Data.DefinedPagerGroupMemberData>[] additionalNavigationProperties) {
             // Builds an include path named "DefinedPagerGroupMembers"; the string must stay equal

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Helper;
-using Pelrenor.GARVAREN.IncidentData;
 
 
 namespace Pelrenor.GARVAREN.Cad.Data

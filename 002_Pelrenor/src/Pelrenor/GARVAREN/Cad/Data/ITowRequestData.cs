@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.CADBase;
-using Pelrenor.CADBase.Entity;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 

@@ -2,7 +2,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
 {    
     using Pelrenor.GARVAREN.CADCore;
     using Pelrenor.GARVAREN.CADCore.Entity;
-    using Pelrenor.GARVAREN.CADCore.Interface;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

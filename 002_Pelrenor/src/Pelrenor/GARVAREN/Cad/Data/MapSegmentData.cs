@@ -7,16 +7,8 @@ using System.Collections.Generic;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using Pelrenor.GARVAREN.CADCore;
 using System.Runtime.CompilerServices;
-using Pelrenor.GARVAREN.CADCore.CADDialog;
-using Pelrenor.GARVAREN.CADCore.String;
-using Pelrenor.GARVAREN.CADCore.Geometry.Interface;
-using Pelrenor.GARVAREN.CADCore.Interface.Gazetteer;
-using Pelrenor.GARVAREN.CADCore.Geometry;
-using Pelrenor.GARVAREN.CADCore.XML;
 using System.ComponentModel.DataAnnotations;
-using Pelrenor.GARVAREN.CADCore.XML.Serialization;
 using System.Reflection.Emit;
-using Pelrenor.GARVAREN.CADCore.Entity.Query;
 namespace Pelrenor.GARVAREN.Cad.Data {
     /// <summary>
     /// No Metadata Documentation available.

@@ -8,7 +8,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	using System.Xml.Serialization;
 	using Pelrenor.GARVAREN.Cad;
 	using Pelrenor.GARVAREN.CADCore.Entity;
-	using Pelrenor.GARVAREN.CADCore.Data;
 	using Pelrenor.GARVAREN.CADCore;
 
 	/// <summary>

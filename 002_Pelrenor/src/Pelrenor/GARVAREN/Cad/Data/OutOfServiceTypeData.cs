@@ -167,7 +167,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get => 
                 base.AllPropertiesWritable;
             set => 
-                (base.AllPropertiesWritable = value);
+                base.AllPropertiesWritable = value;
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 namespace Pelrenor.GARVAREN.Cad.Data {
+    using System.Data.Objects.DataClasses;
     /// <summary>
     /// There are no comments for Pelrenor.IPS.Cad.Data.NextNumberData in the schema.
     /// </summary>

@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.CADCore.Entity;
 using System.Collections;
-using Pelrenor.GARVAREN.CADCore.Data;
 
 
 namespace Pelrenor.GARVAREN.Cad.Data

@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName = "Pelrenor.IPS.Cad.Data", Name = "ScratchPadGroupData")]
     [Serializable()]
     [DataContractAttribute(IsReference = true)]
-    public class ScratchPadGroupData : CadEntityObject, IScratchPadGroupData
+    public class ScratchPadGroupData : CadEntityObject, IScratchPadGroupData, ICloneable
     {
         #region Factory Method
     
@@ -578,7 +578,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [EdmEntityTypeAttribute(NamespaceName = "Pelrenor.IPS.Cad.Data", Name = "ScratchPadTextLineData")]
     [Serializable()]
     [DataContractAttribute(IsReference = true)]
-    public class ScratchPadTextLineData : CadEntityObject, IScratchPadTextLineData
+    public class ScratchPadTextLineData : CadEntityObject, IScratchPadTextLineData, ICloneable
     {
         #region Factory Method
     

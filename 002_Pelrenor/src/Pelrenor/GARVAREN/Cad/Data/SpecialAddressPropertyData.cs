@@ -8,7 +8,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Pelrenor.GARVAREN.CADCore;
-    using Pelrenor.GARVAREN.CADCore.SchemaLib;
     using Pelrenor.GARVAREN.CADCore.Entity;
 
     
