@@ -743,7 +743,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         private Nullable<global::System.DateTimeOffset> _ifaceUpdatedTime;
         private bool _ifaceUpdatedTimeInitialized;
         [MirroredEntityProperty(typeof(CommonEventSupplement15Data), "UpdatedTime")]
-        Nullable<global::System.DateTimeOffset> ISupplementalEntity.UpdatedTime
+        Nullable<global::System.DateTimeOffset> ICommonEventSupplement15Data.UpdatedTime
         {
             get { return _ifaceUpdatedTime; }
             set 
