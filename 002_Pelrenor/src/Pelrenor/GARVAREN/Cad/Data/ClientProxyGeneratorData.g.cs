@@ -1068,6 +1068,11 @@ namespace Pelrenor.GARVAREN.Cad.Data {
     /// Defines methods and properties available for the AgencyEventScheduleData.
     /// </summary>
     public interface IAgencyEventScheduleData {
+        /// <summary>
+        /// The tracking state of the entity, as its object context sees it.
+        /// </summary>
+        System.Data.EntityState EntityState { get; }
+
     
         /// <summary>
         ///  Gets the extended properties
