@@ -36,7 +36,7 @@ namespace Pelrenor.GARVAREN.CADCore
 			AddService(typeof(LocationVerify), LocationVerify.GetLocationVerify());
 			AddService(typeof(Map.MapFile), LocationVerify.GetLocationVerify().LVMap);
 
-            AddService(typeof(Map.PolygonFiles), Map.PolygonFiles.GetPolygons()); 
+            AddService(typeof(Map.PolygonFiles), Pelrenor.GARVAREN.Map.PolygonFiles.GetPolygons()); 
 
 			// The dispatch filter is created and enabled on logon 1, then enabled on logon 2, and
 			// only then does reading start, so messages are filtered from the first read.

@@ -128,7 +128,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 			// Get the correct map switch and find its location
 			string[] columns = new string[] { "source" };
 			// Only the first map_switch row is read, so any later rows are ignored.
-			SqlStatement statement = SqlStatementFactory.CreateSelect(columns, new String[] { "map_switch" });
+			SqlStatement statement = SqlStatementFactory.CreateSelect(columns, new String[] { "map_switch" }, null, null, null, null);
 			using (DbConnection connection = CADBase.DbProviderFactory.CreateConnection())
 			using (DbCommand command = connection.CreateCommand())
 			{

@@ -117,7 +117,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 						{
 							// Turn off the T, turn on the O
 							lockStatement[0][ "curent" ] = 'O';
-							foreach ( var stmt in lockStatement )
+							foreach ( string stmt in lockStatement )
 							{
 								command.CommandText = stmt;
 								command.ExecuteNonQuery();
@@ -135,7 +135,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 							// Stores the core number advanced by size. For example, 0099 with size
 							// 3 stores 0102, while the block handed out is 0099, 0100 and 0101.
 							releaseStatement[0][ "curent" ] = 'T';
-							foreach ( var stmt in releaseStatement )
+							foreach ( string stmt in releaseStatement )
 							{
 								command.CommandText = stmt;
 								command.ExecuteNonQuery();
