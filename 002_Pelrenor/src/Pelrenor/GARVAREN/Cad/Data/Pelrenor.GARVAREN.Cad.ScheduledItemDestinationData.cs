@@ -197,7 +197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [MirroredEntityPropertyAttribute(typeof(global::Pelrenor.GARVAREN.Cad.Data.ScheduledItemDestinationData), "ScheduledItem")]
+        [MirroredEntityReferencePropertyAttribute(typeof(global::Pelrenor.GARVAREN.Cad.Data.ScheduledItemDestinationData), "ScheduledItem")]
         IScheduledItemData IScheduledItemDestinationData.ScheduledItem {
             get {
                 // Unlike the public ScheduledItem getter, this loads the related item on demand
