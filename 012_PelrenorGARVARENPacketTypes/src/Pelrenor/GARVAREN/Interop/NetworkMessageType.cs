@@ -92,6 +92,7 @@ namespace Pelrenor.GARVAREN.Interop
         MDT_SAP_MSG = 65,                     // MDT -> MDT
         CAD_AV_ON_MDT = 66,                   // CAD -> MDT
         CAD_MDT_OFF_CMD = 67,                 // CAD -> MDT
+        MDT_Force_Terminal_Out = CAD_MDT_OFF_CMD,
         CAD_SET_STAT_IND = 68,                // CAD -> *
         CAD_NEW_UPD = 69,                     // CAD -> MDT
         /// <summary>
@@ -109,6 +110,7 @@ namespace Pelrenor.GARVAREN.Interop
         CAD_CLOSERD_MSG = 78,                 // CAD -> CAD
         CAD_OPENRD_MSG = 79,                  // CAD -> CAD
         CAD_DSPLY_NUM = 80,                   // CAD -> *
+        MT_CAD_NUMBER = CAD_DSPLY_NUM,
         CAD_BI_COMMAND = 81,                  // BIWorker -> RDBServer
         CAD_CHANGE_OPER = 82,                 // CAD -> CAD, RDBS
         /// <summary>

@@ -68,5 +68,6 @@ namespace Pelrenor.GARVAREN.Interop
         PK_DIRTO = NormalMessage,
         TRANSIENT_MESSAGE = NormalMessage,
         Query = NormalMessage,
+        messageQueued = NormalMessage,
     }
 }

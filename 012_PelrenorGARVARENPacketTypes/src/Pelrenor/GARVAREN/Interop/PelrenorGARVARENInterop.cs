@@ -5,7 +5,7 @@ namespace Pelrenor.GARVAREN.Interop {
     /// <summary>
     /// The supervisor logon and filter installation logic is contained in this interface.
     /// </summary>
-    public interface IListener : IDisposable {
+    public interface IListener : INetworkInterop, IDisposable {
         #region public methods and properties
 
         void AddFilter(string appName, string filterName, string filter);
@@ -118,5 +118,9 @@ namespace Pelrenor.GARVAREN.Interop {
         /// Send to the node a terminal is logged on to.
         /// </summary>
         Terminal = Node,
+        /// <summary>Send to the named node.</summary>
+        nodeName = Node,
+        /// <summary>Send to the node that owns the named task (AppID).</summary>
+        taskName = Self,
     }
 }
