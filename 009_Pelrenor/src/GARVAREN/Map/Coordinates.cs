@@ -20,6 +20,9 @@ namespace Pelrenor.GARVAREN.Map
             Y = y;
         }
 
+        /// <summary>False for the origin (0,0), which stands for "no coordinate".</summary>
+        public bool IsDefined { get { return X != 0 || Y != 0; } }
+
         public MasterUnits ToMasterUnits(MapHeader header)
         {
             return new MasterUnits((X - header.GlobalOriginX) / header.UorsPerMasterUnit,

@@ -28,7 +28,7 @@ namespace Pelrenor.GARVAREN.CADCore.Entity
         /// A gateway to allow other CAD .NET objects to share data with this object. Not desgined
         /// for direct usage.
         /// </summary>
-        protected IDictionary<object, object> ExtendedProperties
+        protected internal IDictionary<object, object> ExtendedProperties
         {
             get
             {
