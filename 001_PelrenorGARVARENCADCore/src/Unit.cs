@@ -445,7 +445,7 @@ namespace Pelrenor.GARVAREN.CADCore
             IDefinedStationData station = _activeUnitData.DefinedStation;
             if (!_LocationChanged && station != null)
             {
-                _CurrentLocation = new Uors(station.XCoordinate, station.YCoordinate);
+                _CurrentLocation = new Uors((int)station.XCoordinate, (int)station.YCoordinate);
                 _CurrentLocationText = station.StationName;
             }
         }
