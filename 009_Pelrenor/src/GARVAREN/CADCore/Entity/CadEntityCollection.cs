@@ -139,6 +139,25 @@ namespace Pelrenor.GARVAREN.CADCore.Entity
 			}
 			return remove;
 		}
+
+		/// <summary>Removes every item that matches and returns how many were removed.</summary>
+		public int RemoveAll(Predicate<TIEntity> match)
+		{
+			int removed = 0;
+			foreach (TIEntity item in new List<TIEntity>(this))
+			{
+				if (match(item) && Remove(item))
+					++removed;
+			}
+			return removed;
+		}
+
+		/// <summary>Runs the action on each item of a snapshot, so the action may change the collection.</summary>
+		public void MutableForEach(Action<TIEntity> action)
+		{
+			foreach (TIEntity item in new List<TIEntity>(this))
+				action(item);
+		}
 		#endregion
 
 		#region IEnumerable<TIEntity> Members
