@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
                 return DateTime.MinValue;
         }
 
-        public static DateTime ToLocal(DateTimeOffset? dateTime)
+        public static DateTime ToLocal(this DateTimeOffset? dateTime)
         {
             if(dateTime != null)
                 return dateTime.Value.LocalDateTime;
@@ -38,7 +38,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
                 return DateTime.MinValue;
         }
 
-        public static DateTime ToUniversal(DateTimeOffset? dateTime)
+        public static DateTime ToUniversal(this DateTimeOffset? dateTime)
         {
             if(dateTime != null)
                 return dateTime.Value.UtcDateTime;
@@ -50,7 +50,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
         /// DateTime.MinValue is read as "no value" and becomes null. Any other value converts
         /// implicitly using the DateTime's Kind to pick the offset.
         /// </summary>
-        public static DateTimeOffset? ToDateTimeOffset(DateTime dateTime)
+        public static DateTimeOffset? ToDateTimeOffset(this DateTime dateTime)
         {
             return (dateTime != DateTime.MinValue) ? dateTime : new DateTimeOffset?();
         }
