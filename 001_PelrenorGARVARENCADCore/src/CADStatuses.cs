@@ -54,20 +54,11 @@ namespace Pelrenor.GARVAREN.CADCore
     }
 
     /// <summary>
-    /// The CADEnums.UnitStatus codes as int constants, for comparison with a unit's CurrentStatus.
-    /// </summary>
-    public static class UnitStatus
-    {
-        public const int Available = (int)CADEnums.UnitStatus.Available;
-        public const int OutOfService = (int)CADEnums.UnitStatus.OutOfService;
-        public const int Preempted = (int)CADEnums.UnitStatus.Preempted;
-    }
-
-    /// <summary>
     /// Status codes of a dispatch-assigned event entry.
     /// </summary>
     public enum UnitStatusCodeValue : short
     {
+        Acknowledged = CADStatuses.StatusValue.Acknowledge,
         Arrived = CADStatuses.StatusValue.OnScene,
         Transport = CADStatuses.StatusValue.Transport,
         GroupMember = CADStatuses.StatusValue.GroupMember,
@@ -88,5 +79,22 @@ namespace Pelrenor.GARVAREN.CADCore
         OnScene = CADStatuses.StatusValue.OnScene,
         Transport = CADStatuses.StatusValue.Transport,
         Preempted = CADEnums.UnitStatus.Preempted,
+    }
+}
+
+namespace Pelrenor.GARVAREN
+{
+    using Pelrenor.GARVAREN.CADCore;
+
+    /// <summary>
+    /// The CADEnums.UnitStatus codes as int constants, for comparison with a unit's CurrentStatus.
+    /// In Pelrenor.GARVAREN, like Unit, so that code importing CADCore beside its own UnitStatus stays
+    /// unambiguous.
+    /// </summary>
+    public static class UnitStatus
+    {
+        public const int Available = (int)CADEnums.UnitStatus.Available;
+        public const int OutOfService = (int)CADEnums.UnitStatus.OutOfService;
+        public const int Preempted = (int)CADEnums.UnitStatus.Preempted;
     }
 }

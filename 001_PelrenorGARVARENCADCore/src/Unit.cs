@@ -4,8 +4,9 @@ using System.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Command;
 using Pelrenor.GARVAREN.Map;
+using Pelrenor.GARVAREN.CADCore;
 
-namespace Pelrenor.GARVAREN.CADCore
+namespace Pelrenor.GARVAREN
 {
     /// <summary>
     /// An active unit: the public face of UnitBase. Reads come from the unit's record; changes go
