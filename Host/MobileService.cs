@@ -261,7 +261,7 @@ namespace Host
             }
             catch (MobileException e)
             {
-                logger.Warn("Operation answered " + e.Code, e);
+                logger.WarnFormat("Operation answered {0}: {1}", e.Code, e.ResultText ?? e.Message);
                 return new Result<T>(e.Code, e.ResultText ?? e.Message);
             }
             catch (Exception e)

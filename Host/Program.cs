@@ -1,7 +1,8 @@
 using System;
 using System.Reflection;
 using System.ServiceModel.Web;
-using System.Threading;
+using Mono.Unix;
+using Mono.Unix.Native;
 using log4net;
 using log4net.Config;
 using SelvaRia.PublicSafety.MobileResponder.Business;
@@ -11,7 +12,7 @@ namespace Host
 {
     /// <summary>
     /// Starts the controller with the sMobileResponderSettings section, serves the mobile service on the
-    /// address in App.config until Ctrl+C, then stops the controller.
+    /// address in App.config until Ctrl+C or SIGTERM, then stops the controller.
     /// </summary>
     public static class Program
     {
@@ -24,14 +25,12 @@ namespace Host
             var controller = MobileInteroperabilityController.Instance;
             controller.Start(TimeSpan.FromSeconds(settings.WaitTimeout), settings.EventAttachmentsPath);
 
-            var stop = new ManualResetEvent(false);
-            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             using (var host = new WebServiceHost(typeof(MobileService)))
             {
                 host.Open();
                 foreach (var endpoint in host.Description.Endpoints)
                     logger.InfoFormat("Mobile service at {0}", endpoint.Address);
-                stop.WaitOne();
+                UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
                 host.Close();
             }
 

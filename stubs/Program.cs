@@ -1,9 +1,10 @@
 // Stand-in for the CAD gateway, which is not part of this project: builds the stand-in database and
 // serves ExecuteSql, CadCommandService, CadDataService and ListenerNotificationsService on the
-// 127.0.0.1 addresses in App.config until Ctrl+C.
+// 127.0.0.1 addresses in App.config until Ctrl+C or SIGTERM.
 using System;
 using System.ServiceModel;
-using System.Threading;
+using Mono.Unix;
+using Mono.Unix.Native;
 
 namespace Stubs
 {
@@ -12,8 +13,6 @@ namespace Stubs
         public static void Main()
         {
             Db.Open(AppDomain.CurrentDomain.BaseDirectory);
-            var stop = new ManualResetEvent(false);
-            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             var hosts = new[]
             {
                 new ServiceHost(typeof(ExecuteSqlService)), new ServiceHost(typeof(CadCommandService)),
@@ -25,8 +24,8 @@ namespace Stubs
                 foreach (var endpoint in host.Description.Endpoints)
                     Console.WriteLine("CAD gateway stand-in: {0} at {1}", endpoint.Contract.Name, endpoint.Address);
             }
-            Console.WriteLine("CAD gateway stand-in ready; Ctrl+C stops it.");
-            stop.WaitOne();
+            Console.WriteLine("CAD gateway stand-in ready; Ctrl+C or SIGTERM stops it.");
+            UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
             foreach (var host in hosts) host.Close();
         }
     }
