@@ -16,7 +16,9 @@ namespace Stubs
     {
         [OperationContract] void AddEventComments(AddEventCommentsArgs args);
         [OperationContract] void ChangeUnitStatus(UnitStatusArgs args);
-        [OperationContract, return: MessageParameter(Name = "EventList")] EventData CreateEventExtended(CreateEventExtendedArgs args);
+        [OperationContract]
+        [return: MessageParameter(Name = "EventList")]
+        EventData CreateEventExtended(CreateEventExtendedArgs args);
         [OperationContract] void LogOffUnit(UnitArgs args);
         [OperationContract] void LogOnUnit(UnitLogonArgs args);
         [OperationContract] void PreemptUnit(UnitPreemptArgs args);
@@ -151,7 +153,7 @@ namespace Stubs
 
         public bool ValidateUserPassword(int empId, string password)
         {
-            return Db.Scalar("SELECT COUNT(*) FROM PERSL WHERE EMPID = @p0 AND PASSWORD = @p1", empId, password) != "0";
+            return Db.Scalar("SELECT COUNT(*) AS N FROM PERSL WHERE EMPID = @p0 AND PASSWORD = @p1", empId, password) != "0";
         }
 
         public void ChangePassword(int empId, string oldPassword, string newPassword)
@@ -182,7 +184,7 @@ namespace Stubs
         private static int NewEvent(string agency, string dispatchGroup, string type, string subType, string location, string comments)
         {
             if (Db.Scalar("SELECT AG_ID FROM AGENC WHERE AG_ID = @p0", agency) == null) throw new FaultException("Unknown agency " + agency);
-            var eid = int.Parse(Db.Scalar("SELECT NVL(MAX(EID), 0) + 1 FROM AGENCY_EVENT"), CultureInfo.InvariantCulture);
+            var eid = int.Parse(Db.Scalar("SELECT NVL(MAX(EID), 0) + 1 AS N FROM AGENCY_EVENT"), CultureInfo.InvariantCulture);
             var num1 = string.Format(CultureInfo.InvariantCulture, "{0}{1:yy}{2:D5}", agency, DateTime.UtcNow, eid);
             Db.Execute("INSERT INTO AGENCY_EVENT (NUM_1, EID, AG_ID, DGROUP, TYCOD, SUB_TYCOD, IS_OPEN, PENDING, LOCATION, CDTS) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'T', 'T', @p6, @p7)",
                 num1, eid, agency, dispatchGroup, type, subType, location, Now());

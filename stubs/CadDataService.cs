@@ -15,13 +15,16 @@ namespace Stubs
     [ServiceContract(Namespace = "http://pelrenor.com/CadDataService/2010/03", Name = "CadDataService")]
     public interface ICadData
     {
-        [OperationContract, return: MessageParameter(Name = "ActiveUnitDataExtended")]
+        [OperationContract]
+        [return: MessageParameter(Name = "ActiveUnitDataExtended")]
         ActiveUnitDataExtended GetActiveUnit([MessageParameter(Name = "UnitId")] string unitId);
 
-        [OperationContract, return: MessageParameter(Name = "AgencyEventDataExtended")]
+        [OperationContract]
+        [return: MessageParameter(Name = "AgencyEventDataExtended")]
         AgencyEventDataExtended GetAgencyEvent([MessageParameter(Name = "AgencyEventId")] string agencyEventId);
 
-        [OperationContract, return: MessageParameter(Name = "DefinedEmployeeData")]
+        [OperationContract]
+        [return: MessageParameter(Name = "DefinedEmployeeData")]
         DefinedEmployeeData GetEmployee([MessageParameter(Name = "EmployeeId")] int employeeId);
     }
 
