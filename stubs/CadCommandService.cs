@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using SelvaRia.PublicSafety.Interoperability.Headers;
 using SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities;
 
@@ -70,18 +71,20 @@ namespace Stubs
 
         public EventData CreateEventExtended(CreateEventExtendedArgs args)
         {
-            var eid = NewEvent(args.DefaultAgency, args.DefaultDispatchGroup, args.EventType, args.SubType, args.Location, args.Comments);
-            return new EventData { EventEid = eid };
+            var num1 = NewEvent(args.DefaultAgency, args.DefaultDispatchGroup, args.EventType, args.SubType, args.Location, args.Comments,
+                args.PatientName, args.Age, args.Months, args.Sex);
+            return new EventData { EventEid = int.Parse(Db.Scalar("SELECT EID FROM AGENCY_EVENT WHERE NUM_1 = @p0", num1), CultureInfo.InvariantCulture) };
         }
 
         public string FieldEventBasic(FieldEventBasicArgs args, string patientName, string age, string months, string sex, string originEvent, string callerPhone)
         {
             var unit = Db.Query("SELECT AG_ID, DGROUP FROM CD_UNITS WHERE UNID = @p0", args.UnitId).Element("Row");
             if (unit == null) throw new FaultException("Unit " + args.UnitId + " is not logged on");
-            var eid = NewEvent(unit.Element("AG_ID").Value, unit.Element("DGROUP").Value, args.EventType, args.SubType, args.Location,
-                string.Format("{0} {1} {2}a {3}m {4} {5}", args.Comments, patientName, age, months, sex, callerPhone));
-            var num1 = Db.Scalar("SELECT NUM_1 FROM AGENCY_EVENT WHERE EID = @p0", eid);
+            var num1 = NewEvent(unit.Element("AG_ID").Value, unit.Element("DGROUP").Value, args.EventType, args.SubType, args.Location,
+                args.Comments, patientName, age, months, sex);
+            Db.Execute("UPDATE AGENCY_EVENT SET CALLER_PHONE = @p0 WHERE NUM_1 = @p1", callerPhone, num1);
             Db.Execute("UPDATE CD_UNITS SET NUM_1 = @p0, UNIT_STATUS = @p1 WHERE UNID = @p2", num1, Arrive, args.UnitId);
+            History(args.UnitId, num1, "DE", null);
             return num1;
         }
 
@@ -123,7 +126,7 @@ namespace Stubs
         {
             var num1 = Db.Scalar("SELECT NUM_1 FROM CD_UNITS WHERE UNID = @p0", args.UnitId);
             if (string.IsNullOrEmpty(num1)) throw new FaultException("Unit " + args.UnitId + " has no event");
-            Db.Execute("UPDATE AGENCY_EVENT SET IS_OPEN = 'F', PENDING = 'F' WHERE NUM_1 = @p0", num1);
+            Db.Execute("UPDATE AGENCY_EVENT SET IS_OPEN = 'F' WHERE NUM_1 = @p0", num1);
             Db.Execute("UPDATE CD_UNITS SET NUM_1 = NULL, UNIT_STATUS = @p0 WHERE UNID = @p1", Available, args.UnitId);
             History(args.UnitId, num1, "CL", args.CurrentDispositionCode + " " + args.Comments);
         }
@@ -137,8 +140,8 @@ namespace Stubs
 
         public void UnitUpdateAVL(UnitUpdateAVLArgs args)
         {
-            Db.Execute("UPDATE CD_UNITS SET LASTXOR = @p0, LASTYOR = @p1 WHERE UNID = @p2",
-                (long)Math.Round(Number(args.Longitude) * Scale), (long)Math.Round(Number(args.Latitude) * Scale), args.UnitId);
+            if (Db.Execute("UPDATE CD_UNITS SET LASTXOR = @p0, LASTYOR = @p1 WHERE UNID = @p2", Millionths(args.Longitude), Millionths(args.Latitude), args.UnitId) == 0)
+                throw new FaultException("Unit " + args.UnitId + " is not logged on");
         }
 
         public List<UnitUpdateAVLArgs> UnitsConvertToLatLong(List<UnitUpdateAVLArgs> args)
@@ -181,15 +184,23 @@ namespace Stubs
             }
         }
 
-        private static int NewEvent(string agency, string dispatchGroup, string type, string subType, string location, string comments)
+        /// <summary>Opens an event with its comment and, when a patient is named, the patient on its medical form; answers its number.</summary>
+        private static string NewEvent(string agency, string dispatchGroup, string type, string subType, string location, string comments,
+            string patientName, string age, string months, string sex)
         {
             if (Db.Scalar("SELECT AG_ID FROM AGENC WHERE AG_ID = @p0", agency) == null) throw new FaultException("Unknown agency " + agency);
             var eid = int.Parse(Db.Scalar("SELECT NVL(MAX(EID), 0) + 1 AS N FROM AGENCY_EVENT"), CultureInfo.InvariantCulture);
             var num1 = string.Format(CultureInfo.InvariantCulture, "{0}{1:yy}{2:D5}", agency, DateTime.UtcNow, eid);
-            Db.Execute("INSERT INTO AGENCY_EVENT (NUM_1, EID, AG_ID, DGROUP, TYCOD, SUB_TYCOD, IS_OPEN, PENDING, LOCATION, CDTS) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'T', 'T', @p6, @p7)",
-                num1, eid, agency, dispatchGroup, type, subType, location, Now());
+            // The project sends the place as LL(longitude,latitude) or LL2(longitude,latitude) in decimal degrees.
+            var place = Regex.Match(location ?? "", @"^LL2?\(([^,]+),([^)]+)\)$");
+            Db.Execute("INSERT INTO AGENCY_EVENT (NUM_1, EID, AG_ID, DGROUP, TYCOD, SUB_TYCOD, IS_OPEN, PRIORITY, LOCATION, XOR, YOR, CDTS) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'T', 2, @p6, @p7, @p8, @p9)",
+                num1, eid, agency, dispatchGroup, type, subType, location, place.Success ? Millionths(place.Groups[1].Value) : 0,
+                place.Success ? Millionths(place.Groups[2].Value) : 0, Now());
             Db.Execute("INSERT INTO AGENCY_EVENT_COMMENTS (NUM_1, CDTS, EMPID, COMMENTS) VALUES (@p0, @p1, @p2, @p3)", num1, Now(), Caller(), comments);
-            return eid;
+            if (!string.IsNullOrEmpty(patientName))
+                Db.Execute("INSERT INTO SGPH_MEDICAL_FORM (NUM_1, VICTIM_NAME, VICTIM_SEX, VICTIM_AGE, VICTIM_AGE_MONTH, CREATION_USER, CDTS) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    num1, patientName, sex, age, months, Caller().ToString(CultureInfo.InvariantCulture), Now());
+            return num1;
         }
 
         private static void RequireEvent(string num1)
@@ -216,9 +227,14 @@ namespace Stubs
             return double.Parse((text ?? "0").Replace(',', '.'), CultureInfo.InvariantCulture);
         }
 
+        private static long Millionths(string degrees)
+        {
+            return (long)Math.Round(Number(degrees) * Scale);
+        }
+
         private static string Now()
         {
-            return DateTime.UtcNow.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+            return Db.Dts(DateTime.UtcNow);
         }
     }
 }

@@ -47,18 +47,25 @@ namespace Stubs
                     UnitId = (string)row.Element("UNID"),
                     AgencyId = (string)row.Element("AG_ID"),
                     DispatchGroup = (string)row.Element("DGROUP"),
-                    Status = (int)row.Element("UNIT_STATUS"),
+                    Status = (short)(int)row.Element("UNIT_STATUS"),
                     AgencyEventId = (string)row.Element("NUM_1")
                 },
-                LocationData = new LatLongLocationData { Latitude = Dms((long)row.Element("LASTYOR")), Longitude = Dms((long)row.Element("LASTXOR")), Location = "" }
+                LocationData = new LatLongLocationData { Latitude = Dms(Number(row.Element("LASTYOR"))), Longitude = Dms(Number(row.Element("LASTXOR"))), Location = "" }
             };
         }
 
         public AgencyEventDataExtended GetAgencyEvent(string agencyEventId)
         {
-            var row = Row("SELECT E.NUM_1, E.EID, E.AG_ID, E.DGROUP, E.TYCOD, E.SUB_TYCOD, E.IS_OPEN, E.LOCATION, E.CDTS, H.LATITUDE, H.LONGITUDE, "
-                + "(SELECT GROUP_CONCAT(COMMENTS, ' | ') FROM AGENCY_EVENT_COMMENTS C WHERE C.NUM_1 = E.NUM_1) COMMENTS "
-                + "FROM AGENCY_EVENT E LEFT JOIN SGPH_HOSPITAL H ON H.ID = E.HOSPITAL_ID WHERE E.NUM_1 = @p0", "Unknown event " + agencyEventId, agencyEventId);
+            var row = Row("SELECT E.*, F.VICTIM_NAME, F.VICTIM_SEX, F.VICTIM_AGE, F.VICTIM_AGE_MONTH, F.CONDUCT, F.COMPLAINT, F.REGULATION_MEDIC, "
+                + "F.HOSPITAL_TOKEN FROM AGENCY_EVENT E LEFT JOIN SGPH_MEDICAL_FORM F ON F.NUM_1 = E.NUM_1 WHERE E.NUM_1 = @p0", "Unknown event " + agencyEventId, agencyEventId);
+            var commonEvent = new CommonEventData
+            {
+                CallerName = (string)row.Element("CALLER_NAME"),
+                CallerPhone = (string)row.Element("CALLER_PHONE"),
+                CallerStreetAddress = (string)row.Element("LOCATION")
+            };
+            foreach (var comment in Db.Query("SELECT CDTS, COMMENTS FROM AGENCY_EVENT_COMMENTS WHERE NUM_1 = @p0", agencyEventId).Elements("Row"))
+                commonEvent.CommonEventCommentLines.Add(new CommonEventCommentLineData { CommentText = (string)comment.Element("COMMENTS"), CreatedTime = Time((string)comment.Element("CDTS")) });
             return new AgencyEventDataExtended
             {
                 AgencyEventData = new AgencyEventData
@@ -68,23 +75,39 @@ namespace Stubs
                     DispatchGroup = (string)row.Element("DGROUP"),
                     AgencyEventTypeCodeDesc = (string)row.Element("TYCOD"),
                     AgencyEventSubtypeCodeDesc = (string)row.Element("SUB_TYCOD"),
-                    CreatedTime = DateTime.ParseExact((string)row.Element("CDTS"), "yyyyMMddHHmmss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal),
-                    CommonEvent = new CommonEventData { CallerStreetAddress = (string)row.Element("LOCATION") }
+                    IsOpen = (string)row.Element("IS_OPEN") == "T",
+                    Priority = string.IsNullOrEmpty((string)row.Element("PRIORITY")) ? 0 : (int)row.Element("PRIORITY"),
+                    CreatedTime = Time((string)row.Element("CDTS")),
+                    VictimName = (string)row.Element("VICTIM_NAME"),
+                    VictimSex = (string)row.Element("VICTIM_SEX"),
+                    VictimAge = (string)row.Element("VICTIM_AGE"),
+                    VictimAgeMonth = (string)row.Element("VICTIM_AGE_MONTH"),
+                    VictimConduct = (string)row.Element("CONDUCT"),
+                    VictimComplaint = (string)row.Element("COMPLAINT"),
+                    RegulationMedic = (string)row.Element("REGULATION_MEDIC"),
+                    HospitalToken = (string)row.Element("HOSPITAL_TOKEN"),
+                    CommonEvent = commonEvent
                 },
-                LocationData = new LatLongLocationData { Location = (string)row.Element("LOCATION"), Latitude = "", Longitude = "" }
+                LocationData = new LatLongLocationData
+                {
+                    Location = (string)row.Element("LOCATION"),
+                    Latitude = Dms(Number(row.Element("YOR"))),
+                    Longitude = Dms(Number(row.Element("XOR")))
+                }
             };
         }
 
         public DefinedEmployeeData GetEmployee(int employeeId)
         {
-            var row = Row("SELECT EMPID, USR_ID, FNAME, LNAME, AG_ID FROM PERSL WHERE EMPID = @p0", "Unknown employee " + employeeId, employeeId);
+            var row = Row("SELECT EMPID, USR_ID, FNAME, LNAME, AG_ID, EMAIL FROM PERSL WHERE EMPID = @p0", "Unknown employee " + employeeId, employeeId);
             return new DefinedEmployeeData
             {
                 EmployeeId = (int)row.Element("EMPID"),
                 UserName = (string)row.Element("USR_ID"),
                 FirstName = (string)row.Element("FNAME"),
                 LastName = (string)row.Element("LNAME"),
-                AgencyId = (string)row.Element("AG_ID")
+                AgencyId = (string)row.Element("AG_ID"),
+                Email = (string)row.Element("EMAIL")
             };
         }
 
@@ -92,6 +115,18 @@ namespace Stubs
         {
             return Db.Query("SELECT NUM_1, AG_ID FROM AGENCY_EVENT WHERE EID = @p0 AND (@p1 IS NULL OR AG_ID = @p1)", commonEventId, agencyId)
                 .Elements("Row").Select(r => new AgencyEventIdData { AgencyEventId = (string)r.Element("NUM_1"), AgencyId = (string)r.Element("AG_ID") }).ToList();
+        }
+
+        /// <summary>The CAD's time text (yyyyMMddHHmmss, then UT for UTC) as a time.</summary>
+        private static DateTimeOffset Time(string dts)
+        {
+            var time = DateTime.ParseExact(dts.Substring(0, 14), "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+            return dts.EndsWith("UT") ? new DateTimeOffset(time, TimeSpan.Zero) : new DateTimeOffset(DateTime.SpecifyKind(time, DateTimeKind.Local));
+        }
+
+        private static long Number(XElement column)
+        {
+            return string.IsNullOrEmpty((string)column) ? 0 : (long)column;
         }
 
         private static XElement Row(string sql, string missing, params object[] values)
