@@ -8,9 +8,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.CADCore.CADBase;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.CADTypeConverter;
 
 namespace Pelrenor.GARVAREN.Cad.Data
 {
@@ -20,7 +18,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     [DataContract(IsReference = true)]
     [Serializable()]
     [EdmEntityType(NamespaceName="Pelrenor.IPS.Cad.Data", Name="CommonEventSupplement10Data")]
-    public class CommonEventSupplement10Data : CadEntityObject, ICommonEventSupplement10Data, ISupplementalEntity, ICloneable
+    public partial class CommonEventSupplement10Data : CadEntityObject, ICommonEventSupplement10Data, ISupplementalEntity, ICloneable
     {
         #region Factory Method
     
