@@ -131,11 +131,12 @@ namespace Stubs
             History(args.UnitId, num1, "CL", args.CurrentDispositionCode + " " + args.Comments);
         }
 
+        /// <summary>Stores one message for each destination; a group (no name) is agency:dispatch group:application.</summary>
         public void SendCadMessage(List<Destination> destinations, MessageDataArgs args)
         {
             foreach (var destination in destinations ?? new List<Destination>())
                 Db.Execute("INSERT INTO CAD_MESSAGE (SENDER, DESTINATION, SUBJECT, MESSAGE, CDTS) VALUES (@p0, @p1, @p2, @p3, @p4)",
-                    Caller(), destination.DestinationName, args.Subject, args.MessageText, Now());
+                    Caller(), destination.DestinationName ?? args.DefaultAgency + ":" + args.DefaultDispatchGroup + ":" + destination.Application, args.Subject, args.MessageText, Now());
         }
 
         public void UnitUpdateAVL(UnitUpdateAVLArgs args)

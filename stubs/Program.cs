@@ -1,7 +1,8 @@
 // Stand-in for the CAD gateway, which is not part of this project: builds the stand-in database and
-// serves ExecuteSql, CadCommandService, CadDataService and ListenerNotificationsService on the
+// serves ExecuteSql, CadCommandService, CadDataService, ListenerNotificationsService and the trackers on the
 // 127.0.0.1 addresses in App.config until Ctrl+C or SIGTERM.
 using System;
+using System.Configuration;
 using System.ServiceModel;
 using Mono.Unix;
 using Mono.Unix.Native;
@@ -24,8 +25,13 @@ namespace Stubs
                 foreach (var endpoint in host.Description.Endpoints)
                     Console.WriteLine("CAD gateway stand-in: {0} at {1}", endpoint.Contract.Name, endpoint.Address);
             }
+            var settings = ConfigurationManager.AppSettings;
+            var trackers = new TrackerService(settings["trackerPositionUrl"], int.Parse(settings["trackerUdpPort"]));
+            trackers.Start();
+            Console.WriteLine("Tracker stand-in: {0} and UDP port {1}", settings["trackerPositionUrl"], settings["trackerUdpPort"]);
             Console.WriteLine("CAD gateway stand-in ready; Ctrl+C or SIGTERM stops it.");
             UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
+            trackers.Stop();
             foreach (var host in hosts) host.Close();
         }
     }
