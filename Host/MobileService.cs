@@ -7,10 +7,13 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using log4net;
+using SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities;
+using SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.DataEntities;
 using SelvaRia.PublicSafety.MobileResponder.Business;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts.Actions;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts.Common;
+using Destination = SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities.Destination;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities;
 using SelvaRia.PublicSafety.MobileResponder.Security;
 using static System.ServiceModel.Web.WebMessageBodyStyle;
@@ -69,6 +72,8 @@ namespace Host
         [DataMember(Name = "name")] public string Name { get; set; }
         [DataMember(Name = "identity")] public string Identity { get; set; }
         [DataMember(Name = "nickname")] public string Nickname { get; set; }
+        [DataMember(Name = "x")] public int X { get; set; }
+        [DataMember(Name = "y")] public int Y { get; set; }
     }
 
     /// <summary>The mobile service: POST /mobile/{operation} with a JSON MobileRequest, answered with a JSON Result.</summary>
@@ -94,6 +99,7 @@ namespace Host
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<List<Destination>> GetTerminalDestinations(MobileRequest r);
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<List<Destination>> GetGroupDestinations(MobileRequest r);
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<MessageInfo> GetMessage(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result SendMessageToCad(MobileRequest r);
         // UnitsCommands
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<Unit> GetUnit(MobileRequest r);
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result Acknowledge(MobileRequest r);
@@ -109,6 +115,13 @@ namespace Host
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result TransArrive2(MobileRequest r);
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result PendingMobile(MobileRequest r);
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<List<Unit>> GetNearbyUnits(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<bool> IsUnitAlreadyLoggedIn(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<bool> IsUserLoggedInUnit(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<bool> IsUserLocked(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result UnlockUser(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result InsertHistory(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result ChangeUnitLogonData(MobileRequest r);
+        [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result UpdateTransportLocation(MobileRequest r);
         // EventsCommands
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<List<string>> GetAgencies(MobileRequest r);
         [OperationContract, WebInvoke(BodyStyle = Bare, RequestFormat = Json, ResponseFormat = Json)] Result<List<EventType>> GetEventTypes(MobileRequest r);
@@ -177,6 +190,13 @@ namespace Host
         public Result<List<Destination>> GetGroupDestinations(MobileRequest r) { return Run(r, c => C.CommonCommands.GetGroupDestinations(r.EmployeeId.ToString())); }
         public Result<MessageInfo> GetMessage(MobileRequest r) { return Run(r, c => C.CommonCommands.GetMessage(r.MessageNumber)); }
 
+        public Result SendMessageToCad(MobileRequest r)
+        {
+            return Do(r, c => C.CommonCommands.SendMessageToCad(c, new MessageDataArgs { Subject = r.Subject, MessageText = r.MessageContent, SendingTerminal = c.UserId },
+                (r.Destinations ?? new List<Destination>()).Select(d => new SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities.Destination
+                    { Application = d.ApplicationType, Category = d.DestinationType, DestinationName = d.Id }).ToList()));
+        }
+
         public Result<Unit> GetUnit(MobileRequest r) { return Run(r, c => C.UnitsCommands.GetUnit(c, r.UnitId)); }
         public Result Acknowledge(MobileRequest r) { return Do(r, c => C.UnitsCommands.Acknowledge(c, r.Comments)); }
         public Result Enroute(MobileRequest r) { return Do(r, c => C.UnitsCommands.Enroute(c, r.Comments)); }
@@ -191,6 +211,43 @@ namespace Host
         public Result TransArrive2(MobileRequest r) { return Do(r, c => C.UnitsCommands.TransArrive2(c, r.Comments)); }
         public Result PendingMobile(MobileRequest r) { return Do(r, c => C.UnitsCommands.PendingMobile(c, r.Comments)); }
         public Result<List<Unit>> GetNearbyUnits(MobileRequest r) { return Run(r, c => C.UnitsCommands.GetNearbyUnits(c)); }
+
+        /// <summary>Data: the unit is logged on; Message: whether employeeId is on it.</summary>
+        public Result<bool> IsUnitAlreadyLoggedIn(MobileRequest r)
+        {
+            var currentUser = false;
+            var answer = Run(r, c => C.UnitsCommands.IsUnitAlreadyLoggedIn(r.EmployeeId.ToString(), r.UnitId, out currentUser));
+            return answer.ResultCode == ResultCode.Success ? new Result<bool>(ResultCode.Success, currentUser.ToString(), answer.Data) : answer;
+        }
+
+        public Result<bool> IsUserLoggedInUnit(MobileRequest r) { return Run(r, c => C.UnitsCommands.IsUserLoggedInUnit(r.EmployeeId.ToString(), r.UnitId)); }
+
+        /// <summary>Data: the employee is tied to a terminal or unit; Message: that terminal.</summary>
+        public Result<bool> IsUserLocked(MobileRequest r)
+        {
+            string terminal = null;
+            var answer = Run(r, c => C.UnitsCommands.IsUserLocked(r.EmployeeId.ToString(), r.UnitId, out terminal));
+            return answer.ResultCode == ResultCode.Success ? new Result<bool>(ResultCode.Success, terminal, answer.Data) : answer;
+        }
+
+        public Result UnlockUser(MobileRequest r) { return Do(r, c => C.UnitsCommands.UnlockUser(r.EmployeeId.ToString(), r.UnitId)); }
+        public Result InsertHistory(MobileRequest r) { return Do(r, c => SelvaRia.PublicSafety.MobileResponder.Business.Commands.UnitsCommands.InsertHistory(r.EmployeeId.ToString())); }
+
+        /// <summary>The session's unit logon with the mileage and, when given, the crew (additionalUsers, the first one primary).</summary>
+        public Result ChangeUnitLogonData(MobileRequest r)
+        {
+            return Do(r, c => C.UnitsCommands.ChangeUnitLogonData(c, new UnitLogonArgs
+            {
+                UnitId = c.UnitId, VehicleMDTId = c.MdtId.ToString(), Agency = c.AgencyId, DispatchGroup = c.DispatchGroup, Vehicle = c.VehicleId,
+                CurrentAvailableStatus = 4, DefaultAvailableStatus = 4, Mileage = (r.Mileage ?? 0).ToString(), Comments = r.Comments ?? "",
+                EmployeesList = r.AdditionalUsers == null ? null : r.AdditionalUsers.Select((u, i) => new UnitEmployeeInformation { EmployeeId = int.Parse(u), Primary = i == 0 }).ToArray()
+            }));
+        }
+
+        public Result UpdateTransportLocation(MobileRequest r)
+        {
+            return Do(r, c => C.UnitsCommands.UpdateTransportLocation(r.UnitId ?? c.UnitId, new UorsData { X = r.X, Y = r.Y }, r.AgencyEventId ?? c.AgencyEvent, r.HospitalName));
+        }
 
         public Result<List<string>> GetAgencies(MobileRequest r) { return Run(r, c => C.EventsCommands.Agencies.ToList()); }
         public Result<List<EventType>> GetEventTypes(MobileRequest r) { return Run(r, c => C.EventsCommands.GetEventTypes(r.Agency)); }

@@ -156,7 +156,7 @@ namespace Stubs
         {
             var command = new SqliteCommand(sql, connection);
             for (var i = 0; i < values.Length; i++)
-                command.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                command.Parameters.AddWithValue("@p" + i, values[i] is Guid ? values[i].ToString() : values[i] ?? DBNull.Value);
             return command;
         }
     }
