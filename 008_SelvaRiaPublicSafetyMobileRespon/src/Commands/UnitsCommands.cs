@@ -607,7 +607,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             // LOLFLAG "F" and PRDT_RUN "C" are fixed values for every history row written here.
             orow.SetField<string>(ushisTemp.Columns.Add("LOLFLAG"), "F");
             orow.SetField<string>(ushisTemp.Columns.Add("PRDT_RUN"), "C");
-            orow.SetField<string>(ushisTemp.Columns.Add("UNIQUE_ID", Type.GetType("System.Guid")), "");
+            orow.SetField<Guid>(ushisTemp.Columns.Add("UNIQUE_ID", Type.GetType("System.Guid")), Guid.NewGuid());
             orow.SetField<string>(ushisTemp.Columns.Add("USR_ID"), employeeId);
 
 
