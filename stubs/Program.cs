@@ -1,7 +1,9 @@
-// Stand-in for the CAD gateway, which is not part of this project: builds the stand-in database and
-// serves ExecuteSql, CadCommandService, CadDataService and ListenerNotificationsService on the
-// 127.0.0.1 addresses in App.config until Ctrl+C or SIGTERM.
+// Stand-in for the CAD gateway and the inquiry web services, which are not part of this project: builds the
+// stand-in database and serves ExecuteSql, CadCommandService, CadDataService, ListenerNotificationsService and
+// the inquiry services on the 127.0.0.1 addresses in App.config until Ctrl+C or SIGTERM.
 using System;
+using System.Configuration;
+using System.IO;
 using System.ServiceModel;
 using Mono.Unix;
 using Mono.Unix.Native;
@@ -24,8 +26,12 @@ namespace Stubs
                 foreach (var endpoint in host.Description.Endpoints)
                     Console.WriteLine("CAD gateway stand-in: {0} at {1}", endpoint.Contract.Name, endpoint.Address);
             }
+            var inquiry = new InquiryService(ConfigurationManager.AppSettings["inquiryServices"], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "inquiry.json"));
+            inquiry.Start();
+            Console.WriteLine("Inquiry stand-in at {0}", ConfigurationManager.AppSettings["inquiryServices"]);
             Console.WriteLine("CAD gateway stand-in ready; Ctrl+C or SIGTERM stops it.");
             UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
+            inquiry.Stop();
             foreach (var host in hosts) host.Close();
         }
     }
