@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Pelrenor.GTS.ClientFramework;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore.Entity;
 
@@ -356,7 +355,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 if (pendingUnitRow == null)
                 {
                     throw new ArgumentException(
-                        String.Format(Pelrenor.GARVAREN.CADCore.Command.CoreMessage.CMAP_E_UNITNOTFND,
+                        String.Format(Pelrenor.GARVAREN.CADCore.CoreMessage.CMAP_E_UNITNOTFND,
                             unitId), "unitId");
                 }
 
