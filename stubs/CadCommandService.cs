@@ -1,6 +1,7 @@
 // Stand-in for the CAD gateway's CadCommandService, which is not part of this project. The two contracts
 // carry the wire names of 005's ICadCommandService and ICadCommandServiceExtended and only the operations
-// that the project calls; each one does its work on the stand-in's database.
+// that the project calls; each one does its work on the stand-in's database and publishes what changed to the
+// listener subscribers.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -54,6 +55,7 @@ namespace Stubs
             RequireEvent(args.EventNumber);
             Db.Execute("INSERT INTO AGENCY_EVENT_COMMENTS (NUM_1, CDTS, EMPID, COMMENTS) VALUES (@p0, @p1, @p2, @p3)",
                 args.EventNumber, Now(), Caller(), args.Comments);
+            ListenerNotificationsService.Publish(CadNotifications.EventUpdated(args.EventNumber));
         }
 
         public void ChangeUnitStatus(UnitStatusArgs args) { SetStatus(args.UnitId, Convert.ToInt32(args.StatusCode), args.Comments); }
@@ -71,6 +73,7 @@ namespace Stubs
         public EventData CreateEventExtended(CreateEventExtendedArgs args)
         {
             var eid = NewEvent(args.DefaultAgency, args.DefaultDispatchGroup, args.EventType, args.SubType, args.Location, args.Comments);
+            ListenerNotificationsService.Publish(CadNotifications.EventCreated(eid));
             return new EventData { EventEid = eid };
         }
 
@@ -82,6 +85,7 @@ namespace Stubs
                 string.Format("{0} {1} {2}a {3}m {4} {5}", args.Comments, patientName, age, months, sex, callerPhone));
             var num1 = Db.Scalar("SELECT NUM_1 FROM AGENCY_EVENT WHERE EID = @p0", eid);
             Db.Execute("UPDATE CD_UNITS SET NUM_1 = @p0, UNIT_STATUS = @p1 WHERE UNID = @p2", num1, Arrive, args.UnitId);
+            ListenerNotificationsService.Publish(CadNotifications.FieldEventCreated(num1, args.UnitId));
             return num1;
         }
 
@@ -93,6 +97,7 @@ namespace Stubs
                 args.UnitId, args.Agency, args.DispatchGroup, args.Vehicle, args.VehicleMDTId, args.CurrentAvailableStatus, args.Mileage);
             SetCrew(args);
             History(args.UnitId, null, "LO", args.Comments);
+            ListenerNotificationsService.Publish(CadNotifications.UnitLoggedOn(args.UnitId));
         }
 
         public void ChangeUnitLogonData(UnitLogonArgs args)
@@ -109,6 +114,7 @@ namespace Stubs
             Db.Execute("UPDATE PERSL SET LOGGED_ON = 'F', TERM = NULL, APP_TYPE = NULL WHERE TERM = @p0", args.UnitId);
             Db.Execute("DELETE FROM ACT_PERSL WHERE UNID = @p0", args.UnitId);
             History(args.UnitId, null, "LF", args.Mileage);
+            ListenerNotificationsService.Publish(CadNotifications.UnitLoggedOff(args.UnitId));
         }
 
         public void PreemptUnit(UnitPreemptArgs args)
@@ -117,6 +123,7 @@ namespace Stubs
             SetStatus(args.UnitId, Available, args.Comments);
             Db.Execute("UPDATE CD_UNITS SET NUM_1 = NULL WHERE UNID = @p0", args.UnitId);
             History(args.UnitId, num1, "PR", args.Comments);
+            ListenerNotificationsService.Publish(CadNotifications.UnitPreempted(args.UnitId));
         }
 
         public void UnitClear(UnitClearArgs args)
@@ -126,6 +133,7 @@ namespace Stubs
             Db.Execute("UPDATE AGENCY_EVENT SET IS_OPEN = 'F', PENDING = 'F' WHERE NUM_1 = @p0", num1);
             Db.Execute("UPDATE CD_UNITS SET NUM_1 = NULL, UNIT_STATUS = @p0 WHERE UNID = @p1", Available, args.UnitId);
             History(args.UnitId, num1, "CL", args.CurrentDispositionCode + " " + args.Comments);
+            ListenerNotificationsService.Publish(CadNotifications.UnitCleared(args.UnitId, num1), CadNotifications.EventClosed(num1));
         }
 
         public void SendCadMessage(List<Destination> destinations, MessageDataArgs args)
@@ -133,6 +141,7 @@ namespace Stubs
             foreach (var destination in destinations ?? new List<Destination>())
                 Db.Execute("INSERT INTO CAD_MESSAGE (SENDER, DESTINATION, SUBJECT, MESSAGE, CDTS) VALUES (@p0, @p1, @p2, @p3, @p4)",
                     Caller(), destination.DestinationName, args.Subject, args.MessageText, Now());
+            ListenerNotificationsService.Publish(CadNotifications.CadMessages(destinations == null ? 0 : destinations.Count));
         }
 
         public void UnitUpdateAVL(UnitUpdateAVLArgs args)
@@ -167,6 +176,7 @@ namespace Stubs
             if (Db.Execute("UPDATE CD_UNITS SET UNIT_STATUS = @p0 WHERE UNID = @p1", status, unitId) == 0)
                 throw new FaultException("Unit " + unitId + " is not logged on");
             History(unitId, Db.Scalar("SELECT NUM_1 FROM CD_UNITS WHERE UNID = @p0", unitId), status.ToString(CultureInfo.InvariantCulture), comments);
+            ListenerNotificationsService.Publish(CadNotifications.StatusChanged(unitId));
         }
 
         private static void SetCrew(UnitLogonArgs args)
