@@ -1,8 +1,9 @@
-// Stand-in for the CAD gateway, which is not part of this project: builds the stand-in database and
-// serves ExecuteSql, CadCommandService, CadDataService, ListenerNotificationsService and the trackers on the
-// 127.0.0.1 addresses in App.config until Ctrl+C or SIGTERM.
+// Stand-in for the CAD gateway and the inquiry web services, which are not part of this project: builds the
+// stand-in database and serves ExecuteSql, CadCommandService, CadDataService, ListenerNotificationsService, the
+// trackers and the inquiry services on the 127.0.0.1 addresses in App.config until Ctrl+C or SIGTERM.
 using System;
 using System.Configuration;
+using System.IO;
 using System.ServiceModel;
 using Mono.Unix;
 using Mono.Unix.Native;
@@ -29,8 +30,12 @@ namespace Stubs
             var trackers = new TrackerService(settings["trackerPositionUrl"], int.Parse(settings["trackerUdpPort"]));
             trackers.Start();
             Console.WriteLine("Tracker stand-in: {0} and UDP port {1}", settings["trackerPositionUrl"], settings["trackerUdpPort"]);
+            var inquiry = new InquiryService(settings["inquiryServices"], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "inquiry.json"));
+            inquiry.Start();
+            Console.WriteLine("Inquiry stand-in at {0}", settings["inquiryServices"]);
             Console.WriteLine("CAD gateway stand-in ready; Ctrl+C or SIGTERM stops it.");
             UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
+            inquiry.Stop();
             trackers.Stop();
             foreach (var host in hosts) host.Close();
         }
