@@ -52,7 +52,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
 
             // Canceled or closed events skip the resolution code check, but the unit check below
             // still applies to them.
-            if (_agencyEvent.EventStatusCode != EventStatus.Canceled && _agencyEvent.EventStatusCode != EventStatus.Closed)
+            if (_agencyEvent.EventStatusCode != EventStatus.Cancelled && _agencyEvent.EventStatusCode != EventStatus.Closed)
             {
                 // This flag only relaxes the check to follow the UseDispositionCodes setting.
                 // Without it a resolution code is always required.

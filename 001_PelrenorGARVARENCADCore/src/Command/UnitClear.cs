@@ -91,7 +91,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             {
                 if(agencyEvent.CanClose)
                 {
-                    new EventClose(agencyEvent).DoCommand(ConfirmationResponse.Ok);
+                    new EventClose(agencyEvent).DoCommand(ConfirmationResponse.OK);
                 }
                 else
                 {

@@ -123,7 +123,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
 
             if (newEvent._TotalAssignedUnits == 1)
             {
-                newEvent._EventStatusCode = EventStatus.EnRoute;
+                newEvent._EventStatusCode = EventStatus.Enroute;
                 config.AssignPrimaryUnit(newEvent, _Unit, UnitActionOnEvent.Assigned);
 
                 if (newEvent.DispatchTimeUtc == DateTime.MinValue)

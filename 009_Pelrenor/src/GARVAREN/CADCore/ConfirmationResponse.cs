@@ -23,6 +23,13 @@ namespace Pelrenor.GARVAREN.CADCore
 		/// <summary>
 		/// The user did not care about this response.
 		/// </summary>
-		DoNotCare
+		DoNotCare,
+
+		/// <summary>
+		/// The user has acknowledged the message; None: no answer was given; Cancel: the user withdrew.
+		/// </summary>
+		OK,
+		None,
+		Cancel
 	}
 }

@@ -85,6 +85,34 @@ namespace Pelrenor.GARVAREN.CADCore
 		/// <summary>
 		/// Used to identify events which are scheduled for the future.
 		/// </summary>
-		Scheduled = 21
+		Scheduled = 21,
+
+		/// <summary>
+		/// The states an agency event passes through on the dispatch floor, from opening to clearing.
+		/// </summary>
+		Opened = 22,
+		Hold = 23,
+		TimedHold = 24,
+		Holding = 25,
+		HoldingQueued = 26,
+		HoldingPreempted = 27,
+		Queued = 28,
+		Dispatch = 29,
+		Dispatched = 30,
+		Enroute = 31,
+		Cleared = 32,
+		Cancelled = 33,
+		CancelHeld = 34,
+		CancelledByAVLDispatch = 35,
+		AutoAlarmOffDuty = 36,
+		AlarmPending = 37,
+		ScheduledEvent = 38,
+		ReopenedRequiringVerification = 39,
+		ModifyPending = 40,
+		InputPending = 41,
+		Idle = 42,
+		OutForClosure = 43,
+		RequestAwaitingClosure = 44,
+		Irsreview = 45
 	}
 }

@@ -27,6 +27,14 @@ namespace Pelrenor.GARVAREN.CADCore
 		/// Hold resulting from a broadcasted request for assistance - still the
 		/// bell doesn't ring and other units can be recommended to respond.
 		/// </summary>
-		BroadcastHeld = 3
+		BroadcastHeld = 3,
+
+		/// <summary>
+		/// Held until a set time. NotOnHold and None are other names for NotHeld.
+		/// </summary>
+		UntilTime = 4,
+		NotOnHold = NotHeld,
+		None = NotHeld,
+		Default = NotHeld
 	}
 }

@@ -13,7 +13,35 @@ namespace Pelrenor.GARVAREN.CADCore
         None = 0x0000,
         ReadOnly = 0x0001,
         Write = 0x0003,
-        Cover = 0x0007
+        Cover = 0x0007,
+
+        // The node assignment names of the same levels (N, R, W, C).
+        NoAccess = None,
+        NotAssigned = None,
+        Unknown = None,
+        ReadAccess = ReadOnly,
+        ReadOnlyAccess = ReadOnly,
+        View = ReadOnly,
+        Monitor = ReadOnly,
+        MessagingAccess = Write,
+        ReadWrite = Write,
+        DispatchAccess = Cover,
+        Full = Cover
+    }
+
+    public static class DispatchGroupAccessExtensions
+    {
+        /// <summary>The node assignment character of the level, as NodeDefinition stores it.</summary>
+        public static string ConvertToString(this DispatchGroupAccess access)
+        {
+            switch (access)
+            {
+                case DispatchGroupAccess.ReadAccess: return "R";
+                case DispatchGroupAccess.MessagingAccess: return "W";
+                case DispatchGroupAccess.DispatchAccess: return "C";
+                default: return "N";
+            }
+        }
     }
 
     /// <summary>
