@@ -19,11 +19,11 @@ namespace Pelrenor.GARVAREN.CADCore
             // entries names the current user. Inactive entries never hide a record.
             IQueryable<AgencyEventData> ret = query
                 .Where(ae => !ae.AgencyEventAccess.Any(access => access.IsActive) // not fully secured
-                    || ae.AgencyEventAccess.Any(access => access.IsActive && access.EmployeeId == CadContext.User.EmployeeId)); // fully secured
+                    || ae.AgencyEventAccess.Any(access => access.IsActive && access.EmployeeId == CADSystem.CadContext.User.EmployeeId)); // fully secured
             // When the assigned groups can filter at the entity level, that filter is used so the
             // group check is applied in the query itself. Otherwise the loaded group list is
             // matched below.
-            var assignedDispatchGroupsFilter = CadContext.AssignedDispatchGroups as IEntityAgencyDispatchGroupFilter;
+            var assignedDispatchGroupsFilter = CADSystem.CadContext.AssignedDispatchGroups as IEntityAgencyDispatchGroupFilter;
             if (assignedDispatchGroupsFilter != null)
             {
                 return assignedDispatchGroupsFilter.Filter(ret, ae => ae.AgencyDispatchGroup.ApplicationDispatchGroupAccess);
@@ -31,7 +31,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // A record matches only when both its agency and its dispatch group equal the same
             // loaded pair. An empty loaded list leaves no records.
             return ret.WhereIn(
-                    CadContext.AssignedDispatchGroups.LoadedAgencyDispatchGroups.Cast<AgencyDispatchGroup>(), 
+                    CADSystem.CadContext.AssignedDispatchGroups.LoadedAgencyDispatchGroups.Cast<AgencyDispatchGroup>(), 
                     (ae, agencyDispatchGroup) =>
                         ae.AgencyDispatchGroup.AgencyId == agencyDispatchGroup.Agency &&
                         ae.AgencyDispatchGroup.DispatchGroup == agencyDispatchGroup.DispatchGroup);
@@ -45,8 +45,8 @@ namespace Pelrenor.GARVAREN.CADCore
         {
             IQueryable<AgencyEventData> ret = query
                 .Where(ae => !ae.AgencyEventAccess.Any(access => access.IsActive) // not fully secured
-                    || ae.AgencyEventAccess.Any(access => access.IsActive && access.EmployeeId == CadContext.User.EmployeeId)); // fully secured
-            var assignedDispatchGroupsFilter = CadContext.AssignedDispatchGroups as IEntityAgencyDispatchGroupFilter;
+                    || ae.AgencyEventAccess.Any(access => access.IsActive && access.EmployeeId == CADSystem.CadContext.User.EmployeeId)); // fully secured
+            var assignedDispatchGroupsFilter = CADSystem.CadContext.AssignedDispatchGroups as IEntityAgencyDispatchGroupFilter;
             if (assignedDispatchGroupsFilter != null)
             {
                 // The strings are built outside the expressions so the query compares the stored
@@ -70,9 +70,9 @@ namespace Pelrenor.GARVAREN.CADCore
             // equal minimumAccess, so holding only some of the flags is not enough. A zero
             // minimumAccess lets every loaded group through.
             return ret.WhereIn(
-                CadContext.AssignedDispatchGroups.LoadedAgencyDispatchGroups.Cast<AgencyDispatchGroup>().
+                CADSystem.CadContext.AssignedDispatchGroups.LoadedAgencyDispatchGroups.Cast<AgencyDispatchGroup>().
                     Where(agdg =>
-                        (CadContext.AssignedDispatchGroups.GetAccess(agdg.Agency, agdg.DispatchGroup) & minimumAccess) == minimumAccess),
+                        (CADSystem.CadContext.AssignedDispatchGroups.GetAccess(agdg.Agency, agdg.DispatchGroup) & minimumAccess) == minimumAccess),
                 (ae, agencyDispatchGroup) =>
                     ae.AgencyDispatchGroup.AgencyId == agencyDispatchGroup.Agency &&
                     ae.AgencyDispatchGroup.DispatchGroup == agencyDispatchGroup.DispatchGroup);

@@ -1,6 +1,5 @@
 namespace Pelrenor.GARVAREN.CADCore
 {
-    using CADSystem;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -57,13 +56,13 @@ namespace Pelrenor.GARVAREN.CADCore
             {
                 // The cast passes a missing entry through as null; any other type stored under
                 // this key throws InvalidCastException.
-                MessageCollection collection = (MessageCollection)CadContext.Data[_messageListKey];
+                MessageCollection collection = (MessageCollection)CADSystem.CadContext.Data[_messageListKey];
                 if (collection == null)
                 {
                     // Created on first use and stored back, so later reads through the same
                     // context return this same instance.
                     collection = new MessageCollection();
-                    CadContext.Data[_messageListKey] = collection;
+                    CADSystem.CadContext.Data[_messageListKey] = collection;
                 }
                 return collection;
             }
@@ -99,7 +98,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 {
                     // Looks up the incident through the object context of the current command
                     // scope, so this setter only works while a command scope is active.
-                    Cad.Data.TorraRiaEntities cadData = CadContext.CommandScope.CommandContext.GetObjectContext<Cad.Data.TorraRiaEntities>();
+                    Cad.Data.TorraRiaEntities cadData = CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<Cad.Data.TorraRiaEntities>();
                     _messageData.AgencyEvent = AgencyEventLinq.GetAgencyEvent(cadData.AgencyEventData, value);
                 }
             }

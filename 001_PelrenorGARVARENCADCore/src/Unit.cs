@@ -104,7 +104,7 @@ namespace Pelrenor.GARVAREN
         public int CurrentStatus { get { return _CurrentStatus; } }
         public int DefaultAvailStatus { get { return _DefaultAvailStatus; } }
         public string DispatchGroup { get { return _DispatchGroup; } }
-        public string DispatchNumber { get { return _DispatchNumber; } }
+        public string DispatchNumber { get { return _DispatchNumber; } set { _DispatchNumber = value; } }
         public int DispatchTimer { get { return _DispatchTimer; } }
         public bool Emergency { get { return _Emergency; } }
         public int EmergencyEventCount { get { return _EmergencyEventCount; } }
@@ -112,11 +112,11 @@ namespace Pelrenor.GARVAREN
         public UnitAttributes ExtendedUnitAttributes { get { return _ExtendedUnitAttributes; } }
         public bool FailedToRespond { get { return _FailedToRespond; } }
         public string GroupId { get { return _GroupId; } }
-        public string HistoryComment { get { return _HistoryComment; } }
+        public string HistoryComment { get { return _HistoryComment; } set { _HistoryComment = value; } }
         public DateTime LastStatusChange { get { return _LastStatusChange; } }
         public bool LateRun { get { return _LateRun; } }
         public bool LocationChanged { get { return _LocationChanged; } }
-        public bool LogOff { get { return _LogOff; } }
+        public bool LogOff { get { return _LogOff; } set { _LogOff = value; } }
         public bool MDTLogon { get { return _MDTLogon; } }
         public bool MdtAvail { get { return _MdtAvail; } }
         public string MdtStatus { get { return _MdtStatus; } }
@@ -124,9 +124,9 @@ namespace Pelrenor.GARVAREN
         public bool NDOutOfService { get { return _NDOutOfService; } }
         public bool NameChanged { get { return _NameChanged; } }
         public int NumberOfPatients { get { return _NumberOfPatients; } }
-        public string OriginalAgency { get { return _OriginalAgency; } }
-        public string OriginalDispatchGroup { get { return _OriginalDispatchGroup; } }
-        public string OriginalSite { get { return _OriginalSite; } }
+        public string OriginalAgency { get { return _OriginalAgency; } set { _OriginalAgency = value; } }
+        public string OriginalDispatchGroup { get { return _OriginalDispatchGroup; } set { _OriginalDispatchGroup = value; } }
+        public string OriginalSite { get { return _OriginalSite; } set { _OriginalSite = value; } }
         public string OutOfServiceCode { get { return _OutOfServiceCode; } }
         public string PermanentBeat { get { return _PermanentBeat; } }
         public Uors PermanentLocation { get { return _PermanentLocation; } }
@@ -143,7 +143,7 @@ namespace Pelrenor.GARVAREN
         public string SpecialContact { get { return _SpecialContact; } }
         public string Station { get { return _Station; } }
         public int SymbolNumber { get { return _SymbolNumber; } }
-        public bool TempTransfer { get { return _TempTransfer; } }
+        public bool TempTransfer { get { return _TempTransfer; } set { _TempTransfer = value; } }
         public int TimeAlarm { get { return _TimeAlarm; } }
         public int TotalEventCount { get { return _TotalEventCount; } }
         public int TotalEventTime { get { return _TotalEventTime; } }
