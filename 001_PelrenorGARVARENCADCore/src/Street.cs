@@ -10,13 +10,13 @@ namespace Pelrenor.GARVAREN.CADCore
 	public class Street
 	{
 		// Internal vars
-		private CADBase.IStreet _data;
+		private IStreet _data;
 
 		/// <summary>
 		/// constructor
 		/// </summary>
 		/// <param name="street"></param>
-		public Street(CADBase.IStreet street)
+		public Street(IStreet street)
 		{
 			// Every property reads through this stored reference, so a null street makes each
 			// getter throw.
