@@ -10,7 +10,7 @@ namespace Pelrenor.GARVAREN.CADCore
     /// The unit statuses of the "cad"/"UnitStatus" parameter table: per status code its mnemonic,
     /// its place in the status transition order and whether a unit in it may be recommended.
     /// </summary>
-    public class UnitStatusTable
+    public class UnitStatusTable : IEnumerable<UnitStatusTable.Entry>
     {
         private readonly Parameter _parameter;
         private readonly DataRow[] _rows;
@@ -86,6 +86,24 @@ namespace Pelrenor.GARVAREN.CADCore
         public bool IsAvailableStatus(int status)
         {
             return status >= (int)CADStatuses.StatusValue.Available && status < (int)CADStatuses.StatusValue.Assigned;
+        }
+
+        /// <summary>One status row of the table.</summary>
+        public class Entry
+        {
+            public int Status { get; internal set; }
+            public bool IsAvailableStatus { get; internal set; }
+        }
+
+        public IEnumerator<Entry> GetEnumerator()
+        {
+            return _rows.Where(r => r["Status"] != DBNull.Value).Select(r => Convert.ToInt32(r["Status"]))
+                .Select(status => new Entry { Status = status, IsAvailableStatus = IsAvailableStatus(status) }).GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
         }
     }
 }
