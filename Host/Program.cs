@@ -21,20 +21,29 @@ namespace Host
         public static void Main()
         {
             XmlConfigurator.Configure();
+            var host = Start();
+            UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
+            Stop(host);
+        }
+
+        /// <summary>Starts the controller and opens the mobile service.</summary>
+        public static WebServiceHost Start()
+        {
             var settings = SMobileResponderSection.GetSection();
-            var controller = MobileInteroperabilityController.Instance;
-            controller.Start(TimeSpan.FromSeconds(settings.WaitTimeout), settings.EventAttachmentsPath);
+            MobileInteroperabilityController.Instance.Start(TimeSpan.FromSeconds(settings.WaitTimeout), settings.EventAttachmentsPath);
 
-            using (var host = new WebServiceHost(typeof(MobileService)))
-            {
-                host.Open();
-                foreach (var endpoint in host.Description.Endpoints)
-                    logger.InfoFormat("Mobile service at {0}", endpoint.Address);
-                UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
-                host.Close();
-            }
+            var host = new WebServiceHost(typeof(MobileService));
+            host.Open();
+            foreach (var endpoint in host.Description.Endpoints)
+                logger.InfoFormat("Mobile service at {0}", endpoint.Address);
+            return host;
+        }
 
-            controller.Stop();
+        /// <summary>Closes the mobile service, then stops the controller.</summary>
+        public static void Stop(WebServiceHost host)
+        {
+            host.Close();
+            MobileInteroperabilityController.Instance.Stop();
         }
     }
 }
