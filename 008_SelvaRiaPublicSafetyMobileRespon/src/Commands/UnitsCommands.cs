@@ -14,8 +14,6 @@ using SelvaRia.PublicSafety.MobileResponder.DataContracts;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.Utility;
-using Unit = SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities.Unit;
-using UnitStatus = SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities.UnitStatus;
 
 namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
 {
