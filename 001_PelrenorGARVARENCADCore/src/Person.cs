@@ -8,7 +8,7 @@ namespace Pelrenor.GARVAREN.CADCore
     /// <summary>
     /// A CAD employee: the public face of PersonBase.
     /// </summary>
-    public class Person : PersonBase
+    public partial class Person : PersonBase
     {
         public Person(DefinedEmployeeData employee) : base(employee)
         {

@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.CADCore
                     return CrewRestrictionType.UnitType;
 
                 default:
-                    return CrewRestrictionType.Deactivated;
+                    return CrewRestrictionType.None;
             }
         }
 

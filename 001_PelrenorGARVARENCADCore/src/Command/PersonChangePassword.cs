@@ -60,7 +60,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             // The status is a flag set; every failed rule adds its message, so the user sees all
             // failures together.
             PasswordChangeStatus status = passwordRules.CanChangePassword(_person, newPassword);
-            if (status != PasswordChangeStatus.Okay)
+            if (status != PasswordChangeStatus.OKToChange)
             {
                 StringBuilder failMessage = new StringBuilder();
                 if ((status & PasswordChangeStatus.FailHistory) == PasswordChangeStatus.FailHistory)
