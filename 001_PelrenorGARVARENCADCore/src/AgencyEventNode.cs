@@ -564,7 +564,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // exists; otherwise they keep their prior value.
             if (sopDetails.DisplaySOP && SOPExists(Agency, Type, SubType))
             {
-                int defaultmask = (int)intagencyeventattributes.SOPButton;
+                int defaultmask = (int)AgencyEventAttributes.SOPButton;
                 // If reading the configured SOP mask throws, the SOP button attribute alone is
                 // used instead.
                 try

@@ -76,6 +76,30 @@ namespace Pelrenor.GARVAREN.CADCore
         private string _remarks;
         #endregion members
 
+        /// <summary>
+        /// Copies the stored values of the record; the wrapper keeps the record itself for
+        /// RoadRestrictionData.
+        /// </summary>
+        internal RoadRestriction(TorraRiaEntities entities, IRoadRestrictionData data)
+        {
+            _roadRestrictionData = data;
+            _restrictName = data.RestrictName;
+            _restrictId = data.RestrictId;
+            _restrictType = data.RestrictType;
+            _restrictShape = data.RestrictShape;
+            _isActive = data.IsActive;
+            _createdTime = data.CreatedTime.LocalDateTime;
+            _createdTerminal = data.CreatedTerminal;
+            _createdEmployeeId = data.CreatedEmployeeId;
+            _averageSpeed = (UInt16?)data.AverageSpeed;
+            _speedLimit = (UInt16?)data.SpeedLimit;
+            _totalTravelTime = data.TotalTravelTime;
+            _direction = data.Direction;
+            _notifySource = data.NotifySource;
+            _calltakerNotified = data.CalltakerNotified;
+            _remarks = data.Remarks;
+        }
+
         #region methods
         /// <summary>
         /// Unrestricts a road restriction.

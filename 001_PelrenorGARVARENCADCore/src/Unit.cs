@@ -429,7 +429,7 @@ namespace Pelrenor.GARVAREN
             }
         }
 
-        internal void DeleteScheduledDispatchAssign(IEnumerable<DispatchAssignEventInfo> daEvents)
+        internal void DeleteScheduledDispatchAssign(System.Collections.ICollection daEvents)
         {
             foreach (DispatchAssignEventInfo daEvent in daEvents)
             {

@@ -64,8 +64,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 11)] public string OutOfServiceCode;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 81)] public string Comment;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 81)] public string UnitLocation;
-        [DataMember] public bool Warning;
-        [DataMember] public bool SpecialContact;
+        [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 41)] public string Warning;
+        [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 41)] public string SpecialContact;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)] public string Mileage;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 11)] public string PermanentStation;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 11)] public string Station;
@@ -106,10 +106,10 @@ namespace Pelrenor.GARVAREN.PacketTypes
         [DataMember] public int AcknowledgeTimer;
         [DataMember] public int EnrouteTimer;
         [DataMember] public int ArriveTimer;
-        [DataMember] public int GroupId;
+        [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 11)] public string GroupId;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)] public string VehicleMDTId;
         [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)] public string VehiclePagerId;
-        [DataMember] public int CrewId;
+        [DataMember] [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 31)] public string CrewId;
     }
 
     /// <summary>

@@ -59,7 +59,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             _group.AgencyEventGroupData.CreatedEmployeeId = CADSystem.CadContext.User.EmployeeId; // Write User Details
             _group.AgencyEventGroupData.CreatedTerminal = CADSystem.CadContext.Terminal;
 
-            CadEntities.AddToAgencyEventGroupData(_group.AgencyEventGroupData);
+            CadEntities.AddToAgencyEventGroupData(_group.GroupData);
         }
 
         private void DoAddMembers()

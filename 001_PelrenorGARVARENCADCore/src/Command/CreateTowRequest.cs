@@ -60,7 +60,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             Request.TowRequestData.RequestStatus = _createPending ? (short)TowRequestStatus.Pending : (short)TowRequestStatus.PendingCompletion;
             Request.TowRequestData.RequestStatusChangeTime = DtoUtcNow;
 
-            CadEntities.AddToTowRequestData(Request.TowRequestData);
+            CadEntities.AddToTowRequestData(Request.RequestData);
         }
 
         private void DoRequestVehicles()
@@ -103,7 +103,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             const int REVISION_NUMBER = 1;
 
             historyRequest.RevisionNumber = REVISION_NUMBER;
-            historyRequest.TowRequest = Request.TowRequestData;
+            historyRequest.TowRequest = Request.RequestData;
 
             Request.TowRequestData.TowRequestHistories.Add(historyRequest);
 
@@ -118,7 +118,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                     historyVehicle.CommonEventVehicleItemNumber = vehicle.TowRequestVehicleData.CommonEventVehicle.ItemNumber;
 
                     historyVehicle.RevisionNumber = REVISION_NUMBER;
-                    historyVehicle.TowRequestVehicle = vehicle.TowRequestVehicleData;
+                    historyVehicle.TowRequestVehicle = vehicle.VehicleData;
 
                     vehicle.TowRequestVehicleData.TowRequestVehicleHistories.Add(historyVehicle);
 

@@ -206,7 +206,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 // Verify that the numberTableEntry is one of the case number tables. See Group ID 168260
                 SqlStatement stm = SqlStatementFactory.CreateSelect(new String[] { "count(*)" }, new String[] { "numbr" },
                     String.Format(new SqlStringFormatter(), "(num_id in (select num from agency_case_number where ag_id={0:sql}) or num_id in (select case_num_id from ev_ty where ag_id={0:sql} and tycod={1:sql})) and num_id={2:sql}",
-                                    _agencyEvent.Agency, _agencyEvent.Type, numberTableEntry));
+                                    _agencyEvent.Agency, _agencyEvent.Type, numberTableEntry), null, null, null);
                 using (IDbCommand cmd = CADSystem.CadContext.CommandScope.Connection.CreateCommand())
                 {
                     cmd.CommandText = stm.ToString();

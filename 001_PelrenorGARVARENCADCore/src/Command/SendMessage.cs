@@ -52,7 +52,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command {
             // terminal views both read this lookup.
             BuildLogonList();
 
-            context.AddToMessageData(this._message.MessageData);
+            context.AddToMessageData((Cad.Data.MessageData)this._message.MessageData);
 
             // Static groups fan out to their members. Every other category goes straight to a
             // packet.
@@ -77,7 +77,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command {
 
             BuildLogonList();
 
-            context.AddToMessageData(this._message.MessageData);
+            context.AddToMessageData((Cad.Data.MessageData)this._message.MessageData);
 
             // Each message destination is put in the list.
             foreach(var destination in destinations) {

@@ -6,7 +6,6 @@ using System.Data.Objects;
 using System.Linq;
 using System.Text;
 using Pelrenor.GARVAREN.CADCore.Entity;
-using Pelrenor.GARVAREN.CADCore.Message;
 using Pelrenor.GARVAREN.CADCore.Packet;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.Logging;

@@ -106,8 +106,8 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         }
 
         internal void AddHistoryMultiLine(User createdBy, string status, string comment,
-            AgencyEvent unitEvent, string disposition, bool noLoadAtStartup,
-            DateTime backDate, string mileage, string location, string dispatchNumber)
+            AgencyEvent unitEvent, string disposition = null, bool noLoadAtStartup = false,
+            DateTime backDate = default(DateTime), string mileage = null, string location = null, string dispatchNumber = null)
         {
             ArrayList commentList;
             GeneralDetails parameters = new GeneralDetails(CADSystem.CadContext.Parameter);

@@ -42,8 +42,8 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         void UnrestrictRoad()
         {
             var records = CadEntities.RoadRestrictionData
-                .Include(rr => rr.SourceSegment)
-                .Include(rr => rr.DestSegment);
+                .Include(RoadRestrictionNavigations.SourceSegment())
+                .Include(RoadRestrictionNavigations.DestSegment());
 
             // The stored record is found by name, while its segments are found by id, so the name
             // and id must refer to the same restriction. If no record matches, later lines throw

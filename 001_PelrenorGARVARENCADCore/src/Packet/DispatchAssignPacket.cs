@@ -24,11 +24,11 @@ namespace Pelrenor.GARVAREN.CADCore.Packet
         /// <param name="agency">this argument is used to specify the agency to set the packet header and filter</param>
         /// <param name="dispatchGroup">this argument is used to specify the dispatch group to set the packet header and filter</param>
         /// <param name="daEvent">this argument is used to specify the DispatchAssignEventInfo object which holds the event information</param>
-        /// <param name="dispatcher">indicates if the destination is a dispatcher or directed to a assisted terminal</param>
+        /// <param name="removeFromMonitorAgencyGroup">indicates if the destination is a dispatcher (the monitor of the agency and group) or directed to a assisted terminal</param>
         /// <param name="add">indicates if this is an add or remove packet</param>
-        public DispatchAssignPacket(string unitId, string agency, string dispatchGroup, DispatchAssignEventInfo daEvent, bool dispatcher, bool add)
+        public DispatchAssignPacket(string unitId, string agency, string dispatchGroup, DispatchAssignEventInfo daEvent, bool removeFromMonitorAgencyGroup, bool add)
         {
-            BuildData(agency, dispatchGroup, unitId, daEvent, dispatcher, add);
+            BuildData(agency, dispatchGroup, unitId, daEvent, removeFromMonitorAgencyGroup, add);
         }
 
 

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.CADCore
     public enum AgencyEventAttributes
     {
         /// <summary>
-        /// These are flags that can be combined. Values 0x0002 and 0x0004 are not defined.
+        /// These are flags that can be combined. Value 0x0004 is not defined.
         /// </summary>
         None = 0x0000,
 
@@ -17,6 +17,11 @@ namespace Pelrenor.GARVAREN.CADCore
         ///   Secure ceontents, such as employee information (Emergency Contacts, Primary Language) or Offender Information (Age, State)
         /// </summary>
         SecureAccess = 0x0001,
+
+        /// <summary>
+        ///   The event has an SOP (standard operating procedure) to show.
+        /// </summary>
+        SOPButton = 0x0002,
 
         /// <summary>
         ///   Additional details about the agency event's state, duration or unit-staffing.

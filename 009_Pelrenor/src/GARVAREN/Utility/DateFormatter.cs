@@ -36,6 +36,12 @@ namespace Pelrenor.GARVAREN.Utility
             return (long)(ToUtc(value) - Epoch).TotalSeconds;
         }
 
+        /// <summary>Seconds since 1970-01-01 UTC of a time with its offset.</summary>
+        public static long ConvertToEpochSeconds(DateTimeOffset value)
+        {
+            return value == DateTimeOffset.MinValue ? 0 : value.ToUnixTimeSeconds();
+        }
+
         /// <summary>The UTC time of the given epoch seconds.</summary>
         public static DateTime ConvertFromEpochSecondsUtc(long seconds)
         {

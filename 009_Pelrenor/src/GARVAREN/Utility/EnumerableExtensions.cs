@@ -15,5 +15,12 @@ namespace Pelrenor.GARVAREN.Utility
             foreach (T item in source)
                 action(item);
         }
+
+        /// <summary>Adds the items of <paramref name="items"/> to the end of <paramref name="target"/>.</summary>
+        public static void AddRange<T>(this ICollection<T> target, IEnumerable<T> items)
+        {
+            foreach (T item in items)
+                target.Add(item);
+        }
     }
 }

@@ -13,6 +13,11 @@ namespace Pelrenor.GARVAREN.Cad.Data
     public interface IAgencyEventData
     {
         /// <summary>
+        /// The tracking state of the entity, as its object context sees it.
+        /// </summary>
+        System.Data.EntityState EntityState { get; }
+
+        /// <summary>
         /// Gets the extended properties.
         /// </summary>
         /// <value>The extended properties.</value>
