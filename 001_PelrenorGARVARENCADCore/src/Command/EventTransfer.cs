@@ -8,6 +8,7 @@ using Pelrenor.GARVAREN.CADCore.Packet;
 using Pelrenor.GARVAREN.CADCore.Utility;
 using Pelrenor.GARVAREN.Logging;
 using Pelrenor.GARVAREN.PacketTypes;
+using EnforcementLevel = Pelrenor.GARVAREN.CADCore.DispatchEnforcementLevel;
 
 namespace Pelrenor.GARVAREN.CADCore.Command
 {

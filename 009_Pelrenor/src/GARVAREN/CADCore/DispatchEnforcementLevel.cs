@@ -33,5 +33,23 @@ namespace Pelrenor.GARVAREN.CADCore
         /// </summary>
         WithinSiteRestricted = 5,
 
+        /// <summary>Units serve only their own agency and dispatch group.</summary>
+        DispatchGroupSingleCity = WithinDispatchGroup,
+
+        /// <summary>Units serve only their own agency.</summary>
+        AgencySingleCity = WithinAgency,
+
+        /// <summary>Units of any agency serve within the site only.</summary>
+        AgencySingleCityNotCrossSite = WithinSite,
+
+        /// <summary>Within the site, units of other agencies serve where the agency's restrictions allow.</summary>
+        AgencyMultiCities = WithinSiteRestricted,
+
+        /// <summary>The widest level at which an event with assigned units keeps its agency (single-city levels).</summary>
+        StrictTransfers = WithinSite,
+
+        /// <summary>No dispatch restriction applies.</summary>
+        Unenforced = AcrossSite,
+
     }
 }
