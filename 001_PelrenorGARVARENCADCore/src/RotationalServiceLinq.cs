@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Pelrenor.GARVAREN.Linq;
 using Pelrenor.GARVAREN.Cad.Data;
 
 namespace Pelrenor.GARVAREN.CADCore
@@ -38,6 +40,61 @@ namespace Pelrenor.GARVAREN.CADCore
         {
             return equipment.Where(e => e.CompanyId == companyId && e.EquipmentType == equipmentType)
                             .Max(e => e.PreviousLastUsedTime);
+        }
+
+        /// <summary>
+        /// Equipment that has accepted service, has the given selected flag and belongs to one of
+        /// the named companies that is active by now.
+        /// </summary>
+        public static IQueryable<RotationalServiceEquipmentData> RotationalServiceEquipment(this IQueryable<RotationalServiceEquipmentData> equipment,
+            IEnumerable<string> companyNames, bool isSelected)
+        {
+            return equipment.Where(e => e.HasAcceptedService == true && e.IsSelected == isSelected &&
+                                        e.RotationalServiceCompany.ActiveAfterTime <= DateTimeOffset.Now)
+                            .WhereIn(companyNames, e => e.RotationalServiceCompany.CompanyName);
+        }
+
+        /// <summary>Equipment last updated by this employee at this terminal.</summary>
+        public static IQueryable<RotationalServiceEquipmentData> UpdatingEmployeeTerminal(this IQueryable<RotationalServiceEquipmentData> equipment,
+            int employeeId, string terminal)
+        {
+            return equipment.Where(e => e.UpdatedEmployeeId == employeeId && e.UpdatedTerminal == terminal);
+        }
+
+        public static IQueryable<RotationalServiceEquipmentData> MainServiceType(this IQueryable<RotationalServiceEquipmentData> equipment, string mainServiceType)
+        {
+            return equipment.Where(e => e.MainServiceType == mainServiceType);
+        }
+
+        public static IQueryable<RotationalServiceEquipmentData> SecondaryServiceType(this IQueryable<RotationalServiceEquipmentData> equipment, string secondaryServiceType)
+        {
+            return equipment.Where(e => e.SecondaryServiceType == secondaryServiceType);
+        }
+
+        /// <summary>Equipment last used at or after the given time.</summary>
+        public static IQueryable<RotationalServiceEquipmentData> LastUsedTime(this IQueryable<RotationalServiceEquipmentData> equipment, DateTimeOffset usedSince)
+        {
+            return equipment.Where(e => e.LastUsedTime >= usedSince);
+        }
+
+        /// <summary>
+        /// Equipment in service now: today's begin and end times (hours * 100 + minutes, local
+        /// time) include the current time.
+        /// </summary>
+        public static IQueryable<RotationalServiceEquipmentData> DayOfWeek(this IQueryable<RotationalServiceEquipmentData> equipment)
+        {
+            DateTime now = DateTime.Now;
+            int time = now.Hour * 100 + now.Minute;
+            switch (now.DayOfWeek)
+            {
+                case System.DayOfWeek.Sunday: return equipment.Where(e => e.SundayBeginTime <= time && time <= e.SundayEndTime);
+                case System.DayOfWeek.Monday: return equipment.Where(e => e.MondayBeginTime <= time && time <= e.MondayEndTime);
+                case System.DayOfWeek.Tuesday: return equipment.Where(e => e.TuesdayBeginTime <= time && time <= e.TuesdayEndTime);
+                case System.DayOfWeek.Wednesday: return equipment.Where(e => e.WednesdayBeginTime <= time && time <= e.WednesdayEndTime);
+                case System.DayOfWeek.Thursday: return equipment.Where(e => e.ThursdayBeginTime <= time && time <= e.ThursdayEndTime);
+                case System.DayOfWeek.Friday: return equipment.Where(e => e.FridayBeginTime <= time && time <= e.FridayEndTime);
+                default: return equipment.Where(e => e.SaturdayBeginTime <= time && time <= e.SaturdayEndTime);
+            }
         }
     }
 }
