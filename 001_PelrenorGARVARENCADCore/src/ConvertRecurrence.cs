@@ -40,26 +40,26 @@ namespace Pelrenor.GARVAREN.CADCore
         /// </summary>
         private void SetValues(Recurrence recurrence)
         {
-            if (recurrence.GetType() == typeof(Pelrenor.GARVAREN.Cad.Common.YearlyRecurrence))
+            if (recurrence.GetType() == typeof(YearlyRecurrence))
             {
-                Pelrenor.GARVAREN.Cad.Common.YearlyRecurrence rn = (Pelrenor.GARVAREN.Cad.Common.YearlyRecurrence)recurrence;
+                YearlyRecurrence rn = (YearlyRecurrence)recurrence;
                 _rdays.Add(rn.Day);
                 _rhours.Add(rn.Hour);
                 _rminutes.Add(rn.Minute);
                 _rmonths.Add(rn.Month);
                 processDate = true;
             }
-            else if (recurrence.GetType() == typeof(Pelrenor.GARVAREN.Cad.Common.MonthlyRecurrence))
+            else if (recurrence.GetType() == typeof(MonthlyRecurrence))
             {
-                Pelrenor.GARVAREN.Cad.Common.MonthlyRecurrence r = (Pelrenor.GARVAREN.Cad.Common.MonthlyRecurrence)recurrence;
+                MonthlyRecurrence r = (MonthlyRecurrence)recurrence;
                 _rdays.Add(r.Day);
                 _rhours.Add(r.Hour);
                 _rminutes.Add(r.Minute);
                 processDate = true;
             }
-            else if (recurrence.GetType() == typeof(Pelrenor.GARVAREN.Cad.Common.MonthlyDWMRecurrence))
+            else if (recurrence.GetType() == typeof(MonthlyDWMRecurrence))
             {
-                Pelrenor.GARVAREN.Cad.Common.MonthlyDWMRecurrence r = (Pelrenor.GARVAREN.Cad.Common.MonthlyDWMRecurrence)recurrence;
+                MonthlyDWMRecurrence r = (MonthlyDWMRecurrence)recurrence;
                 // The enum values are stored as their raw integers. RecurrenceFromList casts them
                 // back, so both ends must use the same numbering.
                 _rweeksOfMonth.Add((int)r.WeekOfMonth);
@@ -68,9 +68,9 @@ namespace Pelrenor.GARVAREN.CADCore
                 _rminutes.Add(r.Minute);
                 processDow = true;
             }
-            else if (recurrence.GetType() == typeof(Pelrenor.GARVAREN.Cad.Common.WeeklyRecurrence))
+            else if (recurrence.GetType() == typeof(WeeklyRecurrence))
             {
-                Pelrenor.GARVAREN.Cad.Common.WeeklyRecurrence r = (Pelrenor.GARVAREN.Cad.Common.WeeklyRecurrence)recurrence;
+                WeeklyRecurrence r = (WeeklyRecurrence)recurrence;
                 // Stores the whole WeekDays value as a single entry. If it combines several days
                 // it will not equal any single DayOfWeek number in CheckDaysOfWeek.
                 _rdaysOfWeek.Add((int)r.DaysOfWeek);
@@ -78,9 +78,9 @@ namespace Pelrenor.GARVAREN.CADCore
                 _rminutes.Add(r.Minute);
                 processDow = true;
             }
-            else if (recurrence.GetType() == typeof(Pelrenor.GARVAREN.Cad.Common.DailyRecurrence))
+            else if (recurrence.GetType() == typeof(DailyRecurrence))
             {
-                Pelrenor.GARVAREN.Cad.Common.DailyRecurrence r = (Pelrenor.GARVAREN.Cad.Common.DailyRecurrence)recurrence;
+                DailyRecurrence r = (DailyRecurrence)recurrence;
                 _rhours.Add(r.Hour);
                 _rminutes.Add(r.Minute);
             }
@@ -210,13 +210,13 @@ namespace Pelrenor.GARVAREN.CADCore
             // Is possibly a yearly Date
             if ((rday > 0) && rmon > 0)
             {
-                return new Pelrenor.GARVAREN.Cad.Common.YearlyRecurrence(rmon, rday, rhour, rmin);
+                return new YearlyRecurrence(rmon, rday, rhour, rmin);
             }
 
             // Is possibly a monthly date
             if (rday > 0)
             {
-                return new Pelrenor.GARVAREN.Cad.Common.MonthlyRecurrence(rday, rhour, rmin);
+                return new MonthlyRecurrence(rday, rhour, rmin);
             }
 
             // Is an Nth DOW
@@ -224,17 +224,17 @@ namespace Pelrenor.GARVAREN.CADCore
             {
                 // Both values are cast straight to their enum types, so this relies on the stored
                 // numbering matching the numbering SetValues wrote.
-                return new Pelrenor.GARVAREN.Cad.Common.MonthlyDWMRecurrence((WeekOfMonth)rwom, (DayOfWeek)rdow, rhour, rmin);
+                return new MonthlyDWMRecurrence((WeekOfMonth)rwom, (DayOfWeek)rdow, rhour, rmin);
             }
 
             // Is a weekly DOW
             if (rdow > 0)
             {
-                return new Pelrenor.GARVAREN.Cad.Common.WeeklyRecurrence((WeekDays)rdow, rhour, rmin);
+                return new WeeklyRecurrence((WeekDays)rdow, rhour, rmin);
             }
 
             // Is a Daily recurrence
-            return new Pelrenor.GARVAREN.Cad.Common.DailyRecurrence(rhour, rmin);
+            return new DailyRecurrence(rhour, rmin);
 
             #endregion Setup into recurrence types 
         }

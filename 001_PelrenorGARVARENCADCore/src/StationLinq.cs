@@ -228,7 +228,7 @@ namespace Pelrenor.GARVAREN.CADCore
                     // to another unit. We also assume that the crew has been logged off.
 
                     // Check if unit is out of service and a shared crew. Crew will get assigned to unit
-                    if (unit.IsSharedCrew && generalDetails.IsSharedCrewOutOfService((ActiveUnitData)unit))
+                    if (unit.IsSharedCrew && generalDetails.IsSharedCrewOutOfService(unit.ToUnit()))
                     {
                         // Only out-of-service shared units for which at least one crew qualifies
                         // are returned here, the opposite of the OS selection.
