@@ -598,7 +598,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // assigned.
             _agencyEvent.RevisionNumber = 1;
             _agencyEvent.IsOpen = true;
-            _agencyEvent.StatusCode = (int)AgencyEventStatus.Pending;
+            _agencyEvent.StatusCode = (int)EventStatus.Pending;
 
             //set the event times
             EventTimesData eventData = EventInformation.GetEventTimes(Agency, Type, SubType, AlarmLevel.ToString());

@@ -50,7 +50,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             }
 
             // A unit in group status cannot be held for.
-            if (forUnit.CurrentStatus == (int) UnitStatusIndex.Group)
+            if (forUnit.CurrentStatus == Unit.UnitStatuses.Member)
             {
                 throw new AgencyEventStatusChangeException(string.Format(CoreMessage.CMAP_E_GRPUNIT, forUnit.UnitId));
             }

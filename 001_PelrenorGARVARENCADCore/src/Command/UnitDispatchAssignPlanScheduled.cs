@@ -118,7 +118,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command {
         // and 2.
         dse.ListPosition = position++;
         dse.UnitId = _UnitId;
-        dse.Status = (int) DispatchAssignEventStatus.Planned;
+        dse.Status = (int) ScheduledDispatchStatus.Planned;
       }
     }
 

@@ -513,7 +513,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                     // copy is made, so the copy carries that id. It also gets its creator and
                     // request id stamped first.
                     vehicle.TowRequestVehicleData.TowRequestVehicleId =
-                        Convert.ToInt32(CADSystem.Numbers.ReserveSingle(CADSystemEnum.AssignedBlockTowRequestVehicle));
+                        Convert.ToInt32(CADSystem.Numbers.ReserveSingle((int)IDNumbers.TowRequestVehicleId));
                     vehicle.TowRequestVehicleData.CreatedEmployeeId = CADSystem.CadContext.User.EmployeeId;
                     vehicle.TowRequestVehicleData.CreatedTerminal = CADSystem.CadContext.Terminal;
                     vehicle.TowRequestVehicleData.TowRequestId = this.Request.TowRequestData.TowRequestId;
@@ -630,7 +630,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 if (((TowRequestVehicleData)vehicle.TowRequestVehicleData).EntityState == EntityState.Added)
                 {
                     vehicle.TowRequestVehicleData.TowRequestVehicleId =
-                        Convert.ToInt32(CADSystem.Numbers.ReserveSingle(CADSystemEnum.AssignedBlockTowRequestVehicle));
+                        Convert.ToInt32(CADSystem.Numbers.ReserveSingle((int)IDNumbers.TowRequestVehicleId));
                     vehicle.TowRequestVehicleData.CreatedEmployeeId = CADSystem.CadContext.User.EmployeeId;
                     vehicle.TowRequestVehicleData.CreatedTerminal = CADSystem.CadContext.Terminal;
                     vehicle.TowRequestVehicleData.TowRequestId = this.Request.TowRequestData.TowRequestId;

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.CADCore.Packet
         // order of the enumerators in the LoiSearchTable enumerator array.
         private static readonly char[] SearchFlag = {'L', 'S', 'X', 'P', 'V', 'R', 'T',
             'C', 'I', 'E', 'G', 'N', 'Z', 'a', 'b', 'c', 'd',
-            'e', 'f', 'g', 'h', 'i', 'j'};
+            'e', 'f', 'g', 'h', 'i', 'j', 'H', 'Q', 'W', 'U'};
                
         /// <summary>
         /// Builds a message that refers to an existing supplemental row; no search record is

@@ -29,6 +29,14 @@ namespace Pelrenor.GARVAREN.CADCore.Packet
         SuppInfo17,
         SuppInfo18,
         SuppInfo19,
-        SuppInfo20
+        SuppInfo20,
+        /// <summary>
+        /// The searches below come after the supplementary-info tables, so that the table numbers
+        /// stay FirstSuppInfoTable + n.
+        /// </summary>
+        Incident,
+        Exact,
+        VerifyWithSsi,
+        VerifyWithoutSsi
     }
 }
