@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using SelvaRia.PublicSafety.MobileResponder.Configuration;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities;
 using SelvaRia.PublicSafety.MobileResponder.Security;
@@ -10,7 +11,9 @@ namespace Backend.Tests
 {
     public class SignInTests
     {
-        // The device's hash over the key configured in App.config, its version, application and nonce.
+        internal static readonly string Key = SMobileResponderSection.GetSection().Authentication.AccessSymmetricKey;
+
+        // The device's hash over the configured key, its version, application and nonce.
         internal static string Hash(string key, string version, string application, string nonce)
         {
             using (var md5 = MD5.Create())
@@ -24,7 +27,7 @@ namespace Backend.Tests
         public void RightHashGivesATokenThatChecks_WrongHashIsRefused()
         {
             var credentials = new Credentials();
-            var token = MobileAccessHelper.SignIn("mobile", "1.0", "n1", Hash("test-key", "1.0", "mobile", "n1"), credentials);
+            var token = MobileAccessHelper.SignIn("mobile", "1.0", "n1", Hash(Key, "1.0", "mobile", "n1"), credentials);
 
             MobileToken.Instance.CheckToken(token);
             Assert.Same(credentials, MobileToken.RequestTokenData(token));

@@ -560,7 +560,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
         /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnore()]
-        [EdmRelationshipNavigationPropertyAttribute("Pelrenor.IPS.Cad.Data", "BroadcastReferenceAgencyEvent", "BroadcastReference")]
         [DataMember]
         [SoapIgnore()]
         public EntityCollection<BroadcastReferenceData> BroadcastReferences

@@ -1228,7 +1228,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
         }
     
-		[EdmRelationshipNavigationPropertyAttribute("Pelrenor.IPS.Cad.Data", "BroadcastReferenceBroadcast", "BroadcastReference")]
         [XmlIgnore()]
         [SoapIgnore()]
         [System.Runtime.Serialization.DataMember()]

@@ -3492,7 +3492,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Pelrenor.IPS.Cad.Data", "CrossReferenceCommonEvent", "PrimaryCrossReference")]
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -3525,7 +3524,6 @@ namespace Pelrenor.GARVAREN.Cad.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Pelrenor.IPS.Cad.Data", "CrossReferenceCommonEvent2", "SecondaryCrossReference")]
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

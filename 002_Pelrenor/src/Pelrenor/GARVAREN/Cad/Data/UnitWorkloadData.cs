@@ -701,7 +701,6 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Pelrenor.IPS.Cad.Data", "UnitWorkloadValidUnit", "ValidUnitReference")]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<ValidUnitData> ValidUnitReference {
