@@ -1,3 +1,5 @@
+// Stand-in for the CAD system's native map engine, which is not part of this project: it reads a plain-text
+// map file of its own (documented below) so that the map code that uses it runs.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
