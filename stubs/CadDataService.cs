@@ -62,10 +62,11 @@ namespace Stubs
             {
                 CallerName = (string)row.Element("CALLER_NAME"),
                 CallerPhone = (string)row.Element("CALLER_PHONE"),
-                CallerStreetAddress = (string)row.Element("LOCATION")
+                CallerStreetAddress = (string)row.Element("LOCATION"),
+                CreatedTerminal = "", LockingTerminal = "", RevisionTerminal = ""
             };
             foreach (var comment in Db.Query("SELECT CDTS, COMMENTS FROM AGENCY_EVENT_COMMENTS WHERE NUM_1 = @p0", agencyEventId).Elements("Row"))
-                commonEvent.CommonEventCommentLines.Add(new CommonEventCommentLineData { CommentText = (string)comment.Element("COMMENTS"), CreatedTime = Time((string)comment.Element("CDTS")) });
+                commonEvent.CommonEventCommentLines.Add(new CommonEventCommentLineData { CommentText = (string)comment.Element("COMMENTS"), CreatedTime = Time((string)comment.Element("CDTS")), CreatedTerminal = "" });
             return new AgencyEventDataExtended
             {
                 AgencyEventData = new AgencyEventData
@@ -75,6 +76,9 @@ namespace Stubs
                     DispatchGroup = (string)row.Element("DGROUP"),
                     AgencyEventTypeCodeDesc = (string)row.Element("TYCOD"),
                     AgencyEventSubtypeCodeDesc = (string)row.Element("SUB_TYCOD"),
+                    // The entity refuses null in these when the client reads it.
+                    AgencyEventTypeCode = (string)row.Element("TYCOD"), AgencyEventSubtypeCode = (string)row.Element("SUB_TYCOD"),
+                    CreatedTerminal = "", RevisionTerminal = "", MultiEventId = "", HasReiteration = "F",
                     IsOpen = (string)row.Element("IS_OPEN") == "T",
                     Priority = string.IsNullOrEmpty((string)row.Element("PRIORITY")) ? 0 : (int)row.Element("PRIORITY"),
                     CreatedTime = Time((string)row.Element("CDTS")),
