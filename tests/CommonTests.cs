@@ -66,8 +66,8 @@ namespace Backend.Tests
         {
             var token = LogOn(start);
             Assert.Equal("LEVAR PARA HOSPITAL NORTE", (string)start.Call("GetMessage", new { token, messageNumber = 1 })["Data"]["Content"]);
-            Assert.Equal(0, Code(start.Call("SendMessageToCad", new { token, subject = "S2", messageContent = "OLA CAD", destinations = new[] { new { Id = "CAD01", DestinationType = 1, ApplicationType = 1 } } })));
-            Assert.Equal(0, Code(start.Call("SendMessage", new { token, subject = "S", messageContent = "PARA MIM", destinations = new[] { new { Id = "1002", DestinationType = 0, ApplicationType = 0 } } })));
+            Assert.Equal(0, Code(start.Call("SendMessageToCad", new { token, subject = "S2", messageContent = "OLA CAD", destinations = new[] { new { Id = "CAD01", DestinationType = "TERM", ApplicationType = "CAD" } } })));
+            Assert.Equal(0, Code(start.Call("SendMessage", new { token, subject = "S", messageContent = "PARA MIM", destinations = new[] { new { Id = "1002", DestinationType = "PERSON", ApplicationType = "MOBILE" } } })));
             Assert.NotNull(Poll(start, token, a => (string)a["Message"]?["Content"] == "PARA MIM"));
         }
     }

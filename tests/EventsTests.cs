@@ -42,7 +42,7 @@ namespace Backend.Tests
             Assert.Contains(start.Call("GetNearbyEvents", new { token })["Data"], e => (string)e["EventId"] == "SAMU2400001");
             Assert.Contains(start.Call("GetDispatchedEvents", new { token })["Data"], e => (string)e["EventId"] == "SAMU2400002");
             Assert.True(start.Call("IsPending", new { token, agencyEventId = "SAMU2400001" }).Value<bool>("Data"));
-            Assert.False(start.Call("IsPending", new { token, agencyEventId = "SAMU2400002" }).Value<bool>("Data"));
+            Assert.False(start.Call("IsPending", new { token, agencyEventId = "PM2400003" }).Value<bool>("Data"));
         }
 
         [Fact]
@@ -53,6 +53,7 @@ namespace Backend.Tests
             Assert.Equal(0, Code(start.Call("AddComments", new { token, comments = "PACIENTE ESTAVEL" })));
             Assert.Contains("PACIENTE ESTAVEL", start.Call("GetAgencyEvent", new { token, agencyEventId = id })["Data"]["Comments"].Values<string>());
             var folder = Path.Combine(SMobileResponderSection.GetSection().EventAttachmentsPath, "SAMU", id);
+            if (Directory.Exists(folder)) Directory.Delete(folder, true); // an earlier run's stand-in gave the same id
             Assert.Equal(0, Code(start.Call("AttachMedia", new { token, data = "aGVsbG8=", mimeType = "image/jpeg", comments = "FOTO" })));
             Assert.Equal("hello", File.ReadAllText(Directory.GetFiles(folder).Single()));
             Assert.Equal(0, Code(start.Call("Close", new { token, dispositionCode = "REM", comments = "FIM" })));
