@@ -5,12 +5,13 @@ INSERT INTO AGENC VALUES ('SAMU'), ('PM');
 INSERT INTO AGENCY_DGROUP VALUES ('SAMU', 'CENTRAL'), ('PM', 'NORTE');
 -- Access rows of employees (ID = EMPID) and of terminals (ID = terminal name).
 INSERT INTO APP_ACCESS VALUES ('1001', 1001, 'SAMU', 'CENTRAL'), ('1002', 1002, 'SAMU', 'CENTRAL'), ('1003', 1003, 'PM', 'NORTE'),
-  ('1004', 1004, 'SAMU', 'CENTRAL'), ('USA02', NULL, 'SAMU', 'CENTRAL'), ('CAD01', NULL, 'SAMU', 'CENTRAL'), ('VTR03', NULL, 'PM', 'NORTE');
+  ('1004', 1004, 'SAMU', 'CENTRAL'), ('1005', 1005, 'SAMU', 'CENTRAL'), ('USA02', NULL, 'SAMU', 'CENTRAL'), ('CAD01', NULL, 'SAMU', 'CENTRAL'), ('VTR03', NULL, 'PM', 'NORTE');
 INSERT INTO PERSL VALUES
   (1001, 'jsilva', 'Joao', 'Silva', 'senha1', 'SAMU', 127, 'F', NULL, NULL, 'jsilva@samu.example'),
   (1002, 'msouza', 'Maria', 'Souza', 'senha2', 'SAMU', 64, 'T', 'USA02', 'MOBILE', NULL),
   (1003, 'pcosta', 'Paulo', 'Costa', 'senha3', 'PM', 100, 'F', NULL, NULL, NULL),
-  (1004, 'acarvalho', 'Ana', 'Carvalho', 'senha4', 'SAMU', 127, 'T', 'CAD01', 'CAD', NULL);
+  (1004, 'acarvalho', 'Ana', 'Carvalho', 'senha4', 'SAMU', 127, 'T', 'CAD01', 'CAD', NULL),
+  (1005, 'rlima', 'Rafael', 'Lima', 'senha5', 'SAMU', 127, 'F', NULL, NULL, NULL);
 INSERT INTO DEF_VEHIC VALUES ('V01', '1A', 'AVL01', '356938035643809'), ('V02', '2B', 'AVL02', '356938035643810'),
   ('V03', '3C', NULL, '356938035643811'), ('V04', '4D', 'AVL04', '356938035643812');
 INSERT INTO DEF_UNIT VALUES ('USA01', 'SAMU', 'CENTRAL'), ('USA02', 'SAMU', 'CENTRAL'), ('VTR03', 'PM', 'NORTE'), ('USA04', 'SAMU', 'CENTRAL');
