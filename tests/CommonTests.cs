@@ -56,7 +56,7 @@ namespace Backend.Tests
         public void Destinations()
         {
             var token = start.SignIn();
-            Assert.Equal(new[] { "1001", "1004" }, start.Call("GetPersonDestinations", new { token, employeeId = 1002 })["Data"].Select(d => (string)d["Id"]));
+            Assert.Equal(new[] { "1001", "1004", "1005" }, start.Call("GetPersonDestinations", new { token, employeeId = 1002 })["Data"].Select(d => (string)d["Id"]));
             Assert.Equal(new[] { "CAD01", "USA02" }, start.Call("GetTerminalDestinations", new { token, employeeId = 1002 })["Data"].Select(d => (string)d["Id"]));
             Assert.Contains("SAMU:CENTRAL:disp", start.Call("GetGroupDestinations", new { token, employeeId = 1002 })["Data"].Select(d => (string)d["Id"]));
         }

@@ -48,7 +48,7 @@ namespace Backend.Tests
         public void Dispose()
         {
             Host.Program.Stop(host);
-            stand_in.Kill();
+            if (!stand_in.HasExited) stand_in.Kill();
         }
     }
 
