@@ -60,5 +60,21 @@ namespace Pelrenor.GARVAREN.CADCore
             get { return (CadHashAlgorithm?)_EmployeeData.PasswordHashId; }
             set { _EmployeeData.PasswordHashId = (int?)value; }
         }
+
+        /// <summary>
+        /// A person already logged on through another application may come onto a unit only as
+        /// shared crew: every other unit the person is on must share this unit's crew.
+        /// </summary>
+        /// <exception cref="ArgumentException">The person is on a unit that does not share the crew.</exception>
+        public void ValidateSharedCrew(Unit unit)
+        {
+            foreach (IActiveUnitData other in _Units)
+            {
+                if (other.UnitId == unit.UnitId)
+                    continue;
+                if (!unit.SharedCrew || !other.IsSharedCrew || other.CrewId != unit.CrewId)
+                    throw new ArgumentException(String.Format(CoreMessage.EmployeeAlreadyLoggedOn, EmployeeId, Terminal));
+            }
+        }
     }
 }
