@@ -37,7 +37,7 @@ namespace Backend.Tests
             var actions = new List<string>();
             for (var watch = Stopwatch.StartNew(); actions.Count(a => a.StartsWith(type)) < count && watch.ElapsedMilliseconds < 10000; Thread.Sleep(100))
                 actions.AddRange(start.Call("GetUnitUpdates", new { token })["Data"].Select(a => ((string)a["__type"]).Split(':')[0] + ": " +
-                    (a["Status"] ?? a["Event"]?["EventId"] ?? a["EventId"] ?? a["Message"]?["Subject"])));
+                    (a["Status"] ?? (a["Event"] as JObject)?["EventId"] ?? a["EventId"] ?? a["Message"]?["Subject"])));
             return actions;
         }
 
@@ -59,6 +59,24 @@ namespace Backend.Tests
             // To a group agency:dispatch group:application: every unit of that agency and dispatch group.
             Assert.Equal(new[] { "MessageReceivedAction: AVISO" }, After(token, "SendMessage", new { subject = "AVISO", messageContent = "para o grupo",
                 destinations = new[] { new { Id = "SAMU:CENTRAL:smobile", DestinationType = "GROUP" } } }, 1, "MessageReceived"));
+        }
+
+        [Fact]
+        public void EventNotificationsReachTheUnit()
+        {
+            var token = LogOn();
+            // A new event of the unit's agency and dispatch group.
+            Assert.StartsWith("NewEventAction: SAMU", Assert.Single(After(token, "CreateEvent", new { eventType = "CLIN", eventSubType = "DOR", comments = "NOVO",
+                patientName = "ANA", age = "30", months = "0", sex = "F", originEvent = "", latitude = -23.55, longitude = -46.63 }, 1, "NewEvent")));
+            // A field event of its own: new, dispatched to the unit, which is on scene (9).
+            var field = After(token, "CreateFieldEventBasic", new { unitId = "USA04", eventType = "TRAU", eventSubType = "QUEDA", comments = "CAMPO",
+                patientName = "BETO", age = "40", months = "0", sex = "M", originEvent = "", callerPhone = "119", latitude = -23.55, longitude = -46.63 }, 1, "ChangeStatus");
+            var id = field[0].Substring("NewEventAction: ".Length);
+            Assert.Equal(new[] { "NewEventAction: " + id, "DispatchEventAction: " + id, "ChangeStatusAction: 9" }, field);
+            Assert.Equal(new[] { "UpdateEventAction: " + id }, After(token, "AddComments", new { comments = "ESTAVEL" }, 1, "UpdateEvent"));
+            // Close comments the event (an update that its removal drops if still queued), clears the unit and removes the event.
+            Assert.Equal(new[] { "DispatchEventAction: ", "ChangeStatusAction: 0", "RemoveEventAction: " + id },
+                After(token, "Close", new { dispositionCode = "REM", comments = "FIM" }, 1, "RemoveEvent").Where(a => !a.StartsWith("UpdateEvent")));
         }
     }
 }
