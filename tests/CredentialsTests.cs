@@ -5,6 +5,7 @@ using log4net.Repository.Hierarchy;
 using SelvaRia.PublicSafety.MobileResponder.Behaviors;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts;
 using Xunit;
+using static Backend.Tests.UnitsTests;
 
 namespace Backend.Tests
 {
@@ -14,8 +15,6 @@ namespace Backend.Tests
         private readonly Start start;
 
         public CredentialsTests(Start start) { this.start = start; }
-
-        private static int Code(Newtonsoft.Json.Linq.JObject answer) { return (int)answer["ResultCode"]; }
 
         [Fact]
         public void SignInThroughTheMobileService()
