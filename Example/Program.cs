@@ -16,6 +16,17 @@ namespace Example
                 Console.WriteLine("usage: mono Example.exe <unit id> <agency event id>");
                 return 1;
             }
+            Run(args[0], args[1], (sender, e) => Console.WriteLine("CadUnitDisp received: unit {0}, event {1}, status {2}",
+                e.Data.NetworkUnit.UnitId, e.Data.AgencyEventId, (CADEnums.UnitStatus)e.Data.NetworkUnit.CurrentStatus));
+            return 0;
+        }
+
+        /// <summary>
+        /// Starts the library on the stand-ins, then sends a unit dispatch for the unit and agency event
+        /// through CADSystem.Network; received gets what the packet distributor reads back.
+        /// </summary>
+        public static void Run(string unitId, string agencyEventId, EventHandler<CadUnitDispReceivedEventArgs> received)
+        {
             Stubs.CadDatabase.Build();
             using (var system = new CadSystemSimple())
             {
@@ -24,15 +35,13 @@ namespace Example
                 Console.WriteLine("use_utc read at start: {0}", AppDomain.CurrentDomain.GetData("DateFormatter.UseUtc"));
                 using (var distributor = new PacketDistributor(CADSystem.Network))
                 {
-                    distributor.CadUnitDispReceived += (sender, e) => Console.WriteLine("CadUnitDisp received: unit {0}, event {1}, status {2}",
-                        e.Data.NetworkUnit.UnitId, e.Data.AgencyEventId, (CADEnums.UnitStatus)e.Data.NetworkUnit.CurrentStatus);
-                    var dispatch = new CadUnitDisp { AgencyEventId = args[1] };
-                    dispatch.NetworkUnit.UnitId = args[0];
+                    distributor.CadUnitDispReceived += received;
+                    var dispatch = new CadUnitDisp { AgencyEventId = agencyEventId };
+                    dispatch.NetworkUnit.UnitId = unitId;
                     dispatch.NetworkUnit.CurrentStatus = (short)CADEnums.UnitStatus.Dispatched;
                     distributor.Send(dispatch);
                 }
             }
-            return 0;
         }
     }
 }

@@ -1,15 +1,13 @@
 using System;
 using System.IO;
-using Pelrenor.GARVAREN.CADCore;
-using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.PacketTypes;
 using Xunit;
 
 namespace Backend.Tests
 {
     /// <summary>
-    /// The CAD core library as a CAD application starts it, in a domain of its own with the example's
-    /// configuration: CadSystemSimple on the stand-in CAD database, then a packet through CADSystem.Network.
+    /// The CAD core library as the example starts it, in a domain of its own with the example's configuration:
+    /// CadSystemSimple on the stand-in CAD database, then a packet through CADSystem.Network.
     /// </summary>
     public class CadCoreLibraryTests
     {
@@ -36,23 +34,10 @@ namespace Backend.Tests
         {
             public string SendUnitDispatch(string unitId, string agencyEventId)
             {
-                Stubs.CadDatabase.Build();
-                using (var system = new CadSystemSimple())
-                {
-                    system.AddService(typeof(IListener), new Stubs.CadNetwork());
-                    CADSystem.TheSystem = system;
-                    CadUnitDisp received = null;
-                    using (var distributor = new PacketDistributor(CADSystem.Network))
-                    {
-                        distributor.CadUnitDispReceived += (sender, e) => received = e.Data;
-                        var dispatch = new CadUnitDisp { AgencyEventId = agencyEventId };
-                        dispatch.NetworkUnit.UnitId = unitId;
-                        dispatch.NetworkUnit.CurrentStatus = (short)CADEnums.UnitStatus.Dispatched;
-                        distributor.Send(dispatch);
-                    }
-                    return string.Join(" ", AppDomain.CurrentDomain.GetData("DateFormatter.UseUtc"), received.NetworkUnit.UnitId,
-                        received.AgencyEventId, received.NetworkUnit.CurrentStatus);
-                }
+                CadUnitDisp received = null;
+                Example.Program.Run(unitId, agencyEventId, (sender, e) => received = e.Data);
+                return string.Join(" ", AppDomain.CurrentDomain.GetData("DateFormatter.UseUtc"), received.NetworkUnit.UnitId,
+                    received.AgencyEventId, received.NetworkUnit.CurrentStatus);
             }
         }
     }
