@@ -2301,9 +2301,9 @@ namespace Pelrenor.GARVAREN.CADCore
             {
                 if (this.ArriveTimeUtc != DateTime.MinValue)
                 {
-                    // The ticks are taken as UTC whatever the offset's kind. For example, creation
+                    // The start is converted to UTC using its offset. For example, creation
                     // at 10:00 UTC and first arrival at 10:07 UTC give 7 minutes.
-                    DateTime start = new DateTime((_agencyEventData.PriorityChangedTime ?? _agencyEventData.AddedTime).Ticks, DateTimeKind.Utc);
+                    DateTime start = (_agencyEventData.PriorityChangedTime ?? _agencyEventData.AddedTime).UtcDateTime;
 
                     return this.ArriveTimeUtc - start;
                 }
