@@ -610,13 +610,10 @@ namespace Pelrenor.GARVAREN.CADCore {
 		private void PopulateGroup(string groupId, IEnumerable<AgencyEvent> addList, IEnumerable<AgencyEvent> removeList) {
 			_groupId = groupId;
 
-			// Empty or null lists leave the field unchanged rather than clearing it, so a list
-			// from an earlier call can carry over.
-			if ((addList != null) && addList.Any())
-				_addList = new List<AgencyEvent>(addList);
+			// Empty or null lists clear the field, so no list from an earlier call carries over.
+			_addList = ((addList != null) && addList.Any()) ? new List<AgencyEvent>(addList) : null;
 
-			if ((removeList != null) && removeList.Any())
-				_removeList = new List<AgencyEvent>(removeList);
+			_removeList = ((removeList != null) && removeList.Any()) ? new List<AgencyEvent>(removeList) : null;
 		}
 
 		private void RetrieveEventGroupDetails() {
@@ -709,8 +706,8 @@ namespace Pelrenor.GARVAREN.CADCore {
 		}
 
 		private void VerifyOkToManage() {
-			if (!ValidateGroupId(false, GroupId))
-				throw new ArgumentException(string.Format(CADCore.GetString("InvalidGroupId"), GroupId));
+			if (!ValidateGroupId(false, _groupId))
+				throw new ArgumentException(string.Format(CADCore.GetString("InvalidGroupId"), _groupId));
 		}
 
 		#endregion
