@@ -48,7 +48,7 @@ namespace Pelrenor.GARVAREN.CADCore
 				var accessableEvents = agencyEvents.WhereIn(agencyDispatchGroups, dotPattern);
 
 				// Only the groups that the user has access to will be returned
-				return query.Where(g => g.AgencyEvents.Count() == accessableEvents.Count());
+				return query.Where(g => g.AgencyEvents.Count() == accessableEvents.Count(ae => ae.GroupId == g.GroupId));
 			}
         }
 
