@@ -67,12 +67,11 @@ namespace Pelrenor.GARVAREN.CADCore
             set {
                 _schedule.ScheduledTime = value;
 
-                // These checks read the getters, which return local times. Whether they ever equal
-                // MinValue depends on what the stored offset holds.
-                if(RequestedTime == DateTime.MinValue)
+                // These checks read the stored offsets, so an unset value is found in any time zone.
+                if(_schedule.RequestedTime == DateTimeOffset.MinValue)
                     RequestedTime = value;
 
-                if(AppointmentTime == DateTime.MinValue)
+                if(_schedule.AppointmentTime == DateTimeOffset.MinValue)
                     AppointmentTime = value;
 
                 // Despite its name, localNow holds UTC. Both times are compared in UTC.
