@@ -20,6 +20,7 @@ namespace Pelrenor.GARVAREN.CADCore
         Hashtable _dataStore;
         Parameter _parameter;
         GARVARENConnection _connection;
+        bool _openedConnection;
         #endregion
 
         #region Abstract Properties
@@ -87,6 +88,7 @@ namespace Pelrenor.GARVAREN.CADCore
             if ((_connection.State == ConnectionState.Closed) || (_connection.State == ConnectionState.Broken))
             {
                 _connection.Open();
+                _openedConnection = true;
             }
             _dataStore = new Hashtable();
             // The Parameter is built from the connection string only after the connection is open.
@@ -174,6 +176,12 @@ namespace Pelrenor.GARVAREN.CADCore
         /// </summary>
         public void Dispose()
         {
+            // Only a connection that this instance opened is closed; one passed in open stays the caller's.
+            if (_openedConnection)
+            {
+                _connection.Close();
+                _openedConnection = false;
+            }
             CADSystem.CadContext = null;
         }
 
