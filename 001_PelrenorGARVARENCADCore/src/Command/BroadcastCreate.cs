@@ -36,10 +36,11 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         string _stationString = CADCore.GetString("CMAP_M_SNDMSGSTATION");
         string _groupString = CADCore.GetString("CMAP_M_SNDMSGGROUP");
         /// <summary>
-        /// Holds only the most recent packet built; each call to CreatePacket overwrites it, so
-        /// GetMessagesToQueue hands back the last destination's packet only.
+        /// Holds the most recent packet built; each call to CreatePacket overwrites it and also
+        /// adds it to _packets, which GetMessagesToQueue hands back.
         /// </summary>
         private CadBroadcastMessageTemplate _packet;
+        private List<ListenerMessage> _packets = new List<ListenerMessage>();
         private IBroadcastData _broadcast;
         List<string> _expandedGroup;
         /// <summary>
@@ -474,6 +475,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 // Every broadcast packet is sent with priority -1.
                 _packet.Priority = -1;
                 _packet.MessageDestination = dest.Destination;
+                _packets.Add(_packet);
             }
         }
 
@@ -532,9 +534,9 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         /// </summary>
         public ListenerMessage[] GetMessagesToQueue()
         {
-            if (_packet != null)
+            if (_packets.Count > 0)
             {
-                return new ListenerMessage[1] { _packet };
+                return _packets.ToArray();
             }
 
             return null;
