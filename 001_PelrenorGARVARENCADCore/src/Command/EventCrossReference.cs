@@ -293,7 +293,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                             InsertData[] insertData = new InsertData[1];
                             // Only one row is added, linking the existing group's primary to the
                             // newcomer. The group's "P" row is already there.
-                            insertData[0] = new InsertData(eventInfo1.RequestedEvent, eventInfo2.RequestedEvent, type1, type2, xType);
+                            insertData[0] = new InsertData(eventInfo1.PrimaryEvent, eventInfo2.RequestedEvent, type1, type2, xType);
                             InsertCrossRefRows(insertData);
                         }
                         else
