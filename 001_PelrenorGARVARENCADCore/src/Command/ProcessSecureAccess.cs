@@ -208,14 +208,17 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             List<int> cur = new List<int>();
 
             // The requester is appended only when some ids were given. If a group has no members,
-            // nothing is appended, cur stays empty and the block at the end still grants the
-            // requester access.
+            // nothing is appended and the block at the end grants the requester access unless a
+            // row of theirs is found.
             if (empids.Any())
             {
                 empids.Add(CADSystem.CadContext.User.EmployeeId);
             }
 
-            var agencyEvents = CadEntities.AgencyEventAccessData.Where(ad => ad.AgencyEventId == this._agencyEvent.AgencyEventId).WhereIn(empids, ad => ad.EmployeeId);
+            // With no ids given the requester is still looked up, so a row of theirs that was removed
+            // earlier is found and made active again below rather than added twice.
+            var lookupIds = empids.Any() ? empids : new List<int> { CADSystem.CadContext.User.EmployeeId };
+            var agencyEvents = CadEntities.AgencyEventAccessData.Where(ad => ad.AgencyEventId == this._agencyEvent.AgencyEventId).WhereIn(lookupIds, ad => ad.EmployeeId);
             if (_grpID != null && _grpID.Length > 0)
             {
                 agencyEvents = agencyEvents.Where(ea => ea.GroupId == _grpID);
@@ -226,6 +229,9 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 // access.
                 agencyEvents = agencyEvents.Where(ea => ea.GroupId == ALL_GRPID);
             }
+            // Rows that were deactivated earlier are made active again instead of adding new ones.
+            agencyEvents.Where(ea => ea.IsActive != true).ToList().ForEach(ea => ea.IsActive = true);
+
             // cur holds employees who already have a row for this event and group, active or not.
             // They are skipped below, so no second row is added for them.
             cur = agencyEvents.Select(ea => ea.EmployeeId).ToList();
