@@ -37,6 +37,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 .Where(di => intervalList.Any(li => ((int)li.FieldType) == di.IntervalType)).ToList();
 
             removedFromDeleteList.ForEach(i => this._scheduledItem._scheduledItem.ScheduledItemIntervals.Add(i));
+            removedFromDeleteList.ForEach(i => this._needsDeleted.Remove(i));
             // Detaching before the loop keeps the lookup below from finding and updating an
             // interval that is about to be deleted.
             intervalsNeedingDeleted.ForEach(i => i.ScheduledItem = null);
