@@ -222,6 +222,10 @@ namespace Pelrenor.GARVAREN.CADCore.Command {
                     // Non-email person destinations hold a numeric employee ID. Convert.ToInt32
                     // throws on anything else.
                     if (destination.Application != "EMAIL") {
+                        cdest = destination.Application;
+                        if (string.Compare(cdest, "PAGER", true) == 0) {
+                            cdest = "pager";
+                        }
                         int destEid = Convert.ToInt32(destination.Destination);
 
                         Person destPerson = null;
