@@ -160,7 +160,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             {
                 // Once a common event change is queued, later agency entries are skipped because
                 // the first condition checks for this key.
-                _packets.Clear(); //Remove potential preexisting agency packets as this is for the entire event.
+                foreach (string key in _packets.Keys.OfType<string>().ToList()) _packets.Remove(key); //Remove potential preexisting agency packets as this is for the entire event.
                 _packets.Add("CommonEventChangePacket", new CommonEventChangePacket(eventId, 3, tableName).ListenerMessage);  //3 = Update, need to avoid Numbers.cs 
             }
 
