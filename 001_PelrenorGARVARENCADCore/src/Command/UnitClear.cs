@@ -69,6 +69,12 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         public void DoCommand(AgencyEvent agencyEvent, string disposition, string lateRunReason, string lateRunComment, string comment, string mileage, bool doSharedCrew, bool ignoreDispatchNextDispatchAssignedOnClear)
         {
             GeneralDetails config = new GeneralDetails(CADSystem.CadContext.Parameter);
+            if (agencyEvent == null)
+            {
+                VerifyPreconditions(_Unit, agencyEvent);
+                throw UnitStatusChangeException.Create(_Unit, UnitStatusChangeException.ReasonCode.NotAssigned);
+            }
+
             bool isIrsreview = (agencyEvent.EventStatusCode == EventStatus.Irsreview);
             VerifyPreconditions(_Unit, agencyEvent);
             // Disposition and late run run before the assigned-unit count is decremented, so their
