@@ -193,11 +193,11 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             row.ActiveUnitHistoryId = Guid.NewGuid();
             row.Status = status;
 
-            // Only sets the flag to false when requested; otherwise the value copied from the unit
+            // Only sets the flag to true when requested; otherwise the value copied from the unit
             // is kept.
             if (noLoadAtStartup)
             {
-                row.IsIgnoreOnLoad = false;
+                row.IsIgnoreOnLoad = true;
             }
             
             if (unitEvent != null)
