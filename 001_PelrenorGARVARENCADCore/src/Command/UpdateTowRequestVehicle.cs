@@ -94,6 +94,14 @@ namespace Pelrenor.GARVAREN.CADCore.Command
 			// history row is copied from the current vehicle data.
 			DoHistory();
 
+			// A vehicle with no rotational service code or no equipment has no rotation position
+			// to give back.
+			if (Vehicle.TowRequestVehicleData.RotationalServiceCode != null
+				&& Vehicle.TowRequestVehicleData.RotationalServiceEquipment != null)
+			{
+				UpdateEquipmentLastUsedTime(true);
+			}
+
 			// This is built last so the packet's Comment carries the remarks appended above.
 			BuildNoStatusChangePacket();
 		}
