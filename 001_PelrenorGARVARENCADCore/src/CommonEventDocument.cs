@@ -67,7 +67,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
             List<IAgencyEventData> unusedResponses = new List<IAgencyEventData>();
 
-            foreach (IAgencyEventData agencyResponse in _commonEvent.AgencyEvents)
+            foreach (IAgencyEventData agencyResponse in _commonEvent.AgencyEvents.Cast<IAgencyEventData>().ToList())
             {
                 // A response with no AgencyEventId has never been numbered, so it is discarded and
                 // rebuilt from the current plan; responses that already have an id are kept as
