@@ -220,7 +220,7 @@ namespace Pelrenor.GARVAREN.CADCore
             }
 
             // Is an Nth DOW
-            if ((rdow > 0) && rwom > 0)
+            if ((rdow >= 0) && rwom > 0)
             {
                 // Both values are cast straight to their enum types, so this relies on the stored
                 // numbering matching the numbering SetValues wrote.
@@ -228,7 +228,7 @@ namespace Pelrenor.GARVAREN.CADCore
             }
 
             // Is a weekly DOW
-            if (rdow > 0)
+            if (rdow >= 0)
             {
                 return new WeeklyRecurrence((WeekDays)rdow, rhour, rmin);
             }
@@ -300,14 +300,14 @@ namespace Pelrenor.GARVAREN.CADCore
             datedow2 = new DateTime(startDate.Year, startDate.Month, startDate.Day, rhour, rminute, startDate.Second, startDate.Millisecond, DateTimeKind.Local);
 
             // Verify a valid generate as of date that matches a DOW Recurrence
-            if (processDow && CheckDaysOfWeek((int)startDate.DayOfWeek))
+            if (processDow && CheckDaysOfWeek((int)startDate.DayOfWeek) && CheckWeeksOfMonth(GetWeekOfMonth(startDate.Day)))
             {
                 datedow = startDate;
                 verified = true;
             }
 
             // Verify a valid generate as of date that matches a Recurrent Date
-            if (processDate && CheckYears(startDate.Year) && (CheckMonths(startDate.Month) && CheckDays(startDate.Day)))
+            if (processDate && (_ryears.Count == 0 || CheckYears(startDate.Year)) && (CheckMonths(startDate.Month) && CheckDays(startDate.Day)))
             {
                 dtDate = startDate;
                 verified = true;
@@ -328,16 +328,16 @@ namespace Pelrenor.GARVAREN.CADCore
             }
             else if (!andDowDay && ((dtDate != DateTime.MinValue) || (datedow != DateTime.MinValue)))
             {
-                if ((dtDate != DateTime.MinValue))
+                if ((dtDate != DateTime.MinValue) || (datedow != DateTime.MinValue))
                 {
+                    DateTime matchDate = (dtDate != DateTime.MinValue) ? dtDate : datedow;
                     closestHour = startDate.Hour;
                     closestMinute = startDate.Minute;
                     verified = VerifyCurrentDay(ref closestHour, ref closestMinute);
                     if (verified)
                     {
-                        // Builds the result from datedow, which is still MinValue unless the
-                        // day-of-week check above also matched.
-                        dtDate = new DateTime(datedow.Year, datedow.Month, (int)datedow.DayOfWeek, closestHour, closestMinute, datedow.Second, datedow.Millisecond, DateTimeKind.Local);
+                        // Builds the result from the matched start date and the allowed time found.
+                        dtDate = new DateTime(matchDate.Year, matchDate.Month, matchDate.Day, closestHour, closestMinute, matchDate.Second, matchDate.Millisecond, DateTimeKind.Local);
                     }
                 }
             }
@@ -348,8 +348,10 @@ namespace Pelrenor.GARVAREN.CADCore
                 return dtDate;
             }
 
-            DateTime startDateDow = startDate;
-            DateTime startDateDate = startDate;
+            // When the start day matched but no allowed time is left on it, the search begins on the next day.
+            DateTime searchStart = (dtDate != DateTime.MinValue || datedow != DateTime.MinValue) ? startDate.Date.AddDays(1) : startDate;
+            DateTime startDateDow = searchStart;
+            DateTime startDateDate = searchStart;
             DateTime retDow = DateTime.MinValue;
             DateTime retDate = DateTime.MinValue;
 
@@ -499,10 +501,10 @@ namespace Pelrenor.GARVAREN.CADCore
                     if (!CheckMonths(retDate.Month))
                     {
                         retDate = retDate.AddDays(1);
-                        // This loop runs only while the month already matches, and it changes
-                        // nothing, so it cannot end unless the date is in a month greater than 12.
-                        while (CheckMonths(retDate.Month) && flag == 1)
+                        // Steps forward one day at a time until the date is in an allowed month.
+                        while (!CheckMonths(retDate.Month) && flag == 1)
                         {
+                            retDate = retDate.AddDays(1);
                             if (retDate.Month > 12)
                             {
                                 retDate = retDate.AddMonths(1);
@@ -527,9 +529,9 @@ namespace Pelrenor.GARVAREN.CADCore
                             // The date has passed the last day of the month. The search restarts
                             // on the 1st of the next month and the outer loop checks year and
                             // month again.
-                            if (retDate.Day > maxMonthDay)
+                            if (retDate.Month != tempDate.Month)
                             {
-                                retDate = retDate.AddMonths(1);
+                                retDate = tempDate.AddMonths(1);
                                 int day = 1;
                                 int mon = retDate.Month;
                                 int year = retDate.Year;
