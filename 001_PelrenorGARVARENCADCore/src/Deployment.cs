@@ -593,7 +593,7 @@ namespace Pelrenor.GARVAREN.CADCore
                     if (reader.GetString(2) == data.Agency)
                     {
                         data.Type = reader.GetString(0);
-                        data.SubType = reader.GetString(1);
+                        data.SubType = reader.IsDBNull(1) ? string.Empty : reader.GetString(1);
                         // The special address priority, when given, replaces the ev_ty priority
                         // for every agency.
                         data.Priority = priorityOverride ?? reader.GetInt32(3);
@@ -609,7 +609,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
                         data.AutoResponse = CADBoolean.ParseString(reader.GetString(5));
                         data.TypeCodeDescription = reader.GetString(6);
-                        data.SubTypeCodeDescription = reader.GetString(7);
+                        data.SubTypeCodeDescription = reader.IsDBNull(7) ? string.Empty : reader.GetString(7);
                         data.MajorEventType = reader.GetString(8);
                         if (!String.IsNullOrEmpty(data.MajorEventType))
                         {
