@@ -54,9 +54,12 @@ namespace Pelrenor.GARVAREN.CADCore
             {
             get
             {
-                // Looks up the unit by its id in the command's context, so the indexer also
-                // requires an active command scope.
-                string unit = _agencyEvent._DispatchAssignedUnits.ElementAt(index).UnitId;
+                // Looks up the unit by its id in the command's context when a command scope is
+                // active; otherwise builds it from the cached data, as enumeration does.
+                var item = _agencyEvent._DispatchAssignedUnits.ElementAt(index);
+                if (IsReadOnly)
+                    return new Unit((Pelrenor.GARVAREN.Cad.Data.ActiveUnitData)item);
+                string unit = item.UnitId;
                 Pelrenor.GARVAREN.Cad.Data.ActiveUnitData unitData = ActiveUnitLinq.GetActiveUnit(CadEntities.ActiveUnitData, unit);
                 return new Unit(unitData);
             }
