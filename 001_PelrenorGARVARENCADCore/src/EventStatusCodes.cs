@@ -45,6 +45,8 @@ namespace Pelrenor.GARVAREN.CADCore
         private static void Initialize( Parameter parameter )
         {
             _codeDictionary = new ArrayList( 16 );
+            try
+            {
 
             String description = String.Empty;
 
@@ -136,6 +138,12 @@ namespace Pelrenor.GARVAREN.CADCore
                         _codeDictionary.Add( new EventStatusEntry( EventStatus.Scheduled, row["param_value"].ToString(), ( description == CADCore.GetString( "Default" ) ? "Scheduled*" : description ) ) );
                         break;
                 }
+            }
+            }
+            catch
+            {
+                _codeDictionary = null;
+                throw;
             }
         }
 
