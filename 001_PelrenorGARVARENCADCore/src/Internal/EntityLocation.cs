@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.CADCore.Internal
         ICommonEventData _commonEventData = null;
 
         /// <summary>
-        /// Taken from the wrapped DataLocation, so street edits reach its LocationData and not the
+        /// Wraps the DataLocation's street, so street edits reach both its LocationData and the
         /// event's street fields.
         /// </summary>
         private IStreet _street = null;
@@ -49,7 +49,7 @@ namespace Pelrenor.GARVAREN.CADCore.Internal
             // event's copy too.
             _locationData = new DataLocation((LocationData)locationData);
 
-            _street = _locationData.Street;
+            _street = new StreetData(_commonEventData, _locationData.Street);
             _intersectingStreet = _locationData.IntersectingStreet;
         }
 
