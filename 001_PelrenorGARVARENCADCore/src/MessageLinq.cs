@@ -22,10 +22,9 @@ namespace Pelrenor.GARVAREN.CADCore
                                   && (d.Destination == CADSystem.CadContext.Terminal || d.Destination == employeeId)
                               select d.ItemNumber;
 
-            // The cross join with a filter on MessageId keeps matching messages, but a message
-            // that has several qualifying destination rows appears once per row.
-            return query.SelectMany(m => nestedQuery, (m, di) => new { m, di })
-                .Where(h => h.m.MessageId == h.di).Select(h => h.m);
+            // Keeps messages whose MessageId matches a qualifying destination row; a message
+            // with several qualifying destination rows appears once.
+            return query.Where(m => nestedQuery.Any(di => m.MessageId == di));
         }
 
         /// <summary>
