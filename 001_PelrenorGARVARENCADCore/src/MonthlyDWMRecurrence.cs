@@ -20,7 +20,8 @@ namespace Pelrenor.GARVAREN.CADCore
 		/// <param name="minute"></param>
 		public MonthlyDWMRecurrence( WeekOfMonth weekOfMonth, System.DayOfWeek dayOfWeek, int hour, int minute )
 		{
-			// The weekOfMonth argument is never stored, so WeekOfMonth returns -1.
+			// The weekOfMonth argument is stored so WeekOfMonth returns it.
+			RWeekOfMonth	= (int)weekOfMonth;
 			RHour		= hour;
 			RMinute		= minute;
 			// This setter reads its value as a bit mask, so the cast enum number is taken as bits,
