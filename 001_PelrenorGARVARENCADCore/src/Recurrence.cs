@@ -245,15 +245,18 @@ namespace Pelrenor.GARVAREN.CADCore
             }
             set
             {
-                // Unlike RDayOfWeek, this setter stores the value as one index and does not read
-                // it as a mask.
-                if (value >= 0 && value <= NUM_DAYSOFWEEK)
+                // Like RDayOfWeek, this setter reads the value as a mask and stores each set bit
+                // as a 1-based day index.
+                foreach (int dayindex in MaskToIndices(value))
                 {
-                    _rdaysOfWeek.Add(value);
-                }
-                else
-                {
-                    throw new ScheduledItemException(string.Format(CADCore.GetString("CMAP_E_INVDATETIME")));
+                    if (dayindex >= 0 && dayindex <= NUM_DAYSOFWEEK)
+                    {
+                        _rdaysOfWeek.Add(dayindex);
+                    }
+                    else
+                    {
+                        throw new ScheduledItemException(string.Format(CADCore.GetString("CMAP_E_INVDATETIME")));
+                    }
                 }
             }
         }
