@@ -192,9 +192,20 @@ namespace Pelrenor.GARVAREN.CADCore
         /// <returns>Hash code for an RSVC company equipment object.</returns>
         public override int GetHashCode()
         {
-            // Uses reference identity, so equal objects can have different hash codes; hashed
-            // collections will treat them as distinct.
-            return base.GetHashCode();
+            // Combines the same fields that Equals compares, so equal objects share a hash code.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + CompanyId.GetHashCode();
+                hash = hash * 23 + (CompanyName != null ? CompanyName.GetHashCode() : 0);
+                hash = hash * 23 + DtoSelected.GetHashCode();
+                hash = hash * 23 + (EquipmentType != null ? EquipmentType.GetHashCode() : 0);
+                hash = hash * 23 + LastUsedTime.GetHashCode();
+                hash = hash * 23 + (MainServiceType != null ? MainServiceType.GetHashCode() : 0);
+                hash = hash * 23 + (PolygonFilename != null ? PolygonFilename.GetHashCode() : 0);
+                hash = hash * 23 + (SecondaryServiceType != null ? SecondaryServiceType.GetHashCode() : 0);
+                return hash;
+            }
         }
 
         /// <summary>
