@@ -48,11 +48,11 @@ namespace Pelrenor.GARVAREN.CADCore
 
          List<ScheduledInterval> intervals = cr.ToList(recurrence, startDate);
 
-         // The next run is computed from the start date, while start and end are stamped with the
-         // current time when the schedule is stored.
+         // The next run is computed from the start date. The given start is stored and, with no
+         // end date given, the next run stands in the end slot, as ScheduledItem stores it there.
          endDate = cr.NextDate(recurrence, startDate);
 
-         ScheduleSet(intervals, System.DateTime.Now, System.DateTime.Now, endDate);
+         ScheduleSet(intervals, startDate, endDate, endDate);
       }
 
       /// <summary>
@@ -151,9 +151,9 @@ namespace Pelrenor.GARVAREN.CADCore
 
       private DateTime _GetScheduleDate(List<ScheduledInterval> intervalList)
       {
-         // ScheduleGet is called again on a list the caller already filled, so the intervals
-         // appear twice; a single result relies on DateFromList and RecurrenceFromList tolerating
-         // the repeats.
+         // The list is cleared before ScheduleGet refills it, so intervals the caller already
+         // loaded do not appear twice.
+         intervalList.Clear();
          ScheduleGet(intervalList);
          if (intervalList.Count == 0) return DateTime.MinValue;
                      
@@ -171,6 +171,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
       private Recurrence _GetScheduleRecurrence(List<ScheduledInterval> intervalList)
       {
+         intervalList.Clear();
          ScheduleGet(intervalList);
 
          ConvertRecurrence cr = new ConvertRecurrence();
