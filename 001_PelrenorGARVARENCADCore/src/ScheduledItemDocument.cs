@@ -73,7 +73,7 @@ namespace Pelrenor.GARVAREN.CADCore
 			{
 				// First throws when no agency has a matching id, so an unknown id fails here
 				// rather than leaving the record unchanged.
-				_scheduledItem.Agency = CadEntities.AgencyData.First(ag => ag.AgencyId == value);
+				_scheduledItem.Agency = value == null ? null : CadEntities.AgencyData.First(ag => ag.AgencyId == value);
 			}
 		}
 
