@@ -190,9 +190,9 @@ namespace Pelrenor.GARVAREN.CADCore
                     foreach ( var suppQuery in
                         GetSupplementalQuery<MapCommonPlaceData>( entities, suppFormTable, commonPlaceQuery ) )
                     {
-                        // Dictionary.Add throws ArgumentException if two association queries
-                        // produce the same ElementType.
-                        queriesByModelType.Add( suppQuery.ElementType, (IEnumerable<object>) suppQuery );
+                        // Association queries that produce the same ElementType are concatenated
+                        // under one key.
+                        AddSupplementalQuery( queriesByModelType, suppQuery );
                     }
                 }
                 else if ( _data.ParseType == LocationParseType.Alarm )
@@ -205,7 +205,7 @@ namespace Pelrenor.GARVAREN.CADCore
                     foreach ( var suppQuery in
                         GetSupplementalQuery<CatalogedAlarmData>( entities, suppFormTable, alarmQuery ) )
                     {
-                        queriesByModelType.Add( suppQuery.ElementType, (IEnumerable<object>) suppQuery );
+                        AddSupplementalQuery( queriesByModelType, suppQuery );
                     }
                 }
 
@@ -217,7 +217,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 foreach ( var suppQuery in
                     GetSupplementalQuery<MapSpecialAddressData>( entities, suppFormTable, spadQuery ) )
                 {
-                    queriesByModelType.Add( suppQuery.ElementType, (IEnumerable<object>) suppQuery );
+                    AddSupplementalQuery( queriesByModelType, suppQuery );
                 }
 
                 // ToList runs every query now, while the entities context is still usable. The
@@ -254,6 +254,22 @@ namespace Pelrenor.GARVAREN.CADCore
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Adds a query under its element type, concatenating it with any query already stored for that type.
+        /// </summary>
+        private static void AddSupplementalQuery( Dictionary<Type, IEnumerable<object>> queriesByModelType, IQueryable suppQuery )
+        {
+            IEnumerable<object> existing;
+            if ( queriesByModelType.TryGetValue( suppQuery.ElementType, out existing ) )
+            {
+                queriesByModelType[suppQuery.ElementType] = existing.Concat( (IEnumerable<object>) suppQuery );
+            }
+            else
+            {
+                queriesByModelType.Add( suppQuery.ElementType, (IEnumerable<object>) suppQuery );
+            }
         }
 
         /// <summary>
