@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
             // Get crew
             LineupCrewData lineupCrew = cadContext.LineupCrewData
-                .Where(lc => lc.CrewId == crewId)
+                .Where(lc => lc.CrewId == crewId && lc.LineupName == lineup)
                 .FirstOrDefault();
 
             LogonCrew(station, lineupCrew);
