@@ -97,11 +97,11 @@ namespace Pelrenor.GARVAREN.CADCore
 
         private static object ChangeGenericType(object currentValue, Type realNewType, string stringValue, bool columnIsNullable)
         {
-            // Null, or a blank string bound for a non-string type, counts as "no value": a
+            // Null or DBNull, or a blank string bound for a non-string type, counts as "no value": a
             // nullable column receives null, anything else throws ArgumentNullException. For
             // example "  " into int? gives null, while "" into a string-typed generic argument
             // passes through.
-            if (currentValue == null || (string.IsNullOrWhiteSpace(stringValue) && realNewType != currentValue.GetType()))
+            if (currentValue == null || currentValue is DBNull || (stringValue != null && string.IsNullOrWhiteSpace(stringValue) && realNewType != currentValue.GetType()))
             {
                 if (columnIsNullable)
                 {
