@@ -850,7 +850,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 				{
 					// A company change means either a modified vehicle whose company name differs,
 					// or a newly added vehicle that has a company name.
-					if ((towRequestVehData.EntityState == System.Data.EntityState.Modified && towRequestVehicle.TowRequestVehicleData.CompanyName != towRequestVehData.CompanyName)
+					if ((towRequestVehData.EntityState == System.Data.EntityState.Modified && !object.Equals(OriginalVehicleValue(towRequestVehData, "CompanyName"), towRequestVehData.CompanyName))
 					|| (towRequestVehData.EntityState == System.Data.EntityState.Added && !string.IsNullOrEmpty(towRequestVehData.CompanyName)))
 					{
 						// For a special request, the special-company text is appended to any
@@ -916,7 +916,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 						}
 					}
 
-					if (towRequestVehicle.TowRequestVehicleData.RotationalServiceCode != towRequestVehData.RotationalServiceCode)
+					if (!object.Equals(OriginalVehicleValue(towRequestVehData, "RotationalServiceCode"), towRequestVehData.RotationalServiceCode))
 					{
 						towRequestVehicle.TowRequestVehicleData.RotationalServiceCode = towRequestVehData.RotationalServiceCode;
 
@@ -940,7 +940,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 
 					// The change time is stamped only when the status actually differs, so
 					// re-saving the same status keeps the original time.
-					if (towRequestVehicle.TowRequestVehicleData.TowStatus != towRequestVehData.TowStatus)
+					if (!object.Equals(OriginalVehicleValue(towRequestVehData, "TowStatus"), towRequestVehData.TowStatus))
 					{
 						towRequestVehicle.TowRequestVehicleData.TowStatus = towRequestVehData.TowStatus;
 						towRequestVehicle.TowRequestVehicleData.TowStatusChangeTime = DateTimeOffset.UtcNow;
@@ -992,6 +992,14 @@ namespace Pelrenor.GARVAREN.CADCore {
 			string str = string.Format(CADCore.GetString("CMAP_M_OPINFODTSUS"), 
 				CADSystem.CadContext.User.EmployeeId, dto.ToLocalTime().DateTime, CADSystem.CadContext.Terminal);
 			AgencyEvent.ToAgencyEvent().WriteSystemRemark(str);
+		}
+
+		private object OriginalVehicleValue(TowRequestVehicleData vehData, string propertyName)
+		{
+			System.Data.Objects.ObjectStateEntry entry = CadEntities.ObjectStateManager.GetObjectStateEntry(vehData);
+			if (entry.State == System.Data.EntityState.Added) return null;
+			object value = entry.OriginalValues[propertyName];
+			return value == DBNull.Value ? null : value;
 		}
 
 		private void ValidateAgencyEvent(AgencyEventData agencyEventData)
@@ -1089,6 +1097,9 @@ namespace Pelrenor.GARVAREN.CADCore {
 		{
 			if (vehicleList != null)
 			{
+				if (!agencyEventData.CommonEvent.CommonEventVehicles.IsLoaded)
+					agencyEventData.CommonEvent.CommonEventVehicles.Load();
+
 				vehicleList.ForEach(cev =>
 				{
 					// Each vehicle must exist on the event, matched by common event id and item
