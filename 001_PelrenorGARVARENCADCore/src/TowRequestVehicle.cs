@@ -102,7 +102,11 @@ namespace Pelrenor.GARVAREN.CADCore
                 string CompanyRemark;
                 // The remark is only built when the company changes and the request is marked
                 // special; otherwise Remarks is left as it is.
-                if ((_towRequestVehicleData.CompanyName != trVehicleData.CompanyName) && trVehicleData.IsSpecialRequest)
+                ObjectStateEntry vehicleEntry;
+                bool companyChanged = IsInTransaction &&
+                    CadEntities.ObjectStateManager.TryGetObjectStateEntry(trVehicleData, out vehicleEntry) &&
+                    !string.Equals(vehicleEntry.OriginalValues["CompanyName"] as string, trVehicleData.CompanyName);
+                if (companyChanged && trVehicleData.IsSpecialRequest)
                 {
                     // The localized format gets the new company name in {0}; the result goes in
                     // front of any remarks already there.
