@@ -1369,8 +1369,8 @@ namespace Pelrenor.GARVAREN.CADCore
                 _activeUnitData.ActiveUnitEmployees.Add(p);
             }
 
-            //primary will be cleared if primary was passed
-            p.IsPrimary = false;
+            // The person takes the requested primary flag; a primary add clears the others below.
+            p.IsPrimary = primary;
             // A null radio id is stored as an empty string, so the column never receives null.
             p.RadioAddress = person.RadioId ?? string.Empty;
 
