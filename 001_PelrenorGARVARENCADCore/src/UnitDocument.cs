@@ -598,8 +598,8 @@ namespace Pelrenor.GARVAREN.CADCore
         public string Station
         {
             // The setter stores null when no station has the given id, and after that this getter
-            // throws.
-            get { return _activeUnit.DefinedStation.StationId; }
+            // returns an empty string.
+            get { return (_activeUnit.DefinedStation != null) ? _activeUnit.DefinedStation.StationId : string.Empty; }
             set
             {
                 bool needsDisposing;
