@@ -475,6 +475,7 @@ namespace Pelrenor.GARVAREN.CADCore
             }
             else if (statusCode == (int)CADEnums.UnitStatus.AlarmConnect || unitStatusTable.TryGetRecommendable(statusCode, out retrn))
             {
+                retrn = retrn || statusCode == (int)CADEnums.UnitStatus.AlarmConnect;
             }
             else
             {
