@@ -22,8 +22,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "T \r\n            T.AgencyId AS cmvAgencyDispatchGroup_AgencyId, \r\n            T.Dispat" +
                     "chGroup AS cmvAgencyDispatchGroup_DispatchGroup, \r\n            T.DispatchGroupDesc" +
                     "ription AS cmvAgencyDispatchGroup_DispatchGroupDescription, \r\n            T.Pager" +
-                    "Id AS cmvAgencyDispatchGroup_PagerId, \r\n            True AS _from0\r\n        FROM Ips" +
-                    "CadEntities.AgencyDispatchGroupData AS T\r\n    ) AS T1");
+                    "Id AS cmvAgencyDispatchGroup_PagerId, \r\n            True AS _from0\r\n        FROM TorraRia" +
+                    "Entities.AgencyDispatchGroupData AS T\r\n    ) AS T1");
         }
         
         /// <summary>
