@@ -78,7 +78,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -123,7 +123,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -174,7 +174,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -221,7 +221,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -269,7 +269,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -313,7 +313,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -357,7 +357,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -399,7 +399,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -443,7 +443,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -488,7 +488,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -532,7 +532,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
