@@ -67,9 +67,8 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceCrewId;
             }
             set {
-                // Throws NoTransactionException only when there is no context; the setter goes on
-                // when a context exists.
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)) {
+                // Throws NoTransactionException when there is no context or no command scope.
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)) {
                     throw new NoTransactionException();
                 }
                 // Goes through the public setter for change tracking, then forces the mirror,
@@ -113,9 +112,9 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceRestriction;
             }
             set {
-                // Same guard as CrewId: throws NoTransactionException only when there is no
-                // context.
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)) {
+                // Same guard as CrewId: throws NoTransactionException when there is no context or
+                // no command scope.
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)) {
                     throw new NoTransactionException();
                 }
                 this.Restriction = value;
