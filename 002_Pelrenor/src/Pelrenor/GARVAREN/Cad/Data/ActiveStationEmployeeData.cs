@@ -85,7 +85,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             // then assigned directly, because the public setter may have skipped it.
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.DelayValue = value;
                 // Without this line an interface write would be lost from the interface view
                 // whenever the mirror was already initialized and writes were not opened.
@@ -161,7 +161,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.EmployeeId = value;
                 _ifaceEmployeeId = value;
             }
@@ -202,7 +202,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.LogonMethod = value;
                 _ifaceLogonMethod = value;
             }
@@ -243,7 +243,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.LogonTime = value;
                 _ifaceLogonTime = value;
             }
@@ -289,7 +289,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.RadioAddress = value;
                 _ifaceRadioAddress = value;
             }
@@ -334,7 +334,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.RecommendedUnitId = value;
                 _ifaceRecommendedUnitId = value;
             }
@@ -382,7 +382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.StationId = value;
                 _ifaceStationId = value;
             }
@@ -423,7 +423,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.Status = value;
                 _ifaceStatus = value;
             }
@@ -464,7 +464,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {throw new NoTransactionException();}
                 this.StatusTime = value;
                 _ifaceStatusTime = value;
             }
