@@ -478,7 +478,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceChangeCode; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -500,7 +500,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceCreatedEmployeeId; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -518,7 +518,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceCreatedTerminal; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -536,7 +536,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceCreatedTime; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -554,7 +554,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceDelayValue; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -572,7 +572,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceEmployeeId; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -590,7 +590,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceLogoffTime; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -608,7 +608,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceLogonMethod; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -626,7 +626,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceLogonTime; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -644,7 +644,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceRadioAddress; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -662,7 +662,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceRecommendedUnitId; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -680,7 +680,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceStationId; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -698,7 +698,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceStatus; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -716,7 +716,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceStatusTime; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -734,7 +734,7 @@ public class ActiveStationEmployeeHistoryData : Pelrenor.GARVAREN.CADCore.Entity
         get { return _ifaceUniqueId; }
         set 
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
