@@ -65,7 +65,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyId;
             }
             set {
-                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)) {
+                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // The entity value is set first through the public setter. The next line then
@@ -107,7 +107,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCreatedTime;
             }
             set {
-                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)) {
+                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.CreatedTime = value;
@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceNumberType;
             }
             set {
-                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)) {
+                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.NumberType = value;
