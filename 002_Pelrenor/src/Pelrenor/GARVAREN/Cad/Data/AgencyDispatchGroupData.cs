@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 // events, validation and guard logic all run. Only after that succeeds is the
                 // guarded copy written. If the public setter throws, the interface value is left
                 // as it was.
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.AgencyId = value;
                 // This write is needed because the public setter skips the guarded copy once it is
@@ -152,7 +152,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             {
                 // This guard has the same form as the one in the AgencyId interface setter and
                 // runs before any field changes.
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 // The public setter runs first, then the guarded copy is forced to the new value,
                 // so both views agree after an interface write.
@@ -205,7 +205,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set
             {
                 // This guard has the same form as the one in the AgencyId interface setter.
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.DispatchGroupDescription = value;
                 _ifaceDispatchGroupDescription = value;
@@ -253,7 +253,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set
             {
                 // This guard has the same form as the one in the AgencyId interface setter.
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.PagerId = value;
                 // The guarded pager copy is forced to match the public value after every interface
