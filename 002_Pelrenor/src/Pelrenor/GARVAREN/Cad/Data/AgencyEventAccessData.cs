@@ -95,7 +95,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyEventId; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
@@ -145,7 +145,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEmployeeId; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
@@ -197,7 +197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceGroupId; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
@@ -244,7 +244,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
@@ -288,7 +288,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
@@ -337,7 +337,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
@@ -387,7 +387,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if(CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if(CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
 	            {
 	                throw new NoTransactionException();
 	            }
