@@ -52,7 +52,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		string IAgencyEventAddedRequirementData.AgencyEventId { 
 			get { return _ifaceAgencyEventId; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -91,7 +91,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		int IAgencyEventAddedRequirementData.AlarmLevel { 
 			get { return _ifaceAlarmLevel; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -128,7 +128,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		System.DateTimeOffset IAgencyEventAddedRequirementData.CreatedTime { 
 			get { return _ifaceCreatedTime; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -165,7 +165,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		bool IAgencyEventAddedRequirementData.IsDeleted { 
 			get { return _ifaceIsDeleted; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -202,7 +202,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		System.Guid IAgencyEventAddedRequirementData.RequirementId { 
 			get { return _ifaceRequirementId; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -240,7 +240,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		string IAgencyEventAddedRequirementData.RequirementName { 
 			get { return _ifaceRequirementName; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		int IAgencyEventAddedRequirementData.RequirementNumber { 
 			get { return _ifaceRequirementNumber; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -316,7 +316,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		int IAgencyEventAddedRequirementData.RequirementType { 
 			get { return _ifaceRequirementType; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -353,7 +353,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		Nullable<System.DateTimeOffset> IAgencyEventAddedRequirementData.UpdatedTime { 
 			get { return _ifaceUpdatedTime; }
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
