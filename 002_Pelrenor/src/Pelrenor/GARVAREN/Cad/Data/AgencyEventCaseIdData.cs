@@ -94,7 +94,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // The guard must stay ahead of the assignment so the entity is not modified
                 // outside the command context this check expects.
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // This assignment goes through the public setter so change tracking and
                 // notifications still fire.
                 this.AgencyEventId = value;
@@ -143,7 +143,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.AgencyId = value;
                 _ifaceAgencyId = value;
             }
@@ -190,7 +190,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.CaseId = value;
                 _ifaceCaseId = value;
             }
@@ -233,7 +233,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.CommonEventId = value;
                 _ifaceCommonEventId = value;
             }
@@ -274,7 +274,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
             }
@@ -317,7 +317,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
             }
@@ -361,7 +361,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
             }
@@ -403,7 +403,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.DispatchGroup = value;
                 _ifaceDispatchGroup = value;
             }
@@ -446,7 +446,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.IsActive = value;
                 _ifaceIsActive = value;
             }
@@ -489,7 +489,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.UpdatedEmployeeId = value;
                 _ifaceUpdatedEmployeeId = value;
             }
@@ -531,7 +531,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.UpdatedTerminal = value;
                 _ifaceUpdatedTerminal = value;
             }
@@ -573,7 +573,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.UpdatedTime = value;
                 _ifaceUpdatedTime = value;
             }
