@@ -29,7 +29,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The entity setter runs before the interface field is assigned, so the interface
                 // value ends up equal to the value passed here.
                 this.AgencyEventSubtypeCodeDesc = value;
@@ -79,7 +79,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The public setter runs first so that change tracking sees the write and the
                 // Initialized flag gets set. The interface field is then assigned directly, so a
                 // write through the interface always updates the interface view, even after the
@@ -124,7 +124,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The public setter runs first so the change is reported and the Initialized flag
                 // is set, and then the interface value is forced to match.
                 this.AgencyEventTypeCodeDesc = value;
@@ -164,7 +164,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The public setter runs first, then the interface field is overwritten so both
                 // sides hold the same value.
                 this.AgencyId = value;
@@ -203,7 +203,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Change tracking runs through the public setter before the interface value is
                 // aligned.
                 this.AlarmLevel = value;
@@ -241,7 +241,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The public setter runs before the direct field write, so the interface value
                 // always ends up equal to the value passed.
                 this.AppointmentAlarmSnooze = value;
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Writing through the interface updates both the entity and the interface value,
                 // in that order.
                 this.AppointmentEndTime = value;
@@ -317,7 +317,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Write order: the entity value and change tracking first, then the interface
                 // value.
                 this.AppointmentStartTime = value;
@@ -356,7 +356,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The public setter runs first, then the interface field is forced to the same
                 // value.
                 this.Area = value;
@@ -394,7 +394,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The entity write comes before the interface field is aligned.
                 this.Attributes = value;
                 _ifaceAttributes = value;
@@ -431,7 +431,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Public setter first for change reporting, then the direct interface update.
                 this.Beat = value;
                 _ifaceBeat = value;
@@ -468,7 +468,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The entity write comes before the interface field is aligned.
                 this.CallbackRepeatInterval = value;
                 _ifaceCallbackRepeatInterval = value;
@@ -504,7 +504,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Public setter first, then the interface field.
                 this.CallbackTime = value;
                 _ifaceCallbackTime = value;
@@ -541,7 +541,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The entity write and change report come before the interface value is set.
                 this.ClosingComment = value;
                 _ifaceClosingComment = value;
@@ -577,7 +577,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Public setter first, then the interface field.
                 this.ClosingEmployeeId = value;
                 _ifaceClosingEmployeeId = value;
@@ -615,7 +615,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Entity first, then the interface value.
                 this.ClosingTerminal = value;
                 _ifaceClosingTerminal = value;
@@ -651,7 +651,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Public setter first, then the interface field.
                 this.ClosingTime = value;
                 _ifaceClosingTime = value;
@@ -687,7 +687,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Entity first, then the interface value.
                 this.CommonEventId = value;
                 _ifaceCommonEventId = value;
@@ -724,7 +724,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Writing through the interface keeps the interface revision number in step with
                 // the entity.
                 this.CommonEventRevisionNumber = value;
@@ -762,7 +762,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Entity first, then the interface value.
                 this.CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
@@ -800,7 +800,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Entity first, then the interface value.
                 this.CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
