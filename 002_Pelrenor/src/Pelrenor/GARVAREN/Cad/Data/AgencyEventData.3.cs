@@ -32,7 +32,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // any state. An interface write must not leave the entity and the mirror half
                 // updated.
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -95,7 +95,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // Same context check as the other interface setters. The entity and the mirror are
                 // left untouched when it throws.
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -816,7 +816,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // The interface write of the lock goes through the same context check as the other
                 // fields.
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
