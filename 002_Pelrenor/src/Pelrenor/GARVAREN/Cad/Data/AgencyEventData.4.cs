@@ -26,7 +26,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // Assign the public property first so change tracking and the mirror rule run as
@@ -94,7 +94,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // The public setter raises the change notifications, so writes through the
@@ -141,7 +141,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // Keep the order: update the entity first and the mirror second. If the public
@@ -182,7 +182,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // Writing through the interface updates both the entity and its snapshot. This is
@@ -224,7 +224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.IsLateRun = value;
@@ -263,7 +263,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // The ordering matters here too: the entity's IsOpen is updated and tracked before
@@ -304,7 +304,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.IsRecPreemptEnabled = value;
@@ -343,7 +343,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.IsRecommendEnabled = value;
@@ -382,7 +382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.IsRecommendIncomplete = value;
@@ -421,7 +421,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.IsReopened = value;
@@ -460,7 +460,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.IsResponseTimeDown = value;
@@ -506,7 +506,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.LastStatusChangeTime = value;
@@ -549,7 +549,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.LoiAvailableTime = value;
@@ -597,7 +597,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MajorEventId = value;
@@ -640,7 +640,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MajorEventLocation = value;
@@ -685,7 +685,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MaxAcknowledgeTime = value;
@@ -727,7 +727,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MaxArriveTime = value;
@@ -769,7 +769,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MaxDispatchTime = value;
@@ -811,7 +811,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MaxEnrouteTime = value;
@@ -853,7 +853,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MaxPendingTime = value;
@@ -902,7 +902,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // A null written through the interface fails in the public setter, so the mirror
@@ -949,7 +949,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MultiEventResponse = value;
