@@ -24,7 +24,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The write goes through the public property first, then sets the interface field,
                 // so both copies end up holding this value.
@@ -69,7 +69,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter runs first so change notification and validation happen as
                 // usual. The interface field is then assigned directly because that setter leaves
@@ -105,7 +105,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRmsTransferTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RmsTransferTime = value; _ifaceRmsTransferTime = value;
             }
@@ -139,7 +139,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSituationFoundSubtype; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SituationFoundSubtype = value; _ifaceSituationFoundSubtype = value;
             }
@@ -169,7 +169,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSituationFoundType; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SituationFoundType = value; _ifaceSituationFoundType = value;
             }
@@ -198,7 +198,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceStartedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 StartedTime = value; _ifaceStartedTime = value;
             }
@@ -231,7 +231,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceStatusCode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 StatusCode = value; _ifaceStatusCode = value;
             }
@@ -264,7 +264,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSupplementalInfoTables; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SupplementalInfoTables = value; _ifaceSupplementalInfoTables = value;
             }
@@ -297,7 +297,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTalkGroupLabel; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 TalkGroupLabel = value; _ifaceTalkGroupLabel = value;
             }
@@ -332,7 +332,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalAssignedUnits; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 TotalAssignedUnits = value; _ifaceTotalAssignedUnits = value;
             }
@@ -365,7 +365,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedEmployeeId = value; _ifaceUpdatedEmployeeId = value;
             }
@@ -399,7 +399,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedTerminal = value; _ifaceUpdatedTerminal = value;
             }
@@ -432,7 +432,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedTime = value;
                 _ifaceUpdatedTime = value;
@@ -467,7 +467,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVictimAge; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VictimAge = value; _ifaceVictimAge = value;
             }
@@ -500,7 +500,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVictimAgeMonth; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VictimAgeMonth = value; _ifaceVictimAgeMonth = value;
             }
@@ -534,7 +534,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVictimComplaint; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VictimComplaint = value; _ifaceVictimComplaint = value;
             }
@@ -564,7 +564,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVictimConduct; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VictimConduct = value; _ifaceVictimConduct = value;
             }
@@ -597,7 +597,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVictimName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VictimName = value; _ifaceVictimName = value;
             }
@@ -630,7 +630,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVictimSex; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VictimSex = value; _ifaceVictimSex = value;
             }
@@ -663,7 +663,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceZone; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Zone = value; _ifaceZone = value;
             }
