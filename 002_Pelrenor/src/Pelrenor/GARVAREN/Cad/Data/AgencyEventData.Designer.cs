@@ -52,7 +52,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -99,7 +99,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -146,7 +146,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -192,7 +192,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -238,7 +238,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -284,7 +284,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -330,7 +330,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -396,7 +396,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -442,7 +442,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -488,7 +488,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -535,7 +535,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -582,7 +582,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -628,7 +628,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -674,7 +674,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -720,7 +720,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -766,7 +766,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -812,7 +812,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -859,7 +859,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -924,7 +924,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -970,7 +970,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
