@@ -90,7 +90,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // An edit through the interface is meant to require a command scope on the current
                 // CAD context before any value changes.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -146,7 +146,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -198,7 +198,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -250,7 +250,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
