@@ -111,7 +111,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Guard intended to keep interface writes inside a command scope.
                 // NoTransactionException is the signal callers see when no transaction is active.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 // The public setter runs first so that change tracking sees the write. Only then
                 // is the mirror forced to the new value. Without the next line, a write made after
                 // initialisation with AllPropertiesWritable false would leave the mirror stale.
@@ -158,7 +158,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Same transaction guard and write-both pattern as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.CaseId = value;
                 _ifaceCaseId = value;
             }
@@ -196,7 +196,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.CommonEventId = value;
                 _ifaceCommonEventId = value;
             }
@@ -235,7 +235,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDetailedEventTypeCode; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.DetailedEventTypeCode = value;
                 _ifaceDetailedEventTypeCode = value;
             }
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDispositionNumber; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.DispositionNumber = value;
                 _ifaceDispositionNumber = value;
             }
@@ -326,7 +326,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDispositionTypeCode; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.DispositionTypeCode = value;
                 _ifaceDispositionTypeCode = value;
             }
@@ -364,7 +364,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.IsActive = value;
                 _ifaceIsActive = value;
             }
@@ -404,7 +404,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceQualifier1; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.Qualifier1 = value;
                 _ifaceQualifier1 = value;
             }
@@ -441,7 +441,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceQualifier2; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.Qualifier2 = value;
                 _ifaceQualifier2 = value;
             }
@@ -479,7 +479,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.RevisionEmployeeId = value;
                 _ifaceRevisionEmployeeId = value;
             }
@@ -517,7 +517,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.RevisionNumber = value;
                 _ifaceRevisionNumber = value;
             }
@@ -557,7 +557,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.RevisionTerminal = value;
                 _ifaceRevisionTerminal = value;
             }
@@ -601,7 +601,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.RevisionTime = value;
                 _ifaceRevisionTime = value;
             }
@@ -640,7 +640,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitEmployeeId; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.UnitEmployeeId = value;
                 _ifaceUnitEmployeeId = value;
             }
@@ -680,7 +680,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitId; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.UnitId = value;
                 _ifaceUnitId = value;
             }
@@ -719,7 +719,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.UpdatedEmployeeId = value;
                 _ifaceUpdatedEmployeeId = value;
             }
@@ -758,7 +758,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.UpdatedTerminal = value;
                 _ifaceUpdatedTerminal = value;
             }
@@ -798,7 +798,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 this.UpdatedTime = value;
                 _ifaceUpdatedTime = value;
             }
