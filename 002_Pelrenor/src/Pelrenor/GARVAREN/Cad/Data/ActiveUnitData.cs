@@ -50,7 +50,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyEventId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -87,7 +87,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyEventSubtypeCode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -124,7 +124,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyEventTypeCode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -161,7 +161,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -198,7 +198,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAlarmTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -235,7 +235,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAttributesOrEquipmentChanged; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -272,7 +272,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBay; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -309,7 +309,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBeat; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -346,7 +346,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceChangeComment; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -383,7 +383,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -420,7 +420,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCoveringUnitId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -457,7 +457,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCrewId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -494,7 +494,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDefaultAvailableStatus; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -531,7 +531,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDispatchAlarmLevel; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -568,7 +568,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDispatchGroup; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -605,7 +605,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDispatchNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -642,7 +642,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceExtendedUnitAttributes; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -679,7 +679,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceGroupLeaderUnitId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -716,7 +716,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasAlarmSounded; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -753,7 +753,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasAmCourtAppearance; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -790,7 +790,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasBeenTemporarilyTransferred; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -827,7 +827,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasFailedToRespond; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -864,7 +864,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasLocationChanged; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -901,7 +901,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasNameChanged; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -938,7 +938,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHasPmCourtAppearance; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -975,7 +975,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsAvailableForRecommend; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1012,7 +1012,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsInEmergency; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1049,7 +1049,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsLateRun; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1086,7 +1086,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsLocked; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1123,7 +1123,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsLoggedOffOnClear; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1160,7 +1160,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsOutOfComplianceIfDispatched; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1197,7 +1197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsSharedCrew; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1234,7 +1234,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsUnavailable; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1271,7 +1271,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLineupName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1308,7 +1308,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLocation; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1345,7 +1345,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLockingTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1382,7 +1382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLogonTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1419,7 +1419,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxAcknowledgeTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1456,7 +1456,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxArriveTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1493,7 +1493,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxDispatchTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1530,7 +1530,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxEnrouteTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1567,7 +1567,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMileage; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1604,7 +1604,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceOldAgencyId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1641,7 +1641,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceOldDispatchGroup; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1678,7 +1678,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceOldSite; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1715,7 +1715,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceOutOfServiceTypeCode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1752,7 +1752,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePageDestination; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1789,7 +1789,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePermanentLocation; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1826,7 +1826,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePermanentStationId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1863,7 +1863,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRelocatedCrewId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1900,7 +1900,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceShiftDuration; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1937,7 +1937,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceShiftStart; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1974,7 +1974,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceShiftStartDelta; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2011,7 +2011,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSpecialContact; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2048,7 +2048,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceStationId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2085,7 +2085,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceStatus; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2122,7 +2122,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceStatusChangeTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2159,7 +2159,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSymbolNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2196,7 +2196,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalAvailableStationTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2233,7 +2233,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalEmergencyEventCount; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2270,7 +2270,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalEventCount; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2307,7 +2307,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalEventTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2344,7 +2344,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalStationMoves; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2381,7 +2381,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalTransports; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2418,7 +2418,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalUnavailableTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2455,7 +2455,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTransportXCoordinate; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2492,7 +2492,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTransportYCoordinate; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2529,7 +2529,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitCustom1; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2566,7 +2566,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitCustom2; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2603,7 +2603,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitCustom3; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2640,7 +2640,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitCustom4; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2677,7 +2677,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2714,7 +2714,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitType; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2751,7 +2751,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdateCount; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2788,7 +2788,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceWarning; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2825,7 +2825,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceXCoordinate; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2862,7 +2862,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceYCoordinate; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -2899,7 +2899,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceZone; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

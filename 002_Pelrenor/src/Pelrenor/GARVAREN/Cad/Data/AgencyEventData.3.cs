@@ -201,7 +201,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -249,7 +249,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -295,7 +295,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -344,7 +344,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -391,7 +391,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -436,7 +436,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -479,7 +479,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -522,7 +522,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -565,7 +565,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -608,7 +608,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -651,7 +651,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -699,7 +699,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -746,7 +746,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -863,7 +863,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -906,7 +906,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -952,7 +952,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

@@ -68,7 +68,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			{
 				// This guard stands between interface callers and the entity; a write that gets
 				// past it updates both the public value and the interface snapshot.
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -120,7 +120,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -164,7 +164,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -210,7 +210,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -257,7 +257,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -304,7 +304,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -380,7 +380,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -431,7 +431,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -477,7 +477,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -521,7 +521,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -566,7 +566,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -611,7 +611,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}

@@ -57,7 +57,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set {
                 // This guard runs before any value is written, so a throw here leaves both the
                 // entity value and the mirror unchanged.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Assigning through the class property raises the change notifications and updates
@@ -104,7 +104,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set {
                 // The guard comes before both writes, so a rejected interface write changes
                 // nothing.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Route the write through the class property for change tracking, then force the
@@ -149,7 +149,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDispatchAssignedUnitId;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Writes through the interface always leave both copies equal, unlike writes
@@ -196,7 +196,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDispatchGroup;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The class setter raises change notifications and throws on null. Because it runs
@@ -238,7 +238,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDistrict;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The class property is set first for change tracking, then the mirror is set
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDueTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The interface write keeps the mirror and entity DueTime equal. A class-side
@@ -321,7 +321,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceEsz;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Set the entity value with notifications, then the mirror, which the class setter
@@ -362,7 +362,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceEta;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The interface assignment always updates both copies. Keep this order so the
@@ -402,7 +402,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceFirstUnitArrivedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The class property is written before the mirror so change tracking sees the
@@ -442,7 +442,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceFirstUnitDispatchedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Both copies match after an interface write.
@@ -481,7 +481,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceFirstUnitEnroutedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -520,7 +520,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceFirstUnitTransportArrivedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -559,7 +559,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceFirstUnitTransportedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -598,7 +598,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceFirstViewedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -638,7 +638,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceGroupId;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The class setter handles change tracking, and the direct assignment keeps the
@@ -679,7 +679,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceGroupOrder;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -740,7 +740,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceHeldForUnitId;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -780,7 +780,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceHoldTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -820,7 +820,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceHoldType;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.
@@ -860,7 +860,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceHospital;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Entity first, then mirror, so that both hold the value afterward.

@@ -59,7 +59,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // This goes through the public setter so change notification and entity state
                 // still happen. The line after it then forces the interface copy to the same
@@ -105,7 +105,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // For example, with the entity at 5 and the interface at 3, writing 7 here leaves
                 // both at 7.
@@ -150,7 +150,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // This raises the change events first, then aligns the interface copy with the new
                 // value.
@@ -194,7 +194,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // The public setter runs first so its change events fire, and then the interface
                 // copy is overwritten.
@@ -239,7 +239,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // The public setter is used here so that change tracking sees the write.
                 this.OriginalEmployeeId = value;
@@ -285,7 +285,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // A null value fails inside the public setter, so the interface copy below keeps
                 // its old value.
@@ -328,7 +328,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // Writes through the interface keep both copies equal after the call.
                 this.PendingAlarmTime = value;
@@ -370,7 +370,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.PlannedTaskEndTime = value;
                 this._ifacePlannedTaskEndTime = value;
@@ -411,7 +411,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.PlannedTaskStartTime = value;
                 this._ifacePlannedTaskStartTime = value;
@@ -452,7 +452,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.PrimaryEmployeeId = value;
                 this._ifacePrimaryEmployeeId = value;
@@ -517,7 +517,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.PrimaryUnitId = value;
                 this._ifacePrimaryUnitId = value;
@@ -558,7 +558,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 // The public setter runs first so that Priority change tracking is raised.
                 this.Priority = value;
@@ -600,7 +600,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.PriorityChangedTime = value;
                 this._ifacePriorityChangedTime = value;
@@ -641,7 +641,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.ProQACaseId = value;
                 this._ifaceProQACaseId = value;
@@ -682,7 +682,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.ProQACaseType = value;
                 this._ifaceProQACaseType = value;
@@ -723,7 +723,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.RecMapSegmentId = value;
                 this._ifaceRecMapSegmentId = value;
@@ -764,7 +764,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.RecXCoordinate = value;
                 this._ifaceRecXCoordinate = value;
@@ -804,7 +804,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.RecYCoordinate = value;
                 this._ifaceRecYCoordinate = value;
@@ -845,7 +845,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.RecommendMode = value;
                 this._ifaceRecommendMode = value;
@@ -886,7 +886,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
                 this.RecommendSelectMode = value;
                 this._ifaceRecommendSelectMode = value;

@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.AgencyEventSubtypeCodeDesc
         {
             get { return this._ifaceAgencyEventSubtypeCodeDesc; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyEventSubtypeCodeDesc = value; this._ifaceAgencyEventSubtypeCodeDesc = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyEventSubtypeCodeDesc = value; this._ifaceAgencyEventSubtypeCodeDesc = value; }
         }
         
         /// <summary>
@@ -45,7 +45,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.AgencyEventTypeCode
         {
             get { return this._ifaceAgencyEventTypeCode; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyEventTypeCode = value; this._ifaceAgencyEventTypeCode = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyEventTypeCode = value; this._ifaceAgencyEventTypeCode = value; }
         }
         
         /// <summary>
@@ -73,7 +73,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.AgencyEventTypeCodeDesc
         {
             get { return this._ifaceAgencyEventTypeCodeDesc; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyEventTypeCodeDesc = value; this._ifaceAgencyEventTypeCodeDesc = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyEventTypeCodeDesc = value; this._ifaceAgencyEventTypeCodeDesc = value; }
         }
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.AgencyId
         {
             get { return this._ifaceAgencyId; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyId = value; this._ifaceAgencyId = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AgencyId = value; this._ifaceAgencyId = value; }
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Int32 IAgencyEventHistoryData.AlarmLevel
         {
             get { return this._ifaceAlarmLevel; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AlarmLevel = value; this._ifaceAlarmLevel = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AlarmLevel = value; this._ifaceAlarmLevel = value; }
         }
         
         /// <summary>
@@ -155,7 +155,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.DateTimeOffset? IAgencyEventHistoryData.AppointmentAlarmSnooze
         {
             get { return this._ifaceAppointmentAlarmSnooze; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AppointmentAlarmSnooze = value; this._ifaceAppointmentAlarmSnooze = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AppointmentAlarmSnooze = value; this._ifaceAppointmentAlarmSnooze = value; }
         }
         
         /// <summary>
@@ -182,7 +182,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.DateTimeOffset? IAgencyEventHistoryData.AppointmentEndTime
         {
             get { return this._ifaceAppointmentEndTime; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AppointmentEndTime = value; this._ifaceAppointmentEndTime = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AppointmentEndTime = value; this._ifaceAppointmentEndTime = value; }
         }
         
         /// <summary>
@@ -209,7 +209,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.DateTimeOffset? IAgencyEventHistoryData.AppointmentStartTime
         {
             get { return this._ifaceAppointmentStartTime; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AppointmentStartTime = value; this._ifaceAppointmentStartTime = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.AppointmentStartTime = value; this._ifaceAppointmentStartTime = value; }
         }
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.Area
         {
             get { return this._ifaceArea; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.Area = value; this._ifaceArea = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.Area = value; this._ifaceArea = value; }
         }
         
         /// <summary>
@@ -264,7 +264,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Int32 IAgencyEventHistoryData.Attributes
         {
             get { return this._ifaceAttributes; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.Attributes = value; this._ifaceAttributes = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.Attributes = value; this._ifaceAttributes = value; }
         }
         
         /// <summary>
@@ -292,7 +292,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.Beat
         {
             get { return this._ifaceBeat; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.Beat = value; this._ifaceBeat = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.Beat = value; this._ifaceBeat = value; }
         }
         
         /// <summary>
@@ -319,7 +319,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Int32 IAgencyEventHistoryData.CallbackRepeatInterval
         {
             get { return this._ifaceCallbackRepeatInterval; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CallbackRepeatInterval = value; this._ifaceCallbackRepeatInterval = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CallbackRepeatInterval = value; this._ifaceCallbackRepeatInterval = value; }
         }
         
         /// <summary>
@@ -346,7 +346,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.DateTimeOffset? IAgencyEventHistoryData.CallbackTime
         {
             get { return this._ifaceCallbackTime; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CallbackTime = value; this._ifaceCallbackTime = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CallbackTime = value; this._ifaceCallbackTime = value; }
         }
         
         /// <summary>
@@ -374,7 +374,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.ClosingComment
         {
             get { return this._ifaceClosingComment; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingComment = value; this._ifaceClosingComment = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingComment = value; this._ifaceClosingComment = value; }
         }
         
         /// <summary>
@@ -401,7 +401,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Nullable<global::System.Int32> IAgencyEventHistoryData.ClosingEmployeeId
         {
             get { return this._ifaceClosingEmployeeId; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingEmployeeId = value; this._ifaceClosingEmployeeId = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingEmployeeId = value; this._ifaceClosingEmployeeId = value; }
         }
         
         /// <summary>
@@ -429,7 +429,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.ClosingTerminal
         {
             get { return this._ifaceClosingTerminal; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingTerminal = value; this._ifaceClosingTerminal = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingTerminal = value; this._ifaceClosingTerminal = value; }
         }
         
         /// <summary>
@@ -456,7 +456,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.DateTimeOffset? IAgencyEventHistoryData.ClosingTime
         {
             get { return this._ifaceClosingTime; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingTime = value; this._ifaceClosingTime = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.ClosingTime = value; this._ifaceClosingTime = value; }
         }
         
         /// <summary>
@@ -483,7 +483,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Int32 IAgencyEventHistoryData.CommonEventId
         {
             get { return this._ifaceCommonEventId; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CommonEventId = value; this._ifaceCommonEventId = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CommonEventId = value; this._ifaceCommonEventId = value; }
         }
         
         /// <summary>
@@ -510,7 +510,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Int32 IAgencyEventHistoryData.CommonEventRevisionNumber
         {
             get { return this._ifaceCommonEventRevisionNumber; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CommonEventRevisionNumber = value; this._ifaceCommonEventRevisionNumber = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CommonEventRevisionNumber = value; this._ifaceCommonEventRevisionNumber = value; }
         }
         
         /// <summary>
@@ -537,7 +537,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         global::System.Int32 IAgencyEventHistoryData.CreatedEmployeeId
         {
             get { return this._ifaceCreatedEmployeeId; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CreatedEmployeeId = value; this._ifaceCreatedEmployeeId = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CreatedEmployeeId = value; this._ifaceCreatedEmployeeId = value; }
         }
         
         /// <summary>
@@ -565,7 +565,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         string IAgencyEventHistoryData.CreatedTerminal
         {
             get { return this._ifaceCreatedTerminal; }
-            set { if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CreatedTerminal = value; this._ifaceCreatedTerminal = value; }
+            set { if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException(); this.CreatedTerminal = value; this._ifaceCreatedTerminal = value; }
         }
 
         #endregion

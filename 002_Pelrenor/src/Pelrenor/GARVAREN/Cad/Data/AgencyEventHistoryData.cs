@@ -468,7 +468,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAddedTime;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The public setter runs first so that change notifications and value checks
                 // happen as they do for any write. The interface field is then overwritten without
                 // conditions, so a write through the interface always shows in the interface view,
@@ -517,7 +517,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyEventCustom1;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The interface write goes through the public setter for tracking, then forces the
                 // interface copy to the same value. Both views agree after an interface write.
                 AgencyEventCustom1 = value;
@@ -555,7 +555,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyEventCustom2;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The public setter runs first for change tracking, then the interface copy is
                 // forced to the new value.
                 AgencyEventCustom2 = value;
@@ -593,7 +593,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyEventCustom3;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The public setter runs first for change tracking, then the interface copy is
                 // forced to the new value.
                 AgencyEventCustom3 = value;
@@ -631,7 +631,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyEventCustom4;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The public setter runs first for change tracking, then the interface copy is
                 // forced to the new value.
                 AgencyEventCustom4 = value;
@@ -677,7 +677,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyEventId;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The key is changed through the guarded public setter, so an identical value
                 // causes no tracking events. The interface copy is still assigned afterwards.
                 AgencyEventId = value;
@@ -717,7 +717,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAgencyEventSubtypeCode;
             }
             set {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null)) throw new NoTransactionException();
                 // The public setter enforces the non-null rule before the interface copy is
                 // replaced, so a rejected value never reaches the interface view.
                 AgencyEventSubtypeCode = value;

@@ -68,7 +68,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -114,7 +114,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -160,7 +160,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -206,7 +206,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -252,7 +252,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -298,7 +298,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -347,7 +347,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();

@@ -69,7 +69,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -119,7 +119,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -166,7 +166,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();

@@ -215,7 +215,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -272,7 +272,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -316,7 +316,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -359,7 +359,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -401,7 +401,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -440,7 +440,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -478,7 +478,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -520,7 +520,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -559,7 +559,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -598,7 +598,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -641,7 +641,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -679,7 +679,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -717,7 +717,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -762,7 +762,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -801,7 +801,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -839,7 +839,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -878,7 +878,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -916,7 +916,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -957,7 +957,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -996,7 +996,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -1039,7 +1039,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -1077,7 +1077,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -1115,7 +1115,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -1154,7 +1154,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -1197,7 +1197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}

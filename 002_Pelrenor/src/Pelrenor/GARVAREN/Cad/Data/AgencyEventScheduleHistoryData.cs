@@ -130,7 +130,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set {
                 // This guard is the transaction requirement for every interface write. When it
                 // throws NoTransactionException, neither store is changed.
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Writing through the public property keeps change notifications and SetValidValue
@@ -193,7 +193,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 // If this throws, neither the key value nor its interface copy changes.
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // Because the public key setter skips equal values, the interface copy gets its
@@ -238,7 +238,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceAppointmentTime;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 AppointmentTime = value;
@@ -280,7 +280,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCancelledComment;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CancelledComment = value;
@@ -323,7 +323,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCancelledEmployeeId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CancelledEmployeeId = value;
@@ -363,7 +363,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCancelledTerminal;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CancelledTerminal = value;
@@ -403,7 +403,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCancelledTime;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CancelledTime = value;
@@ -443,7 +443,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCreatedEmployeeId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CreatedEmployeeId = value;
@@ -488,7 +488,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCreatedTerminal;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CreatedTerminal = value;
@@ -529,7 +529,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCreatedTime;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 CreatedTime = value;
@@ -569,7 +569,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceEventComment;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 EventComment = value;
@@ -609,7 +609,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceIsActive;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 IsActive = value;
@@ -649,7 +649,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceIsCancelled;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 IsCancelled = value;
@@ -690,7 +690,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceNextScheduleId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 NextScheduleId = value;
@@ -730,7 +730,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceOriginalEmployeeId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 OriginalEmployeeId = value;
@@ -770,7 +770,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceOriginalTerminal;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 OriginalTerminal = value;
@@ -807,7 +807,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifacePreviousScheduleId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 PreviousScheduleId = value;
@@ -847,7 +847,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceRequestedTime;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 RequestedTime = value;
@@ -884,7 +884,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceReturnScheduleId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 ReturnScheduleId = value;
@@ -929,7 +929,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceRevisionNumber;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // A key change made through the interface goes through the public setter, so the
@@ -971,7 +971,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceRevisionTerminal;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 RevisionTerminal = value;
@@ -1010,7 +1010,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceRevisionTime;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 RevisionTime = value;
@@ -1050,7 +1050,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceRevisonEmployeeId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 RevisonEmployeeId = value;
@@ -1086,7 +1086,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceScheduledTime;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 ScheduledTime = value;
@@ -1127,7 +1127,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceUnitId;
             }
             set {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 UnitId = value;

@@ -108,7 +108,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 // The write goes through the public setter so change tracking is reported. The
                 // interface field is then overwritten directly, because the first-set rule inside
@@ -161,7 +161,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 AgencyId = value;
 				_ifaceAgencyId = value;
@@ -208,7 +208,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 ClosingText = value;
 				_ifaceClosingText = value;
@@ -253,7 +253,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 CreatedEmployeeId = value;
 				_ifaceCreatedEmployeeId = value;
@@ -299,7 +299,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 CreatedTerminal = value;
 				_ifaceCreatedTerminal = value;
@@ -345,7 +345,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 CreatedTime = value;
 				_ifaceCreatedTime = value;
@@ -392,7 +392,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 DispatchGroup = value;
 				_ifaceDispatchGroup = value;
@@ -435,7 +435,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 IsRepeating = value;
 				_ifaceIsRepeating = value;
@@ -489,7 +489,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 // Going through the public setter means an equal value is ignored there as well.
                 // The interface field is still assigned right after.
@@ -538,7 +538,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 SetName = value;
 				_ifaceSetName = value;
@@ -583,7 +583,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 StartedTime = value;
 				_ifaceStartedTime = value;
@@ -626,7 +626,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 StatusCode = value;
 				_ifaceStatusCode = value;
@@ -669,7 +669,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 Timeout = value;
 				_ifaceTimeout = value;
@@ -716,7 +716,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 TimeoutText = value;
 				_ifaceTimeoutText = value;
@@ -764,7 +764,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 TimerId = value;
 				_ifaceTimerId = value;
@@ -807,7 +807,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
                 TimerType = value;
 				_ifaceTimerType = value;

@@ -175,7 +175,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			// NoTransactionException before any field changes.
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -237,7 +237,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			set
 			{
 				// Same transaction guard as the other interface setters.
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -292,7 +292,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			set
 			{
 				// Interface writes to the agency id need the same command scope as the other keys.
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -345,7 +345,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			set
 			{
 				// The transaction guard applies to the integer key as well.
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -395,7 +395,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			{
 				// Same transaction guard. The mirror is set again after the entity setter so the
 				// interface view reflects this write.
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -441,7 +441,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -486,7 +486,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -533,7 +533,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -578,7 +578,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -623,7 +623,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -669,7 +669,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -714,7 +714,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -759,7 +759,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 			}
 			set
 			{
-				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+				if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
 				{
 					throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}

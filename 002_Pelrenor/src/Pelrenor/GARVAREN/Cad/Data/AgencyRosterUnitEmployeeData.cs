@@ -89,7 +89,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		{ 
 			// This guard controls whether interface callers may write outside a command scope.
 			// Writes through the public property skip it entirely.
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -139,7 +139,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -191,7 +191,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -237,7 +237,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -288,7 +288,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -337,7 +337,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -383,7 +383,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 
@@ -429,7 +429,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		} 
 		set
 		{ 
-			if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+			if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 			{ 
 				throw new NoTransactionException(); 
 			} 

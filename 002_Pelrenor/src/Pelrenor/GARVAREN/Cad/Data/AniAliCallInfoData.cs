@@ -75,7 +75,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceAlternateCallerPhone; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   // Assigning through the public setter first raises the change events and may set
@@ -132,7 +132,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceAniAliNumber; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   AniAliNumber = value;
@@ -172,7 +172,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallDate; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallDate = value;
@@ -212,7 +212,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallId; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallId = value;
@@ -252,7 +252,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallTime; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallTime = value;
@@ -292,7 +292,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallerCellId; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallerCellId = value;
@@ -332,7 +332,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallerCity; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallerCity = value;
@@ -372,7 +372,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallerCounty; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallerCounty = value;
@@ -412,7 +412,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallerName; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallerName = value;
@@ -452,7 +452,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallerPhone; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallerPhone = value;
@@ -492,7 +492,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCallerState; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CallerState = value;
@@ -532,7 +532,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceConsolePosition; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   ConsolePosition = value;
@@ -579,7 +579,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceCreatedTime; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   CreatedTime = value;
@@ -619,7 +619,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceDirectionPrefix; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   DirectionPrefix = value;
@@ -659,7 +659,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceDirectionSuffix; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   DirectionSuffix = value;
@@ -703,7 +703,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceEmergencyServiceAgencies; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   EmergencyServiceAgencies = value;
@@ -743,7 +743,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceEmergencyServiceNumber; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   EmergencyServiceNumber = value;
@@ -783,7 +783,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceLocationId; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   LocationId = value;
@@ -823,7 +823,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceMobileCallbackPhone; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   MobileCallbackPhone = value;
@@ -863,7 +863,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceOperatingTelephoneCompany; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   OperatingTelephoneCompany = value;
@@ -908,7 +908,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifacePickUpTerminal; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   PickUpTerminal = value;
@@ -948,7 +948,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifacePilotPhone; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   PilotPhone = value;
@@ -988,7 +988,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceServiceClass; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   ServiceClass = value;
@@ -1028,7 +1028,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceStreetName; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   StreetName = value;
@@ -1068,7 +1068,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceStreetNumber; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   StreetNumber = value;
@@ -1108,7 +1108,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceStreetNumberSuffix; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   StreetNumberSuffix = value;
@@ -1148,7 +1148,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceStreetType; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   StreetType = value;
@@ -1188,7 +1188,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceTowerSectorId; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   TowerSectorId = value;
@@ -1228,7 +1228,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceXCoordinateOrLongitude; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   XCoordinateOrLongitude = value;
@@ -1272,7 +1272,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceXYCoordinate; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   XYCoordinate = value;
@@ -1312,7 +1312,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
              get { return _ifaceYCoordinateOrLatitude; }
              set
              {
-                  if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                  if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                       throw new NoTransactionException();
 
                   YCoordinateOrLatitude = value;

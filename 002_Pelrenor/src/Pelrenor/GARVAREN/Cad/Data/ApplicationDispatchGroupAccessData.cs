@@ -114,7 +114,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 // The value goes through the public property first so that change tracking and the
@@ -176,7 +176,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 ApplicationType = value;
@@ -236,7 +236,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 CurrentAccess = value;
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 CurrentAccessSaved = value;
@@ -350,7 +350,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 CurrentVisibility = value;
@@ -404,7 +404,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 DefaultAccess = value;
@@ -458,7 +458,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 DefaultVisibility = value;
@@ -517,7 +517,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 DispatchGroup = value;
@@ -575,7 +575,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 EmployeeId = value;
@@ -632,7 +632,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 Id = value;
@@ -688,7 +688,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 IdType = value;
@@ -742,7 +742,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 MaxAccess = value;
@@ -796,7 +796,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // If we aren't in a transaction, throw an exception
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
 
                 UpdatedTime = value;

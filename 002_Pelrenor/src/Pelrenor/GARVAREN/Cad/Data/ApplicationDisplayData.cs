@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -174,7 +174,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -235,7 +235,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -299,7 +299,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -361,7 +361,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}

@@ -107,7 +107,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -170,7 +170,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -227,7 +227,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -287,7 +287,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -345,7 +345,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -406,7 +406,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}
@@ -467,7 +467,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		}
     		set
     		{
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
     			{
     				throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     			}

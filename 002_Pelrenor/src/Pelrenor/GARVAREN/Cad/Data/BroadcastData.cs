@@ -103,7 +103,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -154,7 +154,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBroadcastId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -196,7 +196,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCancelledComment; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -239,7 +239,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCancelledEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCancelledTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -322,7 +322,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCancelledTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -365,7 +365,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -405,7 +405,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLocation; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -445,7 +445,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLockingTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -485,7 +485,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLookoutType; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -524,7 +524,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -568,7 +568,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -612,7 +612,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -656,7 +656,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -695,7 +695,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSenderEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -735,7 +735,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSenderFirstName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -775,7 +775,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSenderLastName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -815,7 +815,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSenderMiddleInitial; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -855,7 +855,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSenderOther; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -895,7 +895,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSenderUnitId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -934,7 +934,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -974,7 +974,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -1014,7 +1014,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

@@ -123,7 +123,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                         // Writes through the interface are guarded by the ambient CadContext and
                         // its CommandScope. A NoTransactionException from this check leaves both
                         // fields unchanged, because it runs before any assignment.
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -197,7 +197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -262,7 +262,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -320,7 +320,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -372,7 +372,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -428,7 +428,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -483,7 +483,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -537,7 +537,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -596,7 +596,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -654,7 +654,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -709,7 +709,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -764,7 +764,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -818,7 +818,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -872,7 +872,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -940,7 +940,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -996,7 +996,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1050,7 +1050,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1103,7 +1103,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1155,7 +1155,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1207,7 +1207,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1261,7 +1261,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1314,7 +1314,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }
@@ -1368,7 +1368,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                     }
                     set
                     {
-                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                        if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                         {
                             throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                         }

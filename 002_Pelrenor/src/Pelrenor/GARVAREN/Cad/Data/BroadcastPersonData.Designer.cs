@@ -74,7 +74,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAdditionalInfo; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -117,7 +117,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAge; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -161,7 +161,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBirthDate; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -207,7 +207,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBroadcastId; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -251,7 +251,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceClothing; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -295,7 +295,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEyeColor; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -339,7 +339,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceFirstName; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -383,7 +383,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHairColor; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -426,7 +426,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHeight; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -469,7 +469,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -513,7 +513,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLastName; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -559,7 +559,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePersonNumber; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -603,7 +603,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePhysicalDesc; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -647,7 +647,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRace; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -690,7 +690,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -733,7 +733,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -777,7 +777,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -821,7 +821,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -865,7 +865,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSex; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -908,7 +908,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -952,7 +952,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -996,7 +996,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -1039,7 +1039,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceWeight; }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }

@@ -90,7 +90,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -143,7 +143,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -188,7 +188,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -245,7 +245,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -290,7 +290,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -334,7 +334,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -384,7 +384,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -433,7 +433,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -478,7 +478,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -523,7 +523,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -568,7 +568,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -612,7 +612,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -657,7 +657,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -702,7 +702,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -754,7 +754,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -799,7 +799,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -844,7 +844,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -888,7 +888,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -941,7 +941,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -987,7 +987,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -1031,7 +1031,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -1076,7 +1076,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }
@@ -1120,7 +1120,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
            }
            set
            {
-               if ((Garvaren::CADSystem.CadContext == null) && (Garvaren::CADSystem.CadContext.CommandScope == null))
+               if ((Garvaren::CADSystem.CadContext == null) || (Garvaren::CADSystem.CadContext.CommandScope == null))
                {
                    throw new Garvaren::NoTransactionException();
                }

@@ -85,7 +85,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // This guard throws only when CadContext is null, and in that case evaluating
                 // CommandScope throws first. When a context exists the set proceeds even if
                 // CommandScope is null.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Going through the public setter raises change notifications and updates the
                 // tracked field. The line after it then forces the interface copy to the new
                 // value, even when the setter's first-write rule skipped it.
@@ -129,7 +129,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 AgencyEventSubtypeCode = value;
                 _ifaceAgencyEventSubtypeCode = value;
             }
@@ -170,7 +170,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 AgencyEventTypeCode = value;
                 _ifaceAgencyEventTypeCode = value;
             }
@@ -215,7 +215,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 BroadcastId = value;
                 _ifaceBroadcastId = value;
             }
@@ -256,7 +256,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 CaseId = value;
                 _ifaceCaseId = value;
             }
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
             }
@@ -339,7 +339,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
             }
@@ -380,7 +380,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 CreatedTime = value;
                 _ifaceCreatedTime = value;
             }
@@ -421,7 +421,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 IsActive = value;
                 _ifaceIsActive = value;
             }
@@ -458,7 +458,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 RevisionEmployeeId = value;
                 _ifaceRevisionEmployeeId = value;
             }
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 RevisionNumber = value;
                 _ifaceRevisionNumber = value;
             }
@@ -545,7 +545,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 RevisionTerminal = value;
                 _ifaceRevisionTerminal = value;
             }
@@ -582,7 +582,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 RevisionTime = value;
                 _ifaceRevisionTime = value;
             }

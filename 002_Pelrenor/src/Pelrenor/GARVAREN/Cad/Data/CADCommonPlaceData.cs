@@ -75,7 +75,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "ItemNumber")]
         Int32 ICommonPlacePropertyData.ItemNumber { get { return _ifaceItemNumber; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -120,7 +120,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "MapCommonPlaceName")]
         String ICommonPlacePropertyData.MapCommonPlaceName { get { return _ifaceMapCommonPlaceName; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -155,7 +155,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "MapSpecialAddressId")]
         Int32 ICommonPlacePropertyData.MapSpecialAddressId { get { return _ifaceMapSpecialAddressId; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -194,7 +194,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "MonetaryValue")]
         String ICommonPlacePropertyData.MonetaryValue { get { return _ifaceMonetaryValue; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -229,7 +229,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "PropertyDesc")]
         String ICommonPlacePropertyData.PropertyDesc { get { return _ifacePropertyDesc; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -264,7 +264,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "Remarks")]
         String ICommonPlacePropertyData.Remarks { get { return _ifaceRemarks; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         [MirroredEntityProperty(typeof(CommonPlacePropertyData), "SerialNumber")]
         String ICommonPlacePropertyData.SerialNumber { get { return _ifaceSerialNumber; } set
         {
-            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
             {
                 throw new NoTransactionException();
             }

@@ -80,7 +80,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceAvailabilityTime; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 					global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 			    {
 			        throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -125,7 +125,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 					global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 			    {
 			        throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -167,7 +167,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedEmployeeId; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -212,7 +212,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTerminal; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                     global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -256,7 +256,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
                 global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -300,7 +300,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceInformationScope; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -343,7 +343,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -387,7 +387,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsAutoQueryDisabled; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -432,7 +432,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceItemNumber; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -475,7 +475,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceLockingTerminal; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -519,7 +519,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRemarks; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -562,7 +562,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set {
 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -606,7 +606,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceRevisionNumber; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -649,7 +649,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceRevisionTerminal; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -690,7 +690,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceRevisionTime; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
@@ -733,7 +733,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         {
             get { return _ifaceUnitId; }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null &&
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null ||
 		            global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();

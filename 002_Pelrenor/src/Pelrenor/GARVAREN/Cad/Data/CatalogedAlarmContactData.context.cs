@@ -113,7 +113,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -162,7 +162,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -200,7 +200,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -238,7 +238,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -275,7 +275,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -313,7 +313,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -351,7 +351,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -389,7 +389,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -431,7 +431,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -470,7 +470,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

@@ -78,7 +78,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.Address = value;
@@ -125,7 +125,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.AgencyEventSubType = value;
@@ -172,7 +172,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.AgencyEventType = value;
@@ -218,7 +218,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.AlarmId = value;
@@ -268,7 +268,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.AlarmName = value;
@@ -315,7 +315,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.AlarmStatus = value;
@@ -362,7 +362,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.Apartment = value;
@@ -409,7 +409,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.CallSource = value;
@@ -456,7 +456,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.Company = value;
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.DataSource = value;
@@ -550,7 +550,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.MajorEventId = value;
@@ -596,7 +596,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.MapSegmentId = value;
@@ -642,7 +642,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.MapSpecialAddressId = value;
@@ -688,7 +688,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.Priority = value;
@@ -735,7 +735,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.Soundex = value;
@@ -782,7 +782,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.StreetNumber = value;
@@ -829,7 +829,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
 
                 this.UpdateAction = value;

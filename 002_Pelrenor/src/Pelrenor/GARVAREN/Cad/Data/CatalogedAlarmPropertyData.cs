@@ -84,7 +84,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // With &&, this throws only when both tests hold. Because the second test
                 // dereferences CadContext, it raises NullReferenceException when CadContext is
                 // null, not NoTransactionException.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -138,7 +138,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -184,7 +184,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -232,7 +232,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -276,7 +276,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -320,7 +320,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -364,7 +364,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }

@@ -98,7 +98,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			// then forces the mirror. The two stay equal even once the mirror is initialized.
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -149,7 +149,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -202,7 +202,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -249,7 +249,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -343,7 +343,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -390,7 +390,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -441,7 +441,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -488,7 +488,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -534,7 +534,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -581,7 +581,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -628,7 +628,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -675,7 +675,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

@@ -130,7 +130,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -193,7 +193,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -248,7 +248,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();

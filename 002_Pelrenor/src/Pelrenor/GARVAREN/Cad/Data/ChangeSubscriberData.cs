@@ -103,7 +103,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null &&
+                if (CADSystem.CadContext == null ||
                     CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();

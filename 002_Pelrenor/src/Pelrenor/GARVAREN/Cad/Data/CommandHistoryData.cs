@@ -69,7 +69,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommandHistoryId; } 
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
         
                 // The public setter runs first so notifications fire, then the mirror is forced to
@@ -118,7 +118,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommandInfo; } 
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
         
                 // Writing through the interface updates both the public value and the mirror, so
@@ -163,7 +163,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommandName; } 
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
         
                 // The public setter runs first, so a null is rejected before the mirror is
@@ -207,7 +207,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedEmployeeId; } 
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
         
                 // The mirror is assigned after the public setter so both hold the new id.
@@ -252,7 +252,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTerminal; } 
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
         
                 // A null terminal throws in the public setter, leaving the mirror unchanged.
@@ -297,7 +297,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; } 
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
         
                 // The public setter runs first for notifications, then the mirror is overwritten

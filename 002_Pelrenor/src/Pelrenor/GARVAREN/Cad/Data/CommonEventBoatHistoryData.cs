@@ -94,7 +94,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 // Routing through the public setter keeps change reporting and the persisted value
@@ -157,7 +157,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 // If the value equals the current key, the public setter does nothing. The next
@@ -203,7 +203,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.CreatedEmployeeId = value;
@@ -250,7 +250,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.CreatedTerminal = value;
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.CreatedTime = value;
@@ -342,7 +342,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.HullNumber = value;
@@ -384,7 +384,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.IdNumber = value;
@@ -429,7 +429,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.InformationScope = value;
@@ -474,7 +474,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.IsActive = value;
@@ -515,7 +515,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.IsAutoQueryDisabled = value;
@@ -563,7 +563,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.ItemNumber = value;
@@ -608,7 +608,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.Jurisdiction = value;
@@ -656,7 +656,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.LockingTerminal = value;
@@ -698,7 +698,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.Make = value;
@@ -740,7 +740,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RegistrationNumber = value;
@@ -785,7 +785,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.Remarks = value;
@@ -830,7 +830,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.Reserved = value;
@@ -874,7 +874,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionEmployeeId = value;
@@ -922,7 +922,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionNumber = value;
@@ -968,7 +968,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionTerminal = value;
@@ -1012,7 +1012,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionTime = value;
@@ -1057,7 +1057,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.UnitId = value;

@@ -87,7 +87,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceAgencyId; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -137,7 +137,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceCommentText; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -183,7 +183,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceCommonEventCommentId; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -224,7 +224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceCommonEventId; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -265,7 +265,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceCreatedEmployeeId; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -309,7 +309,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceCreatedTerminal; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -351,7 +351,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceCreatedTime; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -392,7 +392,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceIsSystemComment; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -433,7 +433,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceLineGroupId; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 
@@ -474,7 +474,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     		get { return _ifaceLinearOrder; }
     		set 
     		{ 
-    			if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+    			if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
     			{ 
     				throw new NoTransactionException(); 
     			} 

@@ -91,7 +91,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceIsActive; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // The public setter runs first and may or may not update the mirror, depending on
                 // the initialized flag. The assignment on the next line then forces the mirror to
                 // the same value, so both views always match after a set through this interface.
@@ -146,7 +146,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceCommonEventId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // This goes through the public setter, so an unchanged key is skipped there. The
                 // direct assignment below still sets the mirror.
                 this.CommonEventId = value;
@@ -318,7 +318,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceInformationScope; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.InformationScope = value;
                 _ifaceInformationScope = value;
             }
@@ -366,7 +366,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceItemNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.ItemNumber = value;
                 _ifaceItemNumber = value;
             }
@@ -415,7 +415,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceLockingTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.LockingTerminal = value;
                 _ifaceLockingTerminal = value;
             }
@@ -458,7 +458,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceRevisionEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.RevisionEmployeeId = value;
                 _ifaceRevisionEmployeeId = value;
             }
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceRevisionNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.RevisionNumber = value;
                 _ifaceRevisionNumber = value;
             }
@@ -548,7 +548,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.RevisionTerminal = value;
                 _ifaceRevisionTerminal = value;
             }
@@ -592,7 +592,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceRevisionTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.RevisionTime = value;
                 _ifaceRevisionTime = value;
             }
@@ -635,7 +635,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.UpdatedEmployeeId = value;
                 _ifaceUpdatedEmployeeId = value;
             }
@@ -679,7 +679,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.UpdatedTerminal = value;
                 _ifaceUpdatedTerminal = value;
             }
@@ -725,7 +725,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             {
                 // This check runs before anything is written, so when it throws, neither the
                 // property nor its mirror changes.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.UpdatedTime = value;
                 _ifaceUpdatedTime = value;
             }
@@ -770,7 +770,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return _ifaceAvailabilityTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 this.AvailabilityTime = value;
                 _ifaceAvailabilityTime = value;
             }

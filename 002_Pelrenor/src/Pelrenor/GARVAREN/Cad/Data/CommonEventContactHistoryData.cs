@@ -106,7 +106,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 // The interface setter goes through the public setter first and then overwrites
@@ -165,7 +165,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CommonEventId = value;
@@ -214,7 +214,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ContactDate = value;
@@ -259,7 +259,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ContactName = value;
@@ -304,7 +304,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ContactPhone = value;
@@ -350,7 +350,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ContactPriority = value;
@@ -395,7 +395,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ContactStreetAddress = value;
@@ -440,7 +440,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ContactTime = value;
@@ -484,7 +484,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CreatedEmployeeId = value;
@@ -529,7 +529,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CreatedTerminal = value;
@@ -577,7 +577,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CreatedTime = value;
@@ -622,7 +622,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.InformationScope = value;
@@ -668,7 +668,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.IsActive = value;
@@ -717,7 +717,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ItemNumber = value;
@@ -767,7 +767,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.LockingTerminal = value;
@@ -811,7 +811,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.RevisionEmployeeId = value;
@@ -859,7 +859,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.RevisionNumber = value;
@@ -906,7 +906,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.RevisionTerminal = value;
@@ -952,7 +952,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if (((CADSystem.CadContext == null) 
-                            && (CADSystem.CadContext.CommandScope == null))) {
+                            || (CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.RevisionTime = value;

@@ -85,7 +85,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -137,7 +137,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -188,7 +188,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -232,7 +232,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -274,7 +274,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -316,7 +316,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -358,7 +358,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -399,7 +399,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -440,7 +440,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -486,7 +486,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -528,7 +528,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -576,7 +576,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -618,7 +618,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -660,7 +660,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -702,7 +702,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -744,7 +744,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -786,7 +786,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -828,7 +828,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -869,7 +869,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -915,7 +915,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -961,7 +961,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1002,7 +1002,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1044,7 +1044,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1086,7 +1086,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -101,7 +101,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -156,7 +156,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -205,7 +205,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -254,7 +254,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -303,7 +303,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -352,7 +352,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -401,7 +401,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -450,7 +450,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -499,7 +499,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -548,7 +548,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -597,7 +597,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -646,7 +646,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -695,7 +695,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -744,7 +744,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -801,7 +801,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -850,7 +850,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -898,7 +898,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -949,7 +949,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -998,7 +998,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1047,7 +1047,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1096,7 +1096,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1145,7 +1145,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1194,7 +1194,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1242,7 +1242,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1290,7 +1290,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1338,7 +1338,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1386,7 +1386,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1435,7 +1435,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1484,7 +1484,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1533,7 +1533,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1582,7 +1582,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1631,7 +1631,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1680,7 +1680,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1728,7 +1728,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1777,7 +1777,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1826,7 +1826,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1878,7 +1878,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1927,7 +1927,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -1976,7 +1976,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2025,7 +2025,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2073,7 +2073,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2126,7 +2126,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2176,7 +2176,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2224,7 +2224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2273,7 +2273,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2321,7 +2321,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2370,7 +2370,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2419,7 +2419,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2471,7 +2471,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2519,7 +2519,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2567,7 +2567,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}
@@ -2616,7 +2616,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             
             set
             {
-				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+				if(Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				}

@@ -73,7 +73,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceAvailabilityTime;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	// The public setter runs first so change tracking fires and the entity value is
 		    	// updated.
@@ -118,7 +118,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceCommonEventId;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	// If the value equals the current key, the public setter does nothing. The direct
 		    	// assignment below still sets the interface copy but not its initialized flag, so
@@ -153,7 +153,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceCreatedEmployeeId;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.CreatedEmployeeId = value;
 		    	this._ifaceCreatedEmployeeId = value;
@@ -191,7 +191,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceCreatedTerminal;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.CreatedTerminal = value;
 		    	this._ifaceCreatedTerminal = value;
@@ -224,7 +224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceCreatedTime;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.CreatedTime = value;
 		    	this._ifaceCreatedTime = value;
@@ -260,7 +260,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceInformationScope;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.InformationScope = value;
 		    	this._ifaceInformationScope = value;
@@ -292,7 +292,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceIsActive;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.IsActive = value;
 		    	this._ifaceIsActive = value;
@@ -324,7 +324,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceIsUserGenerated;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.IsUserGenerated = value;
 		    	this._ifaceIsUserGenerated = value;
@@ -361,7 +361,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceItemNumber;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.ItemNumber = value;
 		    	this._ifaceItemNumber = value;
@@ -400,7 +400,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceLockingTerminal;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.LockingTerminal = value;
 		    	this._ifaceLockingTerminal = value;
@@ -435,7 +435,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceMaxStateTime;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.MaxStateTime = value;
 		    	this._ifaceMaxStateTime = value;
@@ -471,7 +471,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceRemarks;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.Remarks = value;
 		    	this._ifaceRemarks = value;
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceRevisionEmployeeId;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.RevisionEmployeeId = value;
 		    	this._ifaceRevisionEmployeeId = value;
@@ -541,7 +541,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceRevisionNumber;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.RevisionNumber = value;
 		    	this._ifaceRevisionNumber = value;
@@ -579,7 +579,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceRevisionTerminal;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.RevisionTerminal = value;
 		    	this._ifaceRevisionTerminal = value;
@@ -611,7 +611,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceRevisionTime;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.RevisionTime = value;
 		    	this._ifaceRevisionTime = value;
@@ -643,7 +643,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceStateAchievedTime;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.StateAchievedTime = value;
 		    	this._ifaceStateAchievedTime = value;
@@ -679,7 +679,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceStateDesc;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.StateDesc = value;
 		    	this._ifaceStateDesc = value;
@@ -715,7 +715,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 		    	return this._ifaceStateSetName;
 		    }
 		    set {
-		    	if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		    	if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		    		throw new NoTransactionException();
 		    	this.StateSetName = value;
 		    	this._ifaceStateSetName = value;

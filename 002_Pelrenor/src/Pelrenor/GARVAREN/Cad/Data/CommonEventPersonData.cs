@@ -86,7 +86,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAvailabilityTime; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -135,7 +135,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -247,7 +247,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceInformationScope; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -289,7 +289,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -351,7 +351,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -411,7 +411,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLockingTerminal; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -541,7 +541,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -582,7 +582,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -622,7 +622,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -732,7 +732,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -773,7 +773,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }
@@ -812,7 +812,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set 
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new CADCore.NoTransactionException();
                 }

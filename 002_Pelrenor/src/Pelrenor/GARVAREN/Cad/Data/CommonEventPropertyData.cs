@@ -99,7 +99,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             { 
                 // Interface writes are meant to happen only inside an active command scope on the
                 // CAD context. NoTransactionException signals a write made outside one.
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 // The public setter runs first so that change tracking and notification still
@@ -166,7 +166,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             { 
                 // This guard requires an active command scope, the same as the other mirrored
                 // setters.
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 // Setting the public property and then the interface copy keeps both in step.
@@ -225,7 +225,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 InformationScope = value;
@@ -281,7 +281,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 IsActive = value;
@@ -363,7 +363,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 ItemNumber = value;
@@ -419,7 +419,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 LockingTerminal = value;
@@ -538,7 +538,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 RevisionEmployeeId = value;
@@ -592,7 +592,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 RevisionNumber = value;
@@ -647,7 +647,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 RevisionTerminal = value;
@@ -700,7 +700,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 RevisionTime = value;
@@ -799,7 +799,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 UpdatedEmployeeId = value;
@@ -853,7 +853,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 UpdatedTerminal = value;
@@ -909,7 +909,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             { 
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
     
                 UpdatedTime = value;

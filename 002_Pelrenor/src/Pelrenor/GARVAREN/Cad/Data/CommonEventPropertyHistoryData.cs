@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceAvailabilityTime;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceCommonEventId;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -188,7 +188,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceCreatedEmployeeId;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -228,7 +228,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceCreatedTerminal;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -266,7 +266,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceCreatedTime;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -306,7 +306,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceInformationScope;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -345,7 +345,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceIsActive;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -382,7 +382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceIsAutoQueryDisabled;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -425,7 +425,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceItemNumber;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -465,7 +465,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceLockingTerminal;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -505,7 +505,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceMonetaryValue;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -543,7 +543,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifacePropertyDesc;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -581,7 +581,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceRemarks;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -618,7 +618,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceRevisionEmployeeId;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -660,7 +660,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceRevisionNumber;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -698,7 +698,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceRevisionTerminal;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -735,7 +735,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceRevisionTime;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -773,7 +773,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceSerialNumber;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}
@@ -811,7 +811,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 						return _ifaceUnitId;
 					}
 					set{
-						if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+						if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 						{
 							throw new NoTransactionException();
 						}

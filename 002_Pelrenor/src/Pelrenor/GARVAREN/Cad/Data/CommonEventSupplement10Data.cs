@@ -127,7 +127,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // The guard throws NoTransactionException when the CAD context check fails.
                 // Assignments through the interface are meant to run inside a command scope.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter runs first so change tracking and validation happen. The
                 // mirror is then overwritten directly, so it follows the assigned value even when
@@ -183,7 +183,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // The same transaction guard applies to the key. The public setter it calls still
                 // skips equal values.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CommonEventId = value;
                 _ifaceCommonEventId = value;
@@ -231,7 +231,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // This writes both the entity value and the mirror after the transaction guard.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 InformationScope = value;
                 _ifaceInformationScope = value;
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // This assignment goes through the public setter, then pins the mirror to the same
                 // value.
@@ -353,7 +353,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The transaction guard runs before the key is changed through the interface.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 ItemNumber = value;
                 _ifaceItemNumber = value;
@@ -400,7 +400,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter validates first. The mirror is written afterwards, so null
                 // never reaches the mirror through this path.
@@ -471,7 +471,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RevisionEmployeeId = value;
                 _ifaceRevisionEmployeeId = value;
@@ -518,7 +518,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RevisionNumber = value;
                 _ifaceRevisionNumber = value;
@@ -565,7 +565,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RevisionTerminal = value;
                 _ifaceRevisionTerminal = value;
@@ -635,7 +635,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // This writes both copies after the transaction guard, as with the other mirrored
                 // members.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedEmployeeId = value;
                 _ifaceUpdatedEmployeeId = value;
@@ -681,7 +681,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedTerminal = value;
                 _ifaceUpdatedTerminal = value;
@@ -728,7 +728,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RevisionTime = value;
                 _ifaceRevisionTime = value;
@@ -780,7 +780,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Assignments through the interface need the CAD command context, as the other
                 // mirrored setters do.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedTime = value;
                 _ifaceUpdatedTime = value;

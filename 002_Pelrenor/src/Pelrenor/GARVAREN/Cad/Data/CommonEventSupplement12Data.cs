@@ -100,7 +100,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceAvailabilityTime; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -153,7 +153,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceCommonEventId; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -200,7 +200,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceInformationScope; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -246,7 +246,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceIsActive; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -318,7 +318,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceItemNumber; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -364,7 +364,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceLockingTerminal; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -430,7 +430,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceRevisionEmployeeId; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -473,7 +473,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceRevisionNumber; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -520,7 +520,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceRevisionTerminal; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -564,7 +564,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceRevisionTime; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -632,7 +632,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceUpdatedEmployeeId; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -676,7 +676,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceUpdatedTerminal; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -724,7 +724,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			get { return _ifaceUpdatedTime; }
 			set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

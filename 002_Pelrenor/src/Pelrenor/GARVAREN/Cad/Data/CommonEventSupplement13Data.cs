@@ -81,7 +81,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // evaluating the second operand dereferences null, so the failure comes from that
                 // dereference and not from NoTransactionException. If CadContext exists, the whole
                 // condition is false, so nothing is thrown here.
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -136,7 +136,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -184,7 +184,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -229,7 +229,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -297,7 +297,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -343,7 +343,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -405,7 +405,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -446,7 +446,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -488,7 +488,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -534,7 +534,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -596,7 +596,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -638,7 +638,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -684,7 +684,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

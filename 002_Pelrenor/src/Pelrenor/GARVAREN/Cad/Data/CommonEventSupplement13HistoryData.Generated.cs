@@ -62,7 +62,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -119,7 +119,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -165,7 +165,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -218,7 +218,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -266,7 +266,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -315,7 +315,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -362,7 +362,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -405,7 +405,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -455,7 +455,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -550,7 +550,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -593,7 +593,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -643,7 +643,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -690,7 +690,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -733,7 +733,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -780,7 +780,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 if ((CADSystem.CadContext == null)
-                    && (CADSystem.CadContext.CommandScope == null))
+                    || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

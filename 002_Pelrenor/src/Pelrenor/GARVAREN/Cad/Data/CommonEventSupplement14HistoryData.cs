@@ -88,7 +88,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -144,7 +144,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -190,7 +190,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -246,7 +246,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -349,7 +349,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -396,7 +396,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -443,7 +443,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -491,7 +491,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -543,7 +543,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -589,7 +589,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -636,7 +636,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -686,7 +686,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -735,7 +735,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -781,7 +781,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -830,7 +830,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

@@ -77,7 +77,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 // This goes through the public setter first so change notifications fire and the
@@ -130,7 +130,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
         		// Writing through the interface is meant to happen inside a command scope of the
         		// current CadContext; otherwise NoTransactionException is thrown.
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.CommonEventId = value;
@@ -176,7 +176,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.InformationScope = value;
@@ -220,7 +220,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.IsActive = value;
@@ -287,7 +287,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.ItemNumber = value;
@@ -333,7 +333,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.LockingTerminal = value;
@@ -395,7 +395,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.RevisionEmployeeId = value;
@@ -435,7 +435,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.RevisionNumber = value;
@@ -480,7 +480,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.RevisionTerminal = value;
@@ -526,7 +526,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.RevisionTime = value;
@@ -591,7 +591,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.UpdatedEmployeeId = value;
@@ -635,7 +635,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.UpdatedTerminal = value;
@@ -680,7 +680,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-        		if (CADSystem.CadContext == null &&
+        		if (CADSystem.CadContext == null ||
         			CADSystem.CadContext.CommandScope == null)
         			throw new NoTransactionException();
                 this.UpdatedTime = value;

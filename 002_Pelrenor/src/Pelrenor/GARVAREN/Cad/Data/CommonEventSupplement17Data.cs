@@ -100,7 +100,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -149,7 +149,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAvailabilityTime; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -195,7 +195,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -238,7 +238,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceInformationScope; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -274,7 +274,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -334,7 +334,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -377,7 +377,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLockingTerminal; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -434,7 +434,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -470,7 +470,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -511,7 +511,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -548,7 +548,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -609,7 +609,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -650,7 +650,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

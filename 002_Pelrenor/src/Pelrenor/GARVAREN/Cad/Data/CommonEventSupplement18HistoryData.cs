@@ -86,7 +86,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				// The value is set through the public setter first, to raise change notifications
@@ -145,7 +145,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				CommonEventId = value;
@@ -187,7 +187,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				CreatedEmployeeId = value;
@@ -233,7 +233,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				CreatedTerminal = value;
@@ -276,7 +276,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				CreatedTime = value;
@@ -326,7 +326,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				InformationScope = value;
@@ -368,7 +368,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				IsActive = value;
@@ -410,7 +410,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				IsAutoQueryDisabled = value;
@@ -457,7 +457,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				ItemNumber = value;
@@ -500,7 +500,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				LockingTerminal = value;
@@ -543,7 +543,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				Remarks = value;
@@ -585,7 +585,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				RevisionEmployeeId = value;
@@ -632,7 +632,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				RevisionNumber = value;
@@ -677,7 +677,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				RevisionTerminal = value;
@@ -719,7 +719,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				RevisionTime = value;
@@ -765,7 +765,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 
 				UnitId = value;

@@ -91,7 +91,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAvailabilityTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -139,7 +139,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -181,7 +181,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceInformationScope; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -222,7 +222,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -283,7 +283,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -323,7 +323,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLockingTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -373,7 +373,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -409,7 +409,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -445,7 +445,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -485,7 +485,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -539,7 +539,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -575,7 +575,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -618,7 +618,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

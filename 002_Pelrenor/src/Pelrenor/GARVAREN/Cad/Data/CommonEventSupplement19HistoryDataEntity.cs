@@ -148,7 +148,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -196,7 +196,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -234,7 +234,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -276,7 +276,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -318,7 +318,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -358,7 +358,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -396,7 +396,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -434,7 +434,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -475,7 +475,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -514,7 +514,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -553,7 +553,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -591,7 +591,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -632,7 +632,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -671,7 +671,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -709,7 +709,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -748,7 +748,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

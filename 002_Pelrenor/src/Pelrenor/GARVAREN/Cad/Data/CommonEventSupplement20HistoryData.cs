@@ -83,7 +83,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 // The public setter runs first so that change tracking fires and the mirror is
                 // marked initialized. The following line then overwrites the mirror, so a write
@@ -138,7 +138,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.CommonEventId = value;
                 _ifaceCommonEventId = value;
@@ -179,7 +179,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
@@ -224,7 +224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
@@ -267,7 +267,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
@@ -310,7 +310,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.InformationScope = value;
                 _ifaceInformationScope = value;
@@ -353,7 +353,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.IsActive = value;
                 _ifaceIsActive = value;
@@ -394,7 +394,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.IsAutoQueryDisabled = value;
                 _ifaceIsAutoQueryDisabled = value;
@@ -440,7 +440,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.ItemNumber = value;
                 _ifaceItemNumber = value;
@@ -484,7 +484,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.LockingTerminal = value;
                 _ifaceLockingTerminal = value;
@@ -526,7 +526,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.Remarks = value;
                 _ifaceRemarks = value;
@@ -567,7 +567,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.RevisionEmployeeId = value;
                 _ifaceRevisionEmployeeId = value;
@@ -613,7 +613,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.RevisionNumber = value;
                 _ifaceRevisionNumber = value;
@@ -655,7 +655,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.RevisionTerminal = value;
                 _ifaceRevisionTerminal = value;
@@ -697,7 +697,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.RevisionTime = value;
                 _ifaceRevisionTime = value;
@@ -739,7 +739,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                     throw new NoTransactionException();
                 this.UnitId = value;
                 _ifaceUnitId = value;

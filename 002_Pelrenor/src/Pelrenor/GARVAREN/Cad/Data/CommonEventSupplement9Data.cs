@@ -68,7 +68,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -117,7 +117,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -166,7 +166,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -212,7 +212,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -278,7 +278,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -325,7 +325,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -390,7 +390,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -432,7 +432,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -474,7 +474,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -519,7 +519,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -584,7 +584,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -628,7 +628,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}
@@ -675,7 +675,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
         	}
         	set
         	{
-        		if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+        		if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
         		{
         			throw new NoTransactionException();
         		}

@@ -90,7 +90,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -150,7 +150,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -199,7 +199,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -247,7 +247,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -298,7 +298,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -346,7 +346,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -394,7 +394,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -441,7 +441,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -493,7 +493,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -541,7 +541,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -589,7 +589,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -636,7 +636,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -688,7 +688,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -736,7 +736,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -783,7 +783,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -830,7 +830,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null))
+                if (CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

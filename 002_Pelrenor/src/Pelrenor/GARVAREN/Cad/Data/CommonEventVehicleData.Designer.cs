@@ -96,7 +96,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.AvailabilityTime = value;
@@ -173,7 +173,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.CommonEventId = value;
@@ -224,7 +224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.InformationScope = value;
@@ -274,7 +274,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.IsActive = value;
@@ -350,7 +350,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.ItemNumber = value;
@@ -473,7 +473,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.LockingTerminal = value;
@@ -618,7 +618,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionEmployeeId = value;
@@ -668,7 +668,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionNumber = value;
@@ -719,7 +719,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionTerminal = value;
@@ -770,7 +770,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.RevisionTime = value;
@@ -868,7 +868,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.UpdatedEmployeeId = value;
@@ -919,7 +919,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.UpdatedTerminal = value;
@@ -970,7 +970,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
     
                 this.UpdatedTime = value;

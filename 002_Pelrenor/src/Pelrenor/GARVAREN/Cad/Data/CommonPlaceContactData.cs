@@ -96,7 +96,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 // This condition holds only when CadContext is null, and then reading CommandScope
                 // throws a NullReferenceException before NoTransactionException is reached. With a
                 // non-null context, the setter carries on even if CommandScope is null.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -160,7 +160,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set {
                 // Throws NoTransactionException only when it is reached with a null CadContext. A
                 // non-null context lets the write through no matter what CommandScope holds.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -222,7 +222,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceContactPhone; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -284,7 +284,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceContactPriority; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -344,7 +344,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceContactStreetAddress; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -404,7 +404,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceContactTime; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -464,7 +464,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceDataSource; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -530,7 +530,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceItemNumber; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -597,7 +597,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceMapCommonPlaceName; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -660,7 +660,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get { return this._ifaceMapSpecialAddressId; }
             set {
                 // Has the same transaction check as the other interface setters.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

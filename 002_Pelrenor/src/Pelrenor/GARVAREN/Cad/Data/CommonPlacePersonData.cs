@@ -88,7 +88,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				// This goes through the public setter so change tracking fires. The next line then
 				// overwrites the interface copy, because the setter skips it once it is
@@ -135,7 +135,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				DateOfBirth = value;
 				_ifaceDateOfBirth = value; 
@@ -177,7 +177,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				EyeColor = value;
 				_ifaceEyeColor = value; 
@@ -219,7 +219,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				HairColor = value;
 				_ifaceHairColor = value; 
@@ -260,7 +260,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				Height = value;
 				_ifaceHeight = value; 
@@ -310,7 +310,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				ItemNumber = value;
 				_ifaceItemNumber = value; 
@@ -354,7 +354,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				LicenseNumber = value;
 				_ifaceLicenseNumber = value; 
@@ -405,7 +405,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				MapCommonPlaceName = value;
 				_ifaceMapCommonPlaceName = value; 
@@ -450,7 +450,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				MapSpecialAddressId = value;
 				_ifaceMapSpecialAddressId = value; 
@@ -493,7 +493,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				Name = value;
 				_ifaceName = value; 
@@ -536,7 +536,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				Race = value;
 				_ifaceRace = value; 
@@ -579,7 +579,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				Remarks = value;
 				_ifaceRemarks = value; 
@@ -622,7 +622,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				Sex = value;
 				_ifaceSex = value; 
@@ -665,7 +665,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				State = value;
 				_ifaceState = value; 
@@ -706,7 +706,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 					throw new NoTransactionException();
 				Weight = value;
 				_ifaceWeight = value; 

@@ -106,7 +106,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 // The guard throws NoTransactionException only when this condition holds. The same
                 // check is repeated in every interface setter below.
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // The public setter runs first and may or may not refresh the interface view. The
@@ -148,7 +148,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ItemNumber = value;
@@ -184,7 +184,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.LicensePlateNumber = value;
@@ -219,7 +219,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.LicenseType = value;
@@ -254,7 +254,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.LicenseYear = value;
@@ -289,7 +289,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.Make = value;
@@ -329,7 +329,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MapCommonPlaceName = value;
@@ -365,7 +365,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.MapSpecialAddressId = value;
@@ -397,7 +397,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.Model = value;
@@ -433,7 +433,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ModelYear = value;
@@ -468,7 +468,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.Remarks = value;
@@ -503,7 +503,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.State = value;
@@ -538,7 +538,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.Vin = value;

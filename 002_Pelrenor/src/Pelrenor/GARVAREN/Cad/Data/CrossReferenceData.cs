@@ -95,7 +95,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -152,7 +152,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -210,7 +210,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -262,7 +262,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -313,7 +313,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -364,7 +364,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -414,7 +414,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -463,7 +463,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -512,7 +512,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -562,7 +562,7 @@ string global::Pelrenor.GARVAREN.Cad.Data.ICrossReferenceData.CreatedTerminal
             }
             set
             {
-                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if(global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

@@ -91,7 +91,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAvailabilityTime; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -142,7 +142,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -183,7 +183,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedEmployeeId; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -227,7 +227,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTerminal; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -267,7 +267,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -308,7 +308,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceInformationScope; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -347,7 +347,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -386,7 +386,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsAutoQueryDisabled; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -433,7 +433,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -473,7 +473,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLockingTerminal; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -513,7 +513,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRemarks; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -552,7 +552,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionEmployeeId; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -600,7 +600,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -640,7 +640,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTerminal; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -679,7 +679,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionTime; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}
@@ -719,7 +719,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUnitId; }
             set 
 			{
-				if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) 
+				if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) 
 				{
 					throw new NoTransactionException();	
 				}

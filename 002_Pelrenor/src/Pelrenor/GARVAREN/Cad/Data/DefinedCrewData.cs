@@ -80,7 +80,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Goes through the public setter first for change reporting, then forces the
                 // mirror, so an interface write always shows through the interface even after the
@@ -133,7 +133,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CrewId = value;
                 _ifaceCrewId = value;
@@ -178,7 +178,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 DispatchGroup = value;
                 _ifaceDispatchGroup = value;
@@ -223,7 +223,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RestrictionType = value;
                 _ifaceRestrictionType = value;

@@ -78,7 +78,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CrewId = value;
                 _ifaceCrewId = value;
@@ -127,7 +127,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Goes through the public setter, then forces the mirror so the interface shows
                 // the new value.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Restriction = value;
                 _ifaceRestriction = value;

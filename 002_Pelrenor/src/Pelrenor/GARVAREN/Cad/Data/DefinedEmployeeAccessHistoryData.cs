@@ -74,7 +74,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifaceApplicationType;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {
@@ -123,7 +123,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifaceCreatedTerminal;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {
@@ -169,7 +169,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 				return _ifaceCreatedTime;
 			}
 			set {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 				    throw new NoTransactionException();
 				}
 				else  {
@@ -219,7 +219,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifaceEmployeeAccessHistoryId;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {
@@ -264,7 +264,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifaceEmployeeId;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {
@@ -309,7 +309,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifaceLogonStatus;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {
@@ -354,7 +354,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifacePassword;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {
@@ -399,7 +399,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
 	            return _ifaceUserName;
 	        }
 	        set {
-	            if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+	            if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
 	                throw new NoTransactionException();
 	            }
 	            else  {

@@ -70,7 +70,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 // The condition uses &&, so when CadContext is null it goes on to read
                 // CommandScope on null and throws NullReferenceException instead of
                 // NoTransactionException.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 // The public setter runs first, so change tracking and the interface-copy rule
@@ -115,7 +115,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDisplayStatus;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 DisplayStatus = value;
@@ -158,7 +158,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceEmployeeId;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 EmployeeId = value;
@@ -198,7 +198,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceMessageId;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 MessageId = value;
@@ -240,7 +240,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceUpdatedTime;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) {
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }
                 UpdatedTime = value;

@@ -88,7 +88,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -140,7 +140,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEmployeeId; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -187,7 +187,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePassword; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -240,7 +240,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRevisionNumber; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -287,7 +287,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUserName; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

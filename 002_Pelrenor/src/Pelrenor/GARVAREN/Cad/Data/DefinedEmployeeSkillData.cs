@@ -82,7 +82,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDescription; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -131,7 +131,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEmployeeId; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -183,7 +183,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSkillName; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -232,7 +232,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSkillPriority; }
             set
             {
-                if ((CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

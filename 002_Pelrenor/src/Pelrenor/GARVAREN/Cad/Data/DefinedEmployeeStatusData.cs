@@ -86,7 +86,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Writes through the interface go through this context check before any value
                 // changes.
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -148,7 +148,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -201,7 +201,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -256,7 +256,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -307,7 +307,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -361,7 +361,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -413,7 +413,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -465,7 +465,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

@@ -79,7 +79,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // This context check must pass before either part of the composite key is written
                 // through the interface.
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -141,7 +141,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+                if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }

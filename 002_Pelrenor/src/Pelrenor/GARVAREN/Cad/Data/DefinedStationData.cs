@@ -96,7 +96,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 // Going through the public setter keeps change reporting and validation. The next
                 // line then sets the mirror even if the setter skipped it because the value was
@@ -148,7 +148,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.Beat = value;
                 _ifaceBeat = value;
@@ -194,7 +194,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
@@ -241,7 +241,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
@@ -287,7 +287,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
@@ -334,7 +334,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.DispatchGroup = value;
                 _ifaceDispatchGroup = value;
@@ -380,7 +380,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.MaxAcknowledgeTime = value;
                 _ifaceMaxAcknowledgeTime = value;
@@ -426,7 +426,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.MaxArriveTime = value;
                 _ifaceMaxArriveTime = value;
@@ -472,7 +472,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.MaxDispatchTime = value;
                 _ifaceMaxDispatchTime = value;
@@ -518,7 +518,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.MaxEnrouteTime = value;
                 _ifaceMaxEnrouteTime = value;
@@ -565,7 +565,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.PagerId = value;
                 _ifacePagerId = value;
@@ -612,7 +612,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.Phone = value;
                 _ifacePhone = value;
@@ -659,7 +659,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.PrintOutputType = value;
                 _ifacePrintOutputType = value;
@@ -706,7 +706,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.PrintQueueAddress = value;
                 _ifacePrintQueueAddress = value;
@@ -761,7 +761,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 // A write through the interface sets both the key and its mirror, even when they
                 // held different values before.
@@ -810,7 +810,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.StationName = value;
                 _ifaceStationName = value;
@@ -856,7 +856,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.XCoordinate = value;
                 _ifaceXCoordinate = value;
@@ -902,7 +902,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 { throw new NoTransactionException(); }
                 this.YCoordinate = value;
                 _ifaceYCoordinate = value;

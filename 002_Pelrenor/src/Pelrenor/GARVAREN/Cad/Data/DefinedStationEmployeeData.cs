@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set {
               // A write through the interface must happen within a CAD command scope.
               // NoTransactionException is the signal for an out-of-scope write.
-              if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+              if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                        throw new NoTransactionException();
                     // The mirror is assigned again after the public setter, so interface writes
                     // always update it, even once it is frozen.
@@ -132,7 +132,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDelayValue;}
             set {
               // Same transaction rule and mirror refresh as DefaultStatus.
-              if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+              if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                        throw new NoTransactionException();
                     this.DelayValue = value;
                    _ifaceDelayValue = value;}
@@ -186,7 +186,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             set {
               // The key changes through the public setter, so tracking rules for key changes on
               // attached entities still apply.
-              if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+              if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                        throw new NoTransactionException();
                     this.EmployeeId = value;
                    _ifaceEmployeeId = value;}
@@ -220,7 +220,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             get {
                 return _ifaceStationId;}
             set {
-              if ((CADSystem.CadContext == null) && (CADSystem.CadContext.CommandScope == null))
+              if ((CADSystem.CadContext == null) || (CADSystem.CadContext.CommandScope == null))
                        throw new NoTransactionException();
                     this.StationId = value;
                    _ifaceStationId = value;}

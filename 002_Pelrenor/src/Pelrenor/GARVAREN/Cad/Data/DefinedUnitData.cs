@@ -89,7 +89,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Going through the public setter raises change notifications and runs the null
                 // check. The next line then forces the interface copy to match, even once the copy
@@ -137,7 +137,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Writes through the public setter, then re-syncs the interface copy so both views
                 // hold the same value.
@@ -182,7 +182,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.Beat = value;
                 this._ifaceBeat = value;
@@ -226,7 +226,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.DefaultAvailableStatus = value;
                 this._ifaceDefaultAvailableStatus = value;
@@ -269,7 +269,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.DeploymentLocation = value;
                 this._ifaceDeploymentLocation = value;
@@ -314,7 +314,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.DispatchGroup = value;
                 this._ifaceDispatchGroup = value;
@@ -359,7 +359,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ExtendedUnitAttributes = value;
                 this._ifaceExtendedUnitAttributes = value;
@@ -401,7 +401,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.IsClearReportEnabled = value;
                 this._ifaceIsClearReportEnabled = value;
@@ -443,7 +443,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.IsLateRun = value;
                 this._ifaceIsLateRun = value;
@@ -485,7 +485,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.IsSharedCrew = value;
                 this._ifaceIsSharedCrew = value;
@@ -528,7 +528,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.MdtGroup = value;
                 this._ifaceMdtGroup = value;
@@ -571,7 +571,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.MdtId = value;
                 this._ifaceMdtId = value;
@@ -614,7 +614,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.StationId = value;
                 this._ifaceStationId = value;
@@ -656,7 +656,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.Status = value;
                 this._ifaceStatus = value;
@@ -698,7 +698,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SymbolNumber = value;
                 this._ifaceSymbolNumber = value;
@@ -741,7 +741,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.UnitCustom1 = value;
                 this._ifaceUnitCustom1 = value;
@@ -784,7 +784,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.UnitCustom2 = value;
                 this._ifaceUnitCustom2 = value;
@@ -827,7 +827,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.UnitCustom3 = value;
                 this._ifaceUnitCustom3 = value;
@@ -870,7 +870,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.UnitCustom4 = value;
                 this._ifaceUnitCustom4 = value;
@@ -921,7 +921,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Routed through the key setter. If the value equals the current key, only the
                 // interface copy below is changed.
@@ -966,7 +966,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.UnitType = value;
                 this._ifaceUnitType = value;
@@ -1008,7 +1008,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.XCoordinate = value;
                 this._ifaceXCoordinate = value;
@@ -1050,7 +1050,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADCore.CADSystem.CadContext == null && CADCore.CADSystem.CadContext.CommandScope == null)
+                if (CADCore.CADSystem.CadContext == null || CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.YCoordinate = value;
                 this._ifaceYCoordinate = value;

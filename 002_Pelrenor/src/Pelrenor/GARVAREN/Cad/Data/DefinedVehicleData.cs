@@ -140,7 +140,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -182,7 +182,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAvlId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -223,7 +223,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDelayTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -258,7 +258,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsMdtVoiceAvailable; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -295,7 +295,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxAcknowledgeTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -329,7 +329,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxArriveTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -362,7 +362,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxDispatchTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -395,7 +395,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxEnrouteTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -430,7 +430,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxHeight; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -463,7 +463,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxWeight; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -496,7 +496,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMaxWidth; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -533,7 +533,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMdtId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -569,7 +569,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePageDestination; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -606,7 +606,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePagerId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -643,7 +643,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRadioAlias; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -691,7 +691,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVehicleId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -65,7 +65,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (int)this._ifaceEquipmentCount; }
             set 
             { 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -115,7 +115,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (string)this._ifaceEquipmentName; }
             set 
             { 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -161,7 +161,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (string)this._ifaceVehicleId; }
             set 
             { 
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

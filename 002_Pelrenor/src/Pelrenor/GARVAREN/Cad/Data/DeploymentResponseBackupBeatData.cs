@@ -90,7 +90,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // The guard runs before any field changes, so a write it rejects leaves both
                 // values as they were.
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -140,7 +140,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -186,7 +186,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -231,7 +231,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -282,7 +282,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -325,7 +325,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -370,7 +370,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }
@@ -416,7 +416,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if( CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null )
+                if( CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();
                 }

@@ -86,7 +86,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // This guard must run before any state changes, so a rejected write leaves both
                 // values untouched.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 // Going through the public setter keeps change tracking and validation. The shadow
@@ -139,7 +139,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAgencyEventTypeCode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 AgencyEventTypeCode = value;
@@ -190,7 +190,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAlarmLevel; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 AlarmLevel = value;
@@ -240,7 +240,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceArea; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 Area = value;
@@ -289,7 +289,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBeat; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 Beat = value;
@@ -338,7 +338,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 CreatedTime = value;
@@ -386,7 +386,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDeploymentPlanName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 DeploymentPlanName = value;
@@ -439,7 +439,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDeploymentResponseId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 DeploymentResponseId = value;
@@ -487,7 +487,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDispatchGroup; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 DispatchGroup = value;
@@ -534,7 +534,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEsz; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 Esz = value;
@@ -585,7 +585,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePagerId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 PagerId = value;
@@ -633,7 +633,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceResponsePlanName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 ResponsePlanName = value;
@@ -682,7 +682,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new CADCore.NoTransactionException();
 
                 UpdatedTime = value;

@@ -75,7 +75,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommandCode; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -122,7 +122,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -166,7 +166,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDestination; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -215,7 +215,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDestinationId; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -258,7 +258,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDestinationSubtype; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -301,7 +301,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDestinationType; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -343,7 +343,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -386,7 +386,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMessageStatus; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 
@@ -430,7 +430,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
+			    if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) 
                 { 
                 	throw new NoTransactionException(); 
                 } 

@@ -91,7 +91,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return this._ifaceAgencyId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -141,7 +141,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return this._ifaceDayOfWeek; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -187,7 +187,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return this._ifaceDispatchGroup; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -231,7 +231,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return this._ifaceEstimatedArrivalTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -277,7 +277,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return this._ifaceHourOfDay; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

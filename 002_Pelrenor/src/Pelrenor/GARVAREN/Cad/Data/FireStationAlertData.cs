@@ -67,7 +67,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 // The public setter runs first so that the change is reported to the context. The
                 // _iface field is then assigned directly, so a write through the interface always
@@ -95,7 +95,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.AlertOrder = value;
                 this._ifaceAlertOrder = value;
@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.Bay = value;
                 this._ifaceBay = value;
@@ -199,7 +199,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.ControllerType = value;
                 this._ifaceControllerType = value;
@@ -249,7 +249,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.StationId = value;
                 this._ifaceStationId = value;

@@ -106,7 +106,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 // The order matters here. The public setter runs first and may or may not update
                 // the copy, then the next line overwrites the copy unconditionally. As a result,
@@ -154,7 +154,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.ClosingText = value;
 				_ifaceClosingText = value;
@@ -198,7 +198,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.CreatedEmployeeId = value;
 				_ifaceCreatedEmployeeId = value;
@@ -244,7 +244,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.CreatedTerminal = value;
 				_ifaceCreatedTerminal = value;
@@ -289,7 +289,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.CreatedTime = value;
 				_ifaceCreatedTime = value;
@@ -334,7 +334,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.DispatchGroup = value;
 				_ifaceDispatchGroup = value;
@@ -376,7 +376,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.IsRepeating = value;
 				_ifaceIsRepeating = value;
@@ -426,7 +426,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 // Through the interface, an equal value still ends with the copy being set on the
                 // next line, even though the public setter returned early.
@@ -471,7 +471,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.SetName = value;
 				_ifaceSetName = value;
@@ -515,7 +515,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.StartedTime = value;
 				_ifaceStartedTime = value;
@@ -557,7 +557,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.StatusCode = value;
 				_ifaceStatusCode = value;
@@ -599,7 +599,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.Timeout = value;
 				_ifaceTimeout = value;
@@ -642,7 +642,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.TimeoutText = value;
 				_ifaceTimeoutText = value;
@@ -689,7 +689,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.TimerId = value;
 				_ifaceTimerId = value;
@@ -734,7 +734,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.TimerName = value;
 				_ifaceTimerName = value;
@@ -776,7 +776,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
 		    set
 		    {
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				    throw new NoTransactionException();
                 this.TimerType = value;
 				_ifaceTimerType = value;

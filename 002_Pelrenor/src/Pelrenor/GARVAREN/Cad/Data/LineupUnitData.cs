@@ -89,7 +89,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -143,7 +143,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -191,7 +191,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -238,7 +238,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -286,7 +286,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -333,7 +333,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -380,7 +380,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -427,7 +427,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -475,7 +475,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -523,7 +523,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -571,7 +571,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -622,7 +622,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -669,7 +669,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -720,7 +720,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -767,7 +767,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -815,7 +815,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -871,7 +871,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -918,7 +918,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -965,7 +965,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1012,7 +1012,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1060,7 +1060,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1107,7 +1107,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1155,7 +1155,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1203,7 +1203,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1250,7 +1250,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1297,7 +1297,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1347,7 +1347,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1395,7 +1395,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1443,7 +1443,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1490,7 +1490,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1537,7 +1537,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1585,7 +1585,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1633,7 +1633,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1681,7 +1681,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1729,7 +1729,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1781,7 +1781,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1829,7 +1829,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1877,7 +1877,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1925,7 +1925,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -1972,7 +1972,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 
@@ -2019,7 +2019,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 
 

@@ -112,7 +112,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // An interface-side write may proceed only when this check does not throw
                 // NoTransactionException.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter runs first so that change tracking and the entity field are
                 // updated. The mirror is assigned explicitly afterwards, because that setter
@@ -174,7 +174,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Entity field first, then the mirror, so both views agree after an interface
                 // write.
@@ -234,7 +234,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.AssociatedDataId = value;
                 _ifaceAssociatedDataId = value;
@@ -296,7 +296,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
@@ -359,7 +359,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // If value equals the current key, the public setter does nothing, but the next
                 // line still updates the mirror.
@@ -421,7 +421,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // A null passed through the interface fails inside the public setter before the
                 // mirror line runs, so the mirror is not changed by a rejected value.
@@ -482,7 +482,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.LOISchemaType = value;
                 _ifaceLOISchemaType = value;
@@ -541,7 +541,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The same ordering as the other interface setters applies: tracked write first,
                 // then the forced mirror update.
@@ -602,7 +602,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.Priority = value;
                 _ifacePriority = value;
@@ -660,7 +660,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SearchId = value;
                 _ifaceSearchId = value;
@@ -719,7 +719,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SourceDbConfigName = value;
                 _ifaceSourceDbConfigName = value;
@@ -778,7 +778,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SourceType = value;
                 _ifaceSourceType = value;
@@ -837,7 +837,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SpecialSituationRemarks = value;
                 _ifaceSpecialSituationRemarks = value;
@@ -896,7 +896,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SupplementalItemNumber = value;
                 _ifaceSupplementalItemNumber = value;
@@ -957,7 +957,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.UpdatedTime = value;
                 _ifaceUpdatedTime = value;

@@ -92,7 +92,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Writes through the interface need a CAD transaction. NoTransactionException is
                 // raised before anything changes.
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Goes through the public setter so change tracking fires. The next line then
                 // forces the interface copy to the new value, which the first-value rule would
@@ -136,7 +136,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CreatedTime = value;
                 _ifaceCreatedTime = value;
@@ -180,7 +180,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Same transaction check as the other interface setters.
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 DatabaseConfiguration = value;
                 _ifaceDatabaseConfiguration = value;
@@ -220,7 +220,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsForCommonEventId; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 IsForCommonEventId = value;
                 _ifaceIsForCommonEventId = value;
@@ -261,7 +261,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSearchStatus; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SearchStatus = value;
                 _ifaceSearchStatus = value;
@@ -306,7 +306,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSearchStatusId; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // Goes through the key setter, so an equal value changes nothing there. The
                 // interface copy is still overwritten.
@@ -349,7 +349,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSearchType; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SearchType = value;
                 _ifaceSearchType = value;
@@ -390,7 +390,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSearchTypeDescription; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SearchTypeDescription = value;
                 _ifaceSearchTypeDescription = value;
@@ -433,7 +433,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceUpdatedTime; }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 UpdatedTime = value;
                 _ifaceUpdatedTime = value;

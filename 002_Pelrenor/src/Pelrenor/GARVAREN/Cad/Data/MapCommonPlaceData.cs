@@ -76,7 +76,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -124,7 +124,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -169,7 +169,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -213,7 +213,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -264,7 +264,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -307,7 +307,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -357,7 +357,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -402,7 +402,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }
@@ -447,7 +447,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Throws NoTransactionException when this context test holds.
-                if ((CADSystem.CadContext == null && (CADSystem.CadContext.CommandScope == null)))
+                if ((CADSystem.CadContext == null || (CADSystem.CadContext.CommandScope == null)))
                 {
                     throw new NoTransactionException();
                 }

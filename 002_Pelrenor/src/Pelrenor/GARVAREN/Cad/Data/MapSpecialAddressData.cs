@@ -95,7 +95,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAlarmSymbol; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter runs first, so change tracking and its interface-copy rule
                 // apply. The next line then writes the interface copy unconditionally. After an
@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceApartment; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Apartment = value;
                 _ifaceApartment = value;
@@ -192,7 +192,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceArea; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Area = value;
                 _ifaceArea = value;
@@ -237,7 +237,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommentText; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CommentText = value;
                 _ifaceCommentText = value;
@@ -282,7 +282,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonPlaceSymbol; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CommonPlaceSymbol = value;
                 _ifaceCommonPlaceSymbol = value;
@@ -335,7 +335,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCrossStreetId1; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // A relationship change through CrossStreet1 can also rewrite this id, since both
                 // describe the first cross street.
@@ -384,7 +384,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCrossStreetId2; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // A relationship change through CrossStreet2 can also rewrite this id.
                 CrossStreetId2 = value;
@@ -428,7 +428,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEsz; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Esz = value;
                 _ifaceEsz = value;
@@ -472,7 +472,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceExpiredTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 ExpiredTime = value;
                 _ifaceExpiredTime = value;
@@ -517,7 +517,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsLoiNotSearched; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 IsLoiNotSearched = value;
                 _ifaceIsLoiNotSearched = value;
@@ -562,7 +562,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsSpecialSituationSearched; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 IsSpecialSituationSearched = value;
                 _ifaceIsSpecialSituationSearched = value;
@@ -607,7 +607,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLocation1; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Location1 = value;
                 _ifaceLocation1 = value;
@@ -650,7 +650,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLocation2; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Location2 = value;
                 _ifaceLocation2 = value;
@@ -693,7 +693,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLocation3; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Location3 = value;
                 _ifaceLocation3 = value;
@@ -736,7 +736,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLocation4; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Location4 = value;
                 _ifaceLocation4 = value;
@@ -781,7 +781,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMajorEventId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MajorEventId = value;
                 _ifaceMajorEventId = value;
@@ -825,7 +825,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMapCommonPlaceName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MapCommonPlaceName = value;
                 _ifaceMapCommonPlaceName = value;
@@ -869,7 +869,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMapFeatureId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MapFeatureId = value;
                 _ifaceMapFeatureId = value;
@@ -913,7 +913,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMapLevels; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MapLevels = value;
                 _ifaceMapLevels = value;
@@ -956,7 +956,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMapSegmentId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MapSegmentId = value;
                 _ifaceMapSegmentId = value;
@@ -1012,7 +1012,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // An interface assignment of the current key value changes nothing in the tracked
                 // field, because of the equality check in the public setter. The interface copy is
                 // still overwritten on the next line.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MapSpecialAddressId = value;
                 _ifaceMapSpecialAddressId = value;
@@ -1056,7 +1056,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMunicipality; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Municipality = value;
                 _ifaceMunicipality = value;
@@ -1099,7 +1099,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePriority; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Priority = value;
                 _ifacePriority = value;
@@ -1143,7 +1143,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePriorityExpiredTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 PriorityExpiredTime = value;
                 _ifacePriorityExpiredTime = value;
@@ -1187,7 +1187,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSpecialAddressSymbol; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SpecialAddressSymbol = value;
                 _ifaceSpecialAddressSymbol = value;
@@ -1232,7 +1232,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceStreetNumber; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 StreetNumber = value;
                 _ifaceStreetNumber = value;
@@ -1276,7 +1276,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceXCoordinate; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 XCoordinate = value;
                 _ifaceXCoordinate = value;
@@ -1319,7 +1319,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceYCoordinate; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 YCoordinate = value;
                 _ifaceYCoordinate = value;

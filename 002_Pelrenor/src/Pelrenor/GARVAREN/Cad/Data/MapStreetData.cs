@@ -87,7 +87,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -138,7 +138,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -184,7 +184,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -229,7 +229,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -281,7 +281,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -333,7 +333,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -379,7 +379,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }
@@ -425,7 +425,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-		       if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+		       if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 		       {
 			       throw new NoTransactionException();
 		       }

@@ -75,7 +75,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -125,7 +125,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -183,7 +183,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -229,7 +229,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -275,7 +275,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -330,7 +330,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -376,7 +376,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -426,7 +426,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -477,7 +477,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -524,7 +524,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}
@@ -574,7 +574,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
 				{
 					throw new NoTransactionException();
 				}

@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // overwrites the interface copy unconditionally. Because of that last step, a
                 // write through the interface is the one path that replaces an already initialized
                 // copy without AllPropertiesWritable.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.AgencyEventId = value;
                 _ifaceAgencyEventId = value;
             }
@@ -142,7 +142,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // The same write path as the other interface setters: the public setter first,
                 // then an unconditional overwrite of the interface copy.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.CommonEventId = value;
                 _ifaceCommonEventId = value;
             }
@@ -185,7 +185,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
             }
@@ -231,7 +231,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.DestinationLocation = value;
                 _ifaceDestinationLocation = value;
             }
@@ -273,7 +273,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.DestinationXCoordinate = value;
                 _ifaceDestinationXCoordinate = value;
             }
@@ -314,7 +314,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.DestinationYCoordinate = value;
                 _ifaceDestinationYCoordinate = value;
             }
@@ -356,7 +356,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.IsDestinationVerified = value;
                 _ifaceIsDestinationVerified = value;
             }
@@ -398,7 +398,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.IsOriginVerified = value;
                 _ifaceIsOriginVerified = value;
             }
@@ -441,7 +441,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.OriginLocation = value;
                 _ifaceOriginLocation = value;
             }
@@ -482,7 +482,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.OriginXCoordinate = value;
                 _ifaceOriginXCoordinate = value;
             }
@@ -523,7 +523,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // The same write path as the other interface setters.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.OriginYCoordinate = value;
                 _ifaceOriginYCoordinate = value;
             }
@@ -570,7 +570,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // The same write path as the other interface setters; the equality check in the
                 // public setter still applies.
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) { throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException(); }
                 this.TransportLocationId = value;
                 _ifaceTransportLocationId = value;
             }

@@ -77,7 +77,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceDestination;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 // Going through the public setter raises change tracking first. The assignment
                 // after it then forces the interface copy to match, even when the setter did not
                 // touch it.
@@ -122,7 +122,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceItemNumber;
             }
             set {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 // The public setter has to run before the copy is overwritten, or change tracking
                 // would miss the new key value.
                 ItemNumber = value;

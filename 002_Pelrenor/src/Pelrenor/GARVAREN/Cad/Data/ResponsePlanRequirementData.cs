@@ -112,7 +112,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.AlternateUnitCount {
             get => this._ifaceAlternateUnitCount;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // Going through the public setter raises the change notifications. It may not
@@ -154,7 +154,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.String IResponsePlanRequirementData.CommentText {
             get => this._ifaceCommentText;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.CommentText=value;
@@ -189,7 +189,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.ConditionType {
             get => this._ifaceConditionType;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ConditionType=value;
@@ -224,7 +224,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.FailureItemId {
             get => this._ifaceFailureItemId;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.FailureItemId=value;
@@ -259,7 +259,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.FromDay {
             get => this._ifaceFromDay;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.FromDay=value;
@@ -294,7 +294,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.FromHour {
             get => this._ifaceFromHour;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.FromHour=value;
@@ -329,7 +329,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.FromMinute {
             get => this._ifaceFromMinute;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.FromMinute=value;
@@ -364,7 +364,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.FromMonth {
             get => this._ifaceFromMonth;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.FromMonth=value;
@@ -399,7 +399,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.FromWeekday {
             get => this._ifaceFromWeekday;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.FromWeekday=value;
@@ -434,7 +434,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.ItemDisplayColumn {
             get => this._ifaceItemDisplayColumn;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ItemDisplayColumn=value;
@@ -469,7 +469,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.ItemDisplayRow {
             get => this._ifaceItemDisplayRow;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ItemDisplayRow=value;
@@ -504,7 +504,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.ItemId {
             get => this._ifaceItemId;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ItemId=value;
@@ -539,7 +539,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.ItemType {
             get => this._ifaceItemType;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ItemType=value;
@@ -578,7 +578,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.RecommendMode {
             get => this._ifaceRecommendMode;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RecommendMode=value;
@@ -617,7 +617,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.RequirementDisplayOrder {
             get => this._ifaceRequirementDisplayOrder;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementDisplayOrder=value;
@@ -653,7 +653,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.String IResponsePlanRequirementData.RequirementGroupDescription {
             get => this._ifaceRequirementGroupDescription;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementGroupDescription=value;
@@ -688,7 +688,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.RequirementMaxBeat {
             get => this._ifaceRequirementMaxBeat;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementMaxBeat=value;
@@ -723,7 +723,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Double IResponsePlanRequirementData.RequirementMaxRoute {
             get => this._ifaceRequirementMaxRoute;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementMaxRoute=value;
@@ -759,7 +759,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.String IResponsePlanRequirementData.RequirementName {
             get => this._ifaceRequirementName;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementName=value;
@@ -794,7 +794,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.RequirementNumber {
             get => this._ifaceRequirementNumber;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementNumber=value;
@@ -829,7 +829,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.RequirementQuantity {
             get => this._ifaceRequirementQuantity;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.RequirementQuantity=value;
@@ -868,7 +868,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.String IResponsePlanRequirementData.ResponsePlanName {
             get => this._ifaceResponsePlanName;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ResponsePlanName=value;
@@ -904,7 +904,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.String IResponsePlanRequirementData.ResponsePlanReference {
             get => this._ifaceResponsePlanReference;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ResponsePlanReference=value;
@@ -945,7 +945,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Guid IResponsePlanRequirementData.ResponsePlanRequirementId {
             get => this._ifaceResponsePlanRequirementId;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ResponsePlanRequirementId=value;
@@ -980,7 +980,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.ResponsePlanType {
             get => this._ifaceResponsePlanType;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ResponsePlanType=value;
@@ -1015,7 +1015,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int32 IResponsePlanRequirementData.SuccessItemId {
             get => this._ifaceSuccessItemId;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.SuccessItemId=value;
@@ -1050,7 +1050,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.ToDay {
             get => this._ifaceToDay;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ToDay=value;
@@ -1085,7 +1085,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.ToHour {
             get => this._ifaceToHour;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ToHour=value;
@@ -1120,7 +1120,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.ToMinute {
             get => this._ifaceToMinute;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ToMinute=value;
@@ -1155,7 +1155,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.ToMonth {
             get => this._ifaceToMonth;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ToMonth=value;
@@ -1190,7 +1190,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         global::System.Int16 IResponsePlanRequirementData.ToWeekday {
             get => this._ifaceToWeekday;
             set {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ToWeekday=value;

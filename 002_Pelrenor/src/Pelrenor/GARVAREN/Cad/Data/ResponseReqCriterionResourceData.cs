@@ -112,7 +112,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // This throws only when the context is null and its CommandScope is also null. If
                 // the context is null, reading CommandScope throws first, and the
                 // NoTransactionException is never reached.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 throw new NoTransactionException();
             
                 // The public setter goes first so that the change events fire. The shadow copy is
@@ -165,7 +165,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
 			{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 throw new NoTransactionException();
             
                 RequirementName = value;
@@ -212,7 +212,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
 			{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 throw new NoTransactionException();
             
                 ResourceName = value;
@@ -259,7 +259,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
 			{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 throw new NoTransactionException();
             
                 ResourceOrder = value;
@@ -303,7 +303,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
 			{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 throw new NoTransactionException();
             
                 ResourceType = value;

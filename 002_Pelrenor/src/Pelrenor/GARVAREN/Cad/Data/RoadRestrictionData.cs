@@ -106,7 +106,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter runs first so Entity Framework gets its change notifications.
                 // The interface copy is then forced to the new value, because the public setter
@@ -153,7 +153,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.BaseAverageSpeed = value;
                 _ifaceBaseAverageSpeed = value;
@@ -197,7 +197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.BaseTotalTravelTime = value;
                 _ifaceBaseTotalTravelTime = value;
@@ -240,7 +240,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.CalltakerNotified = value;
                 _ifaceCalltakerNotified = value;
@@ -280,7 +280,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
@@ -324,7 +324,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
@@ -369,7 +369,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
@@ -413,7 +413,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.DestSegmentId = value;
                 _ifaceDestSegmentId = value;
@@ -456,7 +456,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.Direction = value;
                 _ifaceDirection = value;
@@ -496,7 +496,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.IsActive = value;
                 _ifaceIsActive = value;
@@ -540,7 +540,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.IsDestUsingFromNode = value;
                 _ifaceIsDestUsingFromNode = value;
@@ -583,7 +583,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.IsSourceUsingFromNode = value;
                 _ifaceIsSourceUsingFromNode = value;
@@ -625,7 +625,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.NotifySource = value;
                 _ifaceNotifySource = value;
@@ -667,7 +667,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.Remarks = value;
                 _ifaceRemarks = value;
@@ -715,7 +715,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // This goes through the equality guard in the public setter. If the value is
                 // unchanged, only the interface copy is assigned.
@@ -761,7 +761,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.RestrictName = value;
                 _ifaceRestrictName = value;
@@ -804,7 +804,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.RestrictShape = value;
                 _ifaceRestrictShape = value;
@@ -847,7 +847,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.RestrictType = value;
                 _ifaceRestrictType = value;
@@ -890,7 +890,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SourceSegmentId = value;
                 _ifaceSourceSegmentId = value;
@@ -933,7 +933,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.SpeedLimit = value;
                 _ifaceSpeedLimit = value;
@@ -977,7 +977,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.TotalTravelTime = value;
                 _ifaceTotalTravelTime = value;

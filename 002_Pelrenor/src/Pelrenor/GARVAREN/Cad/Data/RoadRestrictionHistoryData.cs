@@ -103,7 +103,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface writes are checked against the CAD context before any value changes.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 // The public setter runs first so change tracking is reported, and it may or may
@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBaseAverageSpeed; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.BaseAverageSpeed = value;
@@ -188,7 +188,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceBaseTotalTravelTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.BaseTotalTravelTime = value;
@@ -232,7 +232,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCalltakerNotified; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.CalltakerNotified = value;
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceChangeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.ChangeId = value;
@@ -324,7 +324,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceChangeType; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.ChangeType = value;
@@ -365,7 +365,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedEmployeeId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.CreatedEmployeeId = value;
@@ -407,7 +407,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTerminal; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.CreatedTerminal = value;
@@ -449,7 +449,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.CreatedTime = value;
@@ -490,7 +490,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDestSegmentId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.DestSegmentId = value;
@@ -532,7 +532,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDirection; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.Direction = value;
@@ -573,7 +573,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsActive; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.IsActive = value;
@@ -614,7 +614,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsDestUsingFromNode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.IsDestUsingFromNode = value;
@@ -655,7 +655,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceIsSourceUsingFromNode; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.IsSourceUsingFromNode = value;
@@ -697,7 +697,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceNotifySource; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.NotifySource = value;
@@ -739,7 +739,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRemarks; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.Remarks = value;
@@ -780,7 +780,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRestrictId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.RestrictId = value;
@@ -822,7 +822,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRestrictName; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.RestrictName = value;
@@ -864,7 +864,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRestrictShape; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.RestrictShape = value;
@@ -906,7 +906,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRestrictType; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.RestrictType = value;
@@ -947,7 +947,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSourceSegmentId; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.SourceSegmentId = value;
@@ -988,7 +988,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSpeedLimit; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.SpeedLimit = value;
@@ -1029,7 +1029,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceTotalTravelTime; }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 
                 this.TotalTravelTime = value;

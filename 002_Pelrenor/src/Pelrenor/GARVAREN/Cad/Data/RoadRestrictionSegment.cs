@@ -74,7 +74,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				// Goes through the public setter so change tracking runs. Line 75 then forces the
 				// interface copy, because the setter may have left it untouched.
@@ -118,7 +118,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				// The public setter raises the change events. The next line overwrites the
 				// interface copy whatever that setter decided.
@@ -162,7 +162,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				SegmentOrder = value;
 				_ifaceSegmentOrder = value;

@@ -63,7 +63,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				// The interface setter always overwrites the copy after the public setter runs, so
 				// interface readers see the new time.
@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				MapSegmentId = value;
 				// Forces the interface copy, because the public setter may have skipped it.
@@ -153,7 +153,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				RestrictId = value;
 				_ifaceRestrictId = value;
@@ -192,7 +192,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+				if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
 				    throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
 				SegmentOrder = value;
 				_ifaceSegmentOrder = value;

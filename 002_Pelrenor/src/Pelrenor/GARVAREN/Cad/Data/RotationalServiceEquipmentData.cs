@@ -90,7 +90,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -150,7 +150,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -197,7 +197,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -240,7 +240,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -287,7 +287,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -337,7 +337,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -383,7 +383,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -430,7 +430,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -474,7 +474,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -518,7 +518,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -561,7 +561,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -604,7 +604,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -651,7 +651,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -696,7 +696,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -739,7 +739,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -782,7 +782,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -826,7 +826,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -869,7 +869,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -912,7 +912,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -955,7 +955,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -998,7 +998,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1041,7 +1041,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1084,7 +1084,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1127,7 +1127,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1171,7 +1171,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1214,7 +1214,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1257,7 +1257,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -1300,7 +1300,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if(CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if(CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

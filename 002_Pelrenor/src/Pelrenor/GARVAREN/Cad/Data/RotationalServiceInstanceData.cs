@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCommonEventId; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter runs first so that change events fire. The assignment after it
                 // overwrites the snapshot even when the setter left it frozen, so an interface
@@ -145,7 +145,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCompanyId; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CompanyId = value;
     			_ifaceCompanyId = value;
@@ -186,7 +186,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedEmployeeId; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CreatedEmployeeId = value;
     			_ifaceCreatedEmployeeId = value;
@@ -235,7 +235,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTerminal; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CreatedTerminal = value;
     			_ifaceCreatedTerminal = value;
@@ -281,7 +281,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceCreatedTime; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CreatedTime = value;
     			_ifaceCreatedTime = value;
@@ -326,7 +326,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEquipmentType; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 EquipmentType = value;
     			_ifaceEquipmentType = value;
@@ -367,7 +367,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEstimatedArrivalTime; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 EstimatedArrivalTime = value;
     			_ifaceEstimatedArrivalTime = value;
@@ -418,7 +418,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceInstanceId; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 InstanceId = value;
     			_ifaceInstanceId = value;
@@ -463,7 +463,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceInstanceLocation; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 InstanceLocation = value;
     			_ifaceInstanceLocation = value;
@@ -511,7 +511,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMainServiceType; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 MainServiceType = value;
     			_ifaceMainServiceType = value;
@@ -556,7 +556,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePersonContacted; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 PersonContacted = value;
     			_ifacePersonContacted = value;
@@ -601,7 +601,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceReasonForService; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 ReasonForService = value;
     			_ifaceReasonForService = value;
@@ -646,7 +646,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRemarks; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Remarks = value;
     			_ifaceRemarks = value;
@@ -691,7 +691,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRequestingUnitId; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RequestingUnitId = value;
     			_ifaceRequestingUnitId = value;
@@ -736,7 +736,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRotationalServiceCode; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 RotationalServiceCode = value;
     			_ifaceRotationalServiceCode = value;
@@ -781,7 +781,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSecondaryServiceType; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 SecondaryServiceType = value;
     			_ifaceSecondaryServiceType = value;
@@ -826,7 +826,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceVehicleDesc; }
             set 
     		{
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 VehicleDesc = value;
     			_ifaceVehicleDesc = value;

@@ -96,7 +96,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
                 // The exception is thrown only when CadContext is null and CommandScope is also
                 // null, so a present context with a null CommandScope passes; if CadContext is
                 // null, reading CommandScope throws before NoTransactionException can be raised.
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -151,7 +151,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -203,7 +203,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // This check has the same shape as the one on AgencyEventId, so a null CadContext
                 // throws on reading CommandScope.
-                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -251,7 +251,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
+                if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
                 }
@@ -303,7 +303,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // This check has the same shape as the one on AgencyEventId.
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -95,7 +95,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceCreatedEmployeeId); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -142,7 +142,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceCreatedTerminal); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -185,7 +185,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceCreatedTime); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -228,7 +228,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceScratchPadGroupAccess); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -278,7 +278,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceScratchPadGroupId); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -325,7 +325,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceScratchPadId); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -370,7 +370,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceUpdatedTime); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -637,7 +637,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceCreatedTime); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -685,7 +685,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceLineNumber); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -734,7 +734,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceScratchPadId); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -779,7 +779,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceText); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -824,7 +824,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return (_ifaceUpdatedTime); }
             set 
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -87,7 +87,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceContactDate; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 // The public setter may skip the mirror once it is initialized, which is why the
                 // mirror is set again on the next line.
@@ -141,7 +141,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceContactName; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ContactName = value;
                 _ifaceContactName = value;
@@ -187,7 +187,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceContactPhone; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ContactPhone = value;
                 _ifaceContactPhone = value;
@@ -236,7 +236,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceContactPriority; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ContactPriority = value;
                 _ifaceContactPriority = value;
@@ -282,7 +282,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceContactStreetAddress; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ContactStreetAddress = value;
                 _ifaceContactStreetAddress = value;
@@ -328,7 +328,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceContactTime; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ContactTime = value;
                 _ifaceContactTime = value;
@@ -374,7 +374,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDataSource; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.DataSource = value;
                 _ifaceDataSource = value;
@@ -431,7 +431,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.ItemNumber = value;
                 _ifaceItemNumber = value;
@@ -480,7 +480,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMapSpecialAddressId; }
             set
             { 
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 this.MapSpecialAddressId = value;
                 _ifaceMapSpecialAddressId = value;

@@ -76,7 +76,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceAge;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -123,7 +123,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceDateOfBirth;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -164,7 +164,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceEyeColor;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -205,7 +205,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHairColor;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -245,7 +245,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceHeight;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -293,7 +293,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceItemNumber;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -334,7 +334,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceLicenseNumber;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -379,7 +379,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceMapSpecialAddressId;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -420,7 +420,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceName;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -461,7 +461,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRace;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -502,7 +502,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceRemarks;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -543,7 +543,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceSex;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -584,7 +584,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceState;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }
@@ -624,7 +624,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifaceWeight;}
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException(); 
                 }

@@ -69,7 +69,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     	{
     		get { return _ifaceItemNumber; }
     		set {
-    			if (CADSystem.CadContext ==null && CADSystem.CadContext.CommandScope ==null)
+    			if (CADSystem.CadContext ==null || CADSystem.CadContext.CommandScope ==null)
     			{
     				throw new NoTransactionException ();
     			}
@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     	{
     		get { return _ifaceMapSpecialAddressId; }
     		set {
-    			if (CADSystem.CadContext ==null && CADSystem.CadContext.CommandScope ==null)
+    			if (CADSystem.CadContext ==null || CADSystem.CadContext.CommandScope ==null)
     			{
     				throw new NoTransactionException ();
     			}
@@ -153,7 +153,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     	{
     		get { return _ifaceMonetaryValue; }
     		set {
-    			if (CADSystem.CadContext ==null && CADSystem.CadContext.CommandScope ==null)
+    			if (CADSystem.CadContext ==null || CADSystem.CadContext.CommandScope ==null)
     			{
     				throw new NoTransactionException ();
     			}
@@ -193,7 +193,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     	{
     		get { return _ifacePropertyDesc; }
     		set {
-    			if (CADSystem.CadContext ==null && CADSystem.CadContext.CommandScope ==null)
+    			if (CADSystem.CadContext ==null || CADSystem.CadContext.CommandScope ==null)
     			{
     				throw new NoTransactionException ();
     			}
@@ -233,7 +233,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     	{
     		get { return _ifaceRemarks; }
     		set {
-    			if (CADSystem.CadContext ==null && CADSystem.CadContext.CommandScope ==null)
+    			if (CADSystem.CadContext ==null || CADSystem.CadContext.CommandScope ==null)
     			{
     				throw new NoTransactionException ();
     			}
@@ -273,7 +273,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     	{
     		get { return _ifaceSerialNumber; }
     		set {
-    			if (CADSystem.CadContext ==null && CADSystem.CadContext.CommandScope ==null)
+    			if (CADSystem.CadContext ==null || CADSystem.CadContext.CommandScope ==null)
     			{
     				throw new NoTransactionException ();
     			}

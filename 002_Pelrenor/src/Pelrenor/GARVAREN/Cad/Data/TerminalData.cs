@@ -75,7 +75,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -124,7 +124,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -172,7 +172,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -218,7 +218,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -262,7 +262,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -307,7 +307,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -349,7 +349,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -391,7 +391,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -445,7 +445,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -74,7 +74,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -122,7 +122,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // Interface mirroring.
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -117,7 +117,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -215,7 +215,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -260,7 +260,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -306,7 +306,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -352,7 +352,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -399,7 +399,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -444,7 +444,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -492,7 +492,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -538,7 +538,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -583,7 +583,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -628,7 +628,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -677,7 +677,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -722,7 +722,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -773,7 +773,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -820,7 +820,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -869,7 +869,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -918,7 +918,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }
@@ -964,7 +964,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
                 }

@@ -92,7 +92,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCancelledEmployeeId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             // Assigns the public property first so change tracking and notifications run. The
             // mirror is then written directly, because the public setter leaves an initialized
@@ -141,7 +141,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCancelledTerminal; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CancelledTerminal = value;
             _ifaceCancelledTerminal = value;
@@ -184,7 +184,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCancelledTime; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CancelledTime = value;
             _ifaceCancelledTime = value;
@@ -225,7 +225,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCommonEventId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CommonEventId = value;
             _ifaceCommonEventId = value;
@@ -266,7 +266,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCommonEventVehicleItemNumber; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CommonEventVehicleItemNumber = value;
             _ifaceCommonEventVehicleItemNumber = value;
@@ -307,7 +307,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCompanyId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CompanyId = value;
             _ifaceCompanyId = value;
@@ -351,7 +351,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCompanyName; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CompanyName = value;
             _ifaceCompanyName = value;
@@ -392,7 +392,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCreatedEmployeeId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CreatedEmployeeId = value;
             _ifaceCreatedEmployeeId = value;
@@ -436,7 +436,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCreatedTerminal; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CreatedTerminal = value;
             _ifaceCreatedTerminal = value;
@@ -480,7 +480,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceCreatedTime; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             CreatedTime = value;
             _ifaceCreatedTime = value;
@@ -523,7 +523,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceEquipmentType; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             EquipmentType = value;
             _ifaceEquipmentType = value;
@@ -588,7 +588,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceIsSpecialRequest; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             IsSpecialRequest = value;
             _ifaceIsSpecialRequest = value;
@@ -629,7 +629,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceIsTowedLocationVerified; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             IsTowedLocationVerified = value;
             _ifaceIsTowedLocationVerified = value;
@@ -673,7 +673,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceMainServiceType; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             MainServiceType = value;
             _ifaceMainServiceType = value;
@@ -783,7 +783,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceRotationalServiceCode; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             RotationalServiceCode = value;
             _ifaceRotationalServiceCode = value;
@@ -825,7 +825,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceSecondaryServiceType; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             SecondaryServiceType = value;
             _ifaceSecondaryServiceType = value;
@@ -874,7 +874,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceTowRequestId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             TowRequestId = value;
             _ifaceTowRequestId = value;
@@ -920,7 +920,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceTowRequestVehicleId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             TowRequestVehicleId = value;
             _ifaceTowRequestVehicleId = value;
@@ -963,7 +963,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceTowStatus; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             TowStatus = value;
             _ifaceTowStatus = value;
@@ -1006,7 +1006,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceTowStatusChangeTime; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             TowStatusChangeTime = value;
             _ifaceTowStatusChangeTime = value;
@@ -1049,7 +1049,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceTowedLocation; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             TowedLocation = value;
             _ifaceTowedLocation = value;
@@ -1092,7 +1092,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceUpdatedEmployeeId; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             UpdatedEmployeeId = value;
             _ifaceUpdatedEmployeeId = value;
@@ -1134,7 +1134,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceUpdatedTerminal; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             UpdatedTerminal = value;
             _ifaceUpdatedTerminal = value;
@@ -1178,7 +1178,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     {
         get { return _ifaceUpdatedTime; }
         set
-        {    if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope==null)
+        {    if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope==null)
                 throw new NoTransactionException();	
             UpdatedTime = value;
             _ifaceUpdatedTime = value;

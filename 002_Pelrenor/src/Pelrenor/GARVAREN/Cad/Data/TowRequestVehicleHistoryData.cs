@@ -264,7 +264,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 // The write goes through the public setter first, so change tracking and
@@ -309,7 +309,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CancelledTerminal = value;
@@ -343,7 +343,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CancelledTime = value;
@@ -380,7 +380,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CommonEventId = value;
@@ -413,7 +413,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CommonEventVehicleItemNumber = value;
@@ -446,7 +446,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CompanyId = value;
@@ -484,7 +484,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CompanyName = value;
@@ -517,7 +517,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CreatedEmployeeId = value;
@@ -557,7 +557,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CreatedTerminal = value;
@@ -595,7 +595,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.CreatedTime = value;
@@ -632,7 +632,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.EquipmentType = value;
@@ -668,7 +668,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.EstimatedArrivalTime = value;
@@ -701,7 +701,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.IsSpecialRequest = value;
@@ -734,7 +734,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.IsTowedLocationVerified = value;
@@ -772,7 +772,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.MainServiceType = value;
@@ -806,7 +806,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.PersonContacted = value;
@@ -840,7 +840,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.ReasonForService = value;
@@ -874,7 +874,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.Remarks = value;
@@ -918,7 +918,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 // This calls the key setter, so an equal value is a no-op there. The interface
@@ -954,7 +954,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.RotationalServiceCode = value;
@@ -988,7 +988,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.SecondaryServiceType = value;
@@ -1027,7 +1027,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.TowRequestId = value;
@@ -1068,7 +1068,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.TowRequestVehicleId = value;
@@ -1104,7 +1104,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.TowStatus = value;
@@ -1137,7 +1137,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.TowStatusChangeTime = value;
@@ -1174,7 +1174,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
             }
             set {
                 if (((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null) 
-                            && (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
+                            || (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))) {
                     throw new NoTransactionException();
                 }
                 this.TowedLocation = value;

@@ -76,7 +76,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 // Goes through the public setter so change notifications fire. The copy is then
                 // overwritten, so the interface value always follows this write whatever the
                 // Initialized flag was.
@@ -119,7 +119,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 AgencyEventScheduleId = value;
                 _ifaceAgencyEventScheduleId = value;
             }
@@ -163,7 +163,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 CommonEventId = value;
                 _ifaceCommonEventId = value;
             }
@@ -206,7 +206,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 CreatedTime = value;
                 _ifaceCreatedTime = value;
             }
@@ -245,7 +245,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 IsOriginVerified = value;
                 _ifaceIsOriginVerified = value;
             }
@@ -284,7 +284,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 IsVerified = value;
                 _ifaceIsVerified = value;
             }
@@ -327,7 +327,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 Location = value;
                 _ifaceLocation = value;
             }
@@ -368,7 +368,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 OriginLocation = value;
                 _ifaceOriginLocation = value;
             }
@@ -407,7 +407,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 OriginXCoordinate = value;
                 _ifaceOriginXCoordinate = value;
             }
@@ -446,7 +446,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 OriginYCoordinate = value;
                 _ifaceOriginYCoordinate = value;
             }
@@ -495,7 +495,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 TransportLocationId = value;
                 _ifaceTransportLocationId = value;
             }
@@ -534,7 +534,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 XCoordinate = value;
                 _ifaceXCoordinate = value;
             }
@@ -573,7 +573,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) throw new NoTransactionException();
                 YCoordinate = value;
                 _ifaceYCoordinate = value;
             }

@@ -78,7 +78,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null ) throw new NoTransactionException();
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null ) throw new NoTransactionException();
 				// The public setter may skip the interface copy once it is initialized, so the
 				// copy is set directly afterwards.
 				AgencyId = value;
@@ -118,7 +118,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 			}
 			set
 			{
-				if (CADSystem.CadContext == null && CADSystem.CadContext.CommandScope == null ) throw new NoTransactionException();
+				if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null ) throw new NoTransactionException();
 				UnitId = value;
 				_ifaceUnitId = value;
 			}

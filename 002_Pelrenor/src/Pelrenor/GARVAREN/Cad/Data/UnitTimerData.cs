@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 // Writes through the public setter first, so change tracking fires. The next line
                 // then sets the mirror unconditionally, because the setter skips it once the
                 // mirror is initialized.
@@ -135,7 +135,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.ClosingText = value;
                 _ifaceClosingText = value;
             }
@@ -170,7 +170,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.CreatedEmployeeId = value;
                 _ifaceCreatedEmployeeId = value;
             }
@@ -207,7 +207,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.CreatedTerminal = value;
                 _ifaceCreatedTerminal = value;
             }
@@ -244,7 +244,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.CreatedTime = value;
                 _ifaceCreatedTime = value;
             }
@@ -279,7 +279,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.DispatchGroup = value;
                 _ifaceDispatchGroup = value;
             }
@@ -313,7 +313,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.IsRepeating = value;
                 _ifaceIsRepeating = value;
             }
@@ -347,7 +347,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.RevisionNumber = value;
                 _ifaceRevisionNumber = value;
             }
@@ -382,7 +382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.SetName = value;
                 _ifaceSetName = value;
             }
@@ -418,7 +418,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.StartedTime = value;
                 _ifaceStartedTime = value;
             }
@@ -453,7 +453,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.StatusCode = value;
                 _ifaceStatusCode = value;
             }
@@ -489,7 +489,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.Timeout = value;
                 _ifaceTimeout = value;
             }
@@ -524,7 +524,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.TimeoutText = value;
                 _ifaceTimeoutText = value;
             }
@@ -568,7 +568,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 // When the value equals the current key, the public setter does nothing. The
                 // mirror assignment on the next line still runs.
                 this.TimerId = value;
@@ -604,7 +604,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.TimerType = value;
                 _ifaceTimerType = value;
             }
@@ -640,7 +640,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.UnitId = value;
                 _ifaceUnitId = value;
             }
@@ -675,7 +675,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.UpdatedEmployeeId = value;
                 _ifaceUpdatedEmployeeId = value;
             }
@@ -710,7 +710,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.UpdatedTerminal = value;
                 _ifaceUpdatedTerminal = value;
             }
@@ -747,7 +747,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
+                if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 this.UpdatedTime = value;
                 _ifaceUpdatedTime = value;
             }

@@ -119,7 +119,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -172,7 +172,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -220,7 +220,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -270,7 +270,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -319,7 +319,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -368,7 +368,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -414,7 +414,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -467,7 +467,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -514,7 +514,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -562,7 +562,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -609,7 +609,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -657,7 +657,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -704,7 +704,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -755,7 +755,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -801,7 +801,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}
@@ -850,7 +850,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
     			}
     			set
     			{
-    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
+    				if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
     				{   
     					throw new NoTransactionException();
     				}

@@ -94,7 +94,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceActiveTime;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // Writing through the public setter keeps change tracking and the backing field
@@ -143,7 +143,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceAvailableStationTime;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // The public setter runs first for tracking, and the interface copy is then forced
@@ -187,7 +187,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceCreatedTime;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.CreatedTime = value;
@@ -228,7 +228,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceEmergencyEventsWorked;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // As a short, this value can be at most 32767. Callers converting a wider count
@@ -271,7 +271,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceEventTime;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.EventTime = value;
@@ -311,7 +311,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceEventsWorked;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.EventsWorked = value;
@@ -351,7 +351,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceScheduledStartTime;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.ScheduledStartTime = value;
@@ -392,7 +392,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceStartDelta;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.StartDelta = value;
@@ -432,7 +432,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceStationMoves;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.StationMoves = value;
@@ -472,7 +472,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceTransportCount;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.TransportCount = value;
@@ -512,7 +512,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceUnavailableTime;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.UnavailableTime = value;
@@ -556,7 +556,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceUnitId;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 this.UnitId = value;
@@ -602,7 +602,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return this._ifaceUnitWorkloadId;
             }
             set {
-                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null && global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
+                if (global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null) {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
                 // The key is written through the public setter first, and the interface copy is
