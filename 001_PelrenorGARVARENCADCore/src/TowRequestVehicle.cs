@@ -190,7 +190,9 @@ namespace Pelrenor.GARVAREN.CADCore
 
                 // The change time is stamped only when the status value really changes, so saving
                 // the same status again keeps the original time.
-                if (_towRequestVehicleData.TowStatus != trVehicleData.TowStatus)
+                if (IsInTransaction &&
+                    CadEntities.ObjectStateManager.TryGetObjectStateEntry(trVehicleData, out vehicleEntry) &&
+                    !object.Equals(vehicleEntry.OriginalValues["TowStatus"], trVehicleData.TowStatus))
                 {
                     _towRequestVehicleData.TowStatus = trVehicleData.TowStatus;
                     // The stamp is in UTC, like the values the time getters return.
