@@ -28,7 +28,7 @@ namespace Pelrenor.GARVAREN.CADCore
             get
             {
                 // Needs an active command scope; with no CommandScope this throws, so the indexer
-                // only works when IsReadOnly is false.
+                // uses it only when IsReadOnly is false.
                 return CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<Pelrenor.GARVAREN.Cad.Data.TorraRiaEntities>();
             }
         }
@@ -57,9 +57,12 @@ namespace Pelrenor.GARVAREN.CADCore
             get
             {
                 // Reads only the UnitId by position, then reloads the full unit record from the
-                // command's context, so the result reflects that context rather than the cached
-                // assigned list.
-                string unit = _agencyEvent._AssignedUnits.ElementAt(index).UnitId;
+                // command's context when a command scope is active, so the result reflects that
+                // context; otherwise builds it from the cached data, as enumeration does.
+                var item = _agencyEvent._AssignedUnits.ElementAt(index);
+                if (IsReadOnly)
+                    return new Unit((Pelrenor.GARVAREN.Cad.Data.ActiveUnitData)item);
+                string unit = item.UnitId;
                 Pelrenor.GARVAREN.Cad.Data.ActiveUnitData unitData = ActiveUnitLinq.GetActiveUnit(CadEntities.ActiveUnitData, unit);
                 return new Unit(unitData);
             }
