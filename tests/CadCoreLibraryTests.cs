@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Threading.Tasks;
+using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.PacketTypes;
 using Xunit;
 
@@ -28,6 +32,43 @@ namespace Backend.Tests
             {
                 AppDomain.Unload(domain);
             }
+        }
+
+        // A schedule's next run on its start day: the weekly and the monthly day-of-week recurrence find it
+        // (the week of month is kept), rather than the no-date value or no end.
+        [Fact]
+        public void RecurrenceNextRunFallsOnTheStartDayWhenItMatches()
+        {
+            var convert = typeof(Recurrence).Assembly.GetType("Pelrenor.GARVAREN.CADCore.ConvertRecurrence");
+            var nextDate = convert.GetMethod("NextDate", BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new[] { typeof(Recurrence), typeof(DateTime) }, null);
+            Func<Recurrence, DateTime, Task<object>> next = (recurrence, start) =>
+                Task.Run(() => nextDate.Invoke(Activator.CreateInstance(convert, true), new object[] { recurrence, start }));
+
+            var weekly = next(new WeeklyRecurrence(WeekDays.Monday, 9, 0), new DateTime(2025, 3, 3, 8, 0, 0, DateTimeKind.Local));
+            var secondMonday = next(new MonthlyDWMRecurrence(WeekOfMonth.Second, DayOfWeek.Monday, 9, 0), new DateTime(2025, 3, 3, 8, 0, 0, DateTimeKind.Local));
+
+            Assert.True(Task.WaitAll(new Task[] { weekly, secondMonday }, TimeSpan.FromSeconds(30)));
+            Assert.Equal(new DateTime(2025, 3, 3, 9, 0, 0), weekly.Result);
+            Assert.Equal(new DateTime(2025, 3, 10, 9, 0, 0), secondMonday.Result);
+        }
+
+        [Fact]
+        public void EqualRotationalEquipmentIsFoundInAHashSet()
+        {
+            var selected = new DateTimeOffset(2025, 3, 3, 9, 0, 0, TimeSpan.Zero);
+            Func<RotationalServiceCompanyEquipment> equipment = () => new RotationalServiceCompanyEquipment
+            {
+                CompanyId = 5, CompanyName = "Guincho Sul", DtoSelected = selected, EquipmentType = "PLATAFORMA", MainServiceType = "REBOQUE"
+            };
+
+            Assert.Contains(equipment(), new HashSet<RotationalServiceCompanyEquipment> { equipment() });
+        }
+
+        [Fact]
+        public void NewUnitDocumentHasNoStation()
+        {
+            Assert.Equal(string.Empty, new UnitDocument().Station);
         }
 
         public class Library : MarshalByRefObject
