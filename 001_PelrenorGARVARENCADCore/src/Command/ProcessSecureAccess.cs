@@ -207,18 +207,12 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             AgencyEventAccessData data;
             List<int> cur = new List<int>();
 
-            // The requester is appended only when some ids were given. If a group has no members,
-            // nothing is appended and the block at the end grants the requester access unless a
-            // row of theirs is found.
-            if (empids.Any())
-            {
-                empids.Add(CADSystem.CadContext.User.EmployeeId);
-            }
+            // The requester is always appended, also when a group has no members, so a row of
+            // theirs that was removed earlier is found and made active again below rather than
+            // added twice.
+            empids.Add(CADSystem.CadContext.User.EmployeeId);
 
-            // With no ids given the requester is still looked up, so a row of theirs that was removed
-            // earlier is found and made active again below rather than added twice.
-            var lookupIds = empids.Any() ? empids : new List<int> { CADSystem.CadContext.User.EmployeeId };
-            var agencyEvents = CadEntities.AgencyEventAccessData.Where(ad => ad.AgencyEventId == this._agencyEvent.AgencyEventId).WhereIn(lookupIds, ad => ad.EmployeeId);
+            var agencyEvents = CadEntities.AgencyEventAccessData.Where(ad => ad.AgencyEventId == this._agencyEvent.AgencyEventId).WhereIn(empids, ad => ad.EmployeeId);
             if (_grpID != null && _grpID.Length > 0)
             {
                 agencyEvents = agencyEvents.Where(ea => ea.GroupId == _grpID);
