@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Interface writes are refused unless the CAD context test passes. Nothing is
                 // changed when NoTransactionException is thrown.
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -159,7 +159,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -203,7 +203,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -250,7 +250,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -294,7 +294,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -342,7 +342,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -386,7 +386,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -429,7 +429,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -472,7 +472,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -516,7 +516,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -564,7 +564,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -607,7 +607,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -650,7 +650,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -694,7 +694,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -746,7 +746,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -789,7 +789,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -832,7 +832,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -876,7 +876,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
@@ -920,7 +920,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == CADSystem.CadContext) && (null == CADSystem.CadContext.CommandScope))
+                if ((null == CADSystem.CadContext) || (null == CADSystem.CadContext.CommandScope))
                 {
                     throw new NoTransactionException();
                 }
