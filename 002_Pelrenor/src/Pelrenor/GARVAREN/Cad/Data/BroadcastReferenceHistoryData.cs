@@ -82,9 +82,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                // This guard throws only when CadContext is null, and in that case evaluating
-                // CommandScope throws first. When a context exists the set proceeds even if
-                // CommandScope is null.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) { throw new NoTransactionException(); }
                 // Going through the public setter raises change notifications and updates the
                 // tracked field. The line after it then forces the interface copy to the new

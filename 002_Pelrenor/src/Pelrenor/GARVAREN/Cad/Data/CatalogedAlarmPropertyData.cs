@@ -81,9 +81,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set 
             {
-                // With &&, this throws only when both tests hold. Because the second test
-                // dereferences CadContext, it raises NullReferenceException when CadContext is
-                // null, not NoTransactionException.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null )
                 {
                     throw new NoTransactionException();

@@ -77,10 +77,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                // Both conditions must hold before the exception is thrown. If CadContext is null,
-                // evaluating the second operand dereferences null, so the failure comes from that
-                // dereference and not from NoTransactionException. If CadContext exists, the whole
-                // condition is false, so nothing is thrown here.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new Pelrenor.GARVAREN.CADCore.NoTransactionException();

@@ -109,7 +109,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -175,7 +175,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -226,7 +226,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -271,7 +271,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -316,7 +316,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -363,7 +363,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -406,7 +406,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -452,7 +452,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -494,7 +494,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -543,7 +543,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -586,7 +586,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -629,7 +629,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -676,7 +676,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -723,7 +723,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -766,7 +766,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -809,7 +809,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -857,7 +857,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -903,7 +903,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -949,7 +949,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -996,7 +996,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -1039,7 +1039,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -1086,7 +1086,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -1137,7 +1137,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -1183,7 +1183,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }
@@ -1233,7 +1233,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if (null == CADSystem.CadContext && null == CADSystem.CadContext.CommandScope)
+                if (null == CADSystem.CadContext || null == CADSystem.CadContext.CommandScope)
                 {
                     throw new NoTransactionException();
                 }

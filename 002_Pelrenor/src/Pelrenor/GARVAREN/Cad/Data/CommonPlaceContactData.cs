@@ -93,9 +93,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         {
             get { return this._ifaceContactDate; }
             set {
-                // This condition holds only when CadContext is null, and then reading CommandScope
-                // throws a NullReferenceException before NoTransactionException is reached. With a
-                // non-null context, the setter carries on even if CommandScope is null.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
@@ -158,8 +156,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
         {
             get { return this._ifaceContactName; }
             set {
-                // Throws NoTransactionException only when it is reached with a null CadContext. A
-                // non-null context lets the write through no matter what CommandScope holds.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();

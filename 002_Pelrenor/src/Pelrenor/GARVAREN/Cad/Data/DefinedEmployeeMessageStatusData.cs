@@ -67,9 +67,7 @@ namespace Pelrenor.GARVAREN.Cad.Data {
                 return _ifaceCreatedTime;
             }
             set {
-                // The condition uses &&, so when CadContext is null it goes on to read
-                // CommandScope on null and throws NullReferenceException instead of
-                // NoTransactionException.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null) {
                     throw new NoTransactionException();
                 }

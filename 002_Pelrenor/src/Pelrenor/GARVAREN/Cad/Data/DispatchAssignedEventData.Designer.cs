@@ -72,7 +72,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -116,7 +116,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -161,7 +161,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -205,7 +205,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -249,7 +249,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -294,7 +294,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -338,7 +338,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -382,7 +382,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -427,7 +427,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }
@@ -471,7 +471,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) && (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
+                if ((null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext) || (null == global::Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope))
                 {
                     throw new global::Pelrenor.GARVAREN.CADCore.NoTransactionException();
                 }

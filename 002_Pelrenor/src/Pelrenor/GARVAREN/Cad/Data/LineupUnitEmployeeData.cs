@@ -89,8 +89,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                // This check only throws when CadContext is null, and then evaluating CommandScope
-                // on the null context throws before NoTransactionException is reached.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();

@@ -109,9 +109,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
 			{
-                // This throws only when the context is null and its CommandScope is also null. If
-                // the context is null, reading CommandScope throws first, and the
-                // NoTransactionException is never reached.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                 throw new NoTransactionException();
             

@@ -85,7 +85,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             {
                 // Interface writes are only allowed inside a CAD transaction; without one nothing
                 // is changed.
-                if (CADSystem.CadContext == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 CompanyId = value;
                 // Set again after the class setter because that setter skips the mirror once it
@@ -134,7 +134,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePhoneNumber; }
             set
             {
-                if (CADSystem.CadContext == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 PhoneNumber = value;
                 _ifacePhoneNumber = value;
@@ -178,7 +178,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePhoneType; }
             set
             {
-                if (CADSystem.CadContext == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 PhoneType = value;
                 _ifacePhoneType = value;
@@ -222,7 +222,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             get { return _ifacePriority; }
             set
             {
-                if (CADSystem.CadContext == null)
+                if (CADSystem.CadContext == null || CADSystem.CadContext.CommandScope == null)
                     throw new NoTransactionException();
                 Priority = value;
                 _ifacePriority = value;

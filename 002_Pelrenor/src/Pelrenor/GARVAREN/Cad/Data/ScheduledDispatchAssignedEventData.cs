@@ -93,9 +93,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             }
             set
             {
-                // The exception is thrown only when CadContext is null and CommandScope is also
-                // null, so a present context with a null CommandScope passes; if CadContext is
-                // null, reading CommandScope throws before NoTransactionException can be raised.
+                // No context, or a context without an open command scope, throws NoTransactionException.
                 if (Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null)
                 {
                     throw new NoTransactionException();
