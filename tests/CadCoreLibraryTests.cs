@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
+using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore;
 using Pelrenor.GARVAREN.PacketTypes;
 using Xunit;
@@ -18,6 +19,19 @@ namespace Backend.Tests
         [Fact]
         public void UnitDispatchSentThroughTheNetworkArrivesAtItsTypedEvent()
         {
+            InLibrary(library => Assert.Equal("True USA07 SAMU2600099 7", library.SendUnitDispatch("USA07", "SAMU2600099")));
+        }
+
+        // An entity written through its interface outside a command is refused with NoTransactionException,
+        // both with no context and with a context that has no command scope, and the value is kept.
+        [Fact]
+        public void InterfaceWriteOutsideACommandIsRefused()
+        {
+            InLibrary(library => Assert.Equal("NoTransactionException NoTransactionException ", library.WriteTimerOutsideACommand()));
+        }
+
+        static void InLibrary(Action<Library> test)
+        {
             var directory = AppDomain.CurrentDomain.BaseDirectory;
             var domain = AppDomain.CreateDomain("cad", null, new AppDomainSetup
             {
@@ -25,8 +39,7 @@ namespace Backend.Tests
             });
             try
             {
-                var library = (Library)domain.CreateInstanceAndUnwrap(typeof(Library).Assembly.FullName, typeof(Library).FullName);
-                Assert.Equal("True USA07 SAMU2600099 7", library.SendUnitDispatch("USA07", "SAMU2600099"));
+                test((Library)domain.CreateInstanceAndUnwrap(typeof(Library).Assembly.FullName, typeof(Library).FullName));
             }
             finally
             {
@@ -79,6 +92,24 @@ namespace Backend.Tests
                 Example.Program.Run(unitId, agencyEventId, (sender, e) => received = e.Data);
                 return string.Join(" ", AppDomain.CurrentDomain.GetData("DateFormatter.UseUtc"), received.NetworkUnit.UnitId,
                     received.AgencyEventId, received.NetworkUnit.CurrentStatus);
+            }
+
+            public string WriteTimerOutsideACommand()
+            {
+                Stubs.CadDatabase.Build();
+                using (var system = new CadSystemSimple())
+                {
+                    CADSystem.TheSystem = system;
+                    IAgencyEventTimerData timer = new AgencyEventTimerData();
+                    Func<string> write = () =>
+                    {
+                        try { timer.AgencyEventId = "SAMU2600099"; return "written"; }
+                        catch (Exception e) { return e.GetType().Name; }
+                    };
+                    var noContext = write();
+                    using (new CadContext("test", null, null, "T1", new User(1, "test")))
+                        return string.Join(" ", noContext, write(), timer.AgencyEventId);
+                }
             }
         }
     }
