@@ -15,12 +15,25 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         private Message _message;
 
         /// <summary>
+        /// Display status written for this employee: D here, R for <see cref="MarkRead"/>.
+        /// </summary>
+        private readonly string _displayStatus;
+
+        /// <summary>
         /// Create and add a <see cref="ICommand"/>.
         /// </summary>
         /// <param name="message">The message being managed</param>
-        public MarkDelete(Message message)
+        public MarkDelete(Message message) : this(message, "D")
+        {
+        }
+
+        /// <summary>
+        /// Create and add a <see cref="ICommand"/> that writes the given display status.
+        /// </summary>
+        protected MarkDelete(Message message, string displayStatus)
         {
             this._message = message;
+            this._displayStatus = displayStatus;
 
             CADSystem.CadContext.CommandScope.AddCommand(this);
         }
@@ -50,9 +63,9 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             // With no status row for this user, nothing changes; no row is created.
             if (statusData != null)
             {
-                // D is the display status that marks the message as deleted for this employee
-                // only; other employees' statuses are not touched.
-                statusData.DisplayStatus = "D";
+                // D marks the message as deleted (R as read) for this employee only; other
+                // employees' statuses are not touched.
+                statusData.DisplayStatus = this._displayStatus;
             }
         } 
  
