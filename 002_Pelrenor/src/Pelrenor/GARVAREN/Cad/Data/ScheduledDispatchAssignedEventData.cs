@@ -200,7 +200,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
             set
             {
                 // This check has the same shape as the one on AgencyEventId, so a null CadContext
-                // throws on reading CommandScope.
+                // raises NoTransactionException.
                 if ((Pelrenor.GARVAREN.CADCore.CADSystem.CadContext == null || Pelrenor.GARVAREN.CADCore.CADSystem.CadContext.CommandScope == null))
                 {
                     throw new NoTransactionException();
