@@ -21,6 +21,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus
         private ListenerNotificationsServiceClient listenerClient;
         private Timer heartbeatTimer;
         private bool isInitialized;
+        private readonly object restartLock = new object();
         #endregion Fields
 
         /// <summary>
@@ -123,8 +124,11 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus
                 logger.Info("Attempting to restart...");
                 // Stop must come first, because Start throws while the service is still marked as
                 // started. Stop halts the timer, and Start runs it again.
-                this.Stop();
-                this.Start();
+                lock (this.restartLock)
+                {
+                    this.Stop();
+                    this.Start();
+                }
             }
         }
 
