@@ -10,7 +10,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities
     {
 
         /// <summary>
-        /// Kept together with userIdToInt; both change only through the UserId setter.
+        /// Kept together with userIdToInt; both change only through the UserId setter or Clear.
         /// </summary>
         private string userId;
         private int userIdToInt;
@@ -178,7 +178,8 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts.Entities
         /// </summary>
         public void Clear()
         {
-            this.UserId = null;
+            this.userId = null;
+            this.userIdToInt = 0;
             this.UnitId = null;
             this.AgencyId = null;
             this.DispatchGroup = null;
