@@ -69,6 +69,16 @@ namespace Backend.Tests
             Assert.Equal(0, Code(start.Call("SendMessageToCad", new { token, subject = "S2", messageContent = "OLA CAD", destinations = new[] { new { Id = "CAD01", DestinationType = "TERM", ApplicationType = "CAD" } } })));
             Assert.Equal(0, Code(start.Call("SendMessage", new { token, subject = "S", messageContent = "PARA MIM", destinations = new[] { new { Id = "1002", DestinationType = "PERSON", ApplicationType = "MOBILE" } } })));
             Assert.NotNull(Poll(start, token, a => (string)a["Message"]?["Content"] == "PARA MIM"));
+            var none = start.Call("GetMessage", new { token, messageNumber = 999 });
+            Assert.Equal(0, Code(none));
+            Assert.Null(none["Data"]);
+            // Each group is sent once, so the unit, in both groups' agency and dispatch group, is told twice.
+            var groups = new[] { new { Id = "SAMU:CENTRAL:disp", DestinationType = "GROUP", ApplicationType = "" }, new { Id = "SAMU:CENTRAL:call", DestinationType = "GROUP", ApplicationType = "" } };
+            Assert.Equal(0, Code(start.Call("SendMessage", new { token, subject = "G", messageContent = "AOS GRUPOS", destinations = groups })));
+            var told = 0;
+            for (var i = 0; i < 30; i++, System.Threading.Thread.Sleep(100))
+                told += start.Call("GetUnitUpdates", new { token })["Data"].Count(a => (string)a["Message"]?["Content"] == "AOS GRUPOS");
+            Assert.Equal(2, told);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using System.Xml.Linq;
@@ -259,13 +260,12 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 // values.
                 var args = new object[] { credentials.AvlId, latitude.ToString(), longitude.ToString() };
 
-                // The JSON is built by hand. Latitude and longitude use double.ToString() under
-                // the current culture, so a culture with a comma decimal separator would produce,
-                // for example, -23,5 instead of -23.5 inside the body.
+                // The JSON is built by hand. Latitude and longitude are formatted with the
+                // invariant culture, so the body always holds, for example, -23.5 with a dot.
                 string request = "{" +
                 "\"Id\":\"" + credentials.AvlId + "\"," +
-                "\"Latitude\":" + latitude.ToString() + "," +
-                "\"Longitude\":" + longitude.ToString() +
+                "\"Latitude\":" + latitude.ToString(CultureInfo.InvariantCulture) + "," +
+                "\"Longitude\":" + longitude.ToString(CultureInfo.InvariantCulture) +
                 "}";
 
                 var client = new PostClient();
@@ -381,10 +381,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             dest1.Application = application;
                             dest1.Category = "GROUP";
                             dest1.DestinationName = null;
-                            // _destination is created once before the loop and is not cleared
-                            // between groups. The second group's send therefore also carries the
-                            // first group's entry, and each entry is sent together with the
-                            // current group's agency and dispatch group.
+                            // _destination is created once before the loop and is cleared for
+                            // each group, so every send carries only the current group's entry.
+                            _destination.Clear();
                             _destination.Add(dest1);
 
                             // DefaultAgency and DefaultDispatchGroup are written onto the shared
@@ -634,9 +633,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 using (var client = new IFCADPlusPlus.Clients.ExecuteSqlClient())
                 {
                     returnValue = client.ExecuteSelect(columns, table, where, null, null, null, false);
-                    // A response element with no rows still enters this branch; the reads below
-                    // assume exactly one row and take the first.
-                    if (returnValue != null)
+                    // A response element with no rows returns null; the reads below take the
+                    // first row.
+                    if (returnValue != null && returnValue.XPathSelectElement("/Row") != null)
                     {
                         // SENDER must be an integer employee id, or int.Parse throws a
                         // FormatException, which is not turned into a MobileException here.
