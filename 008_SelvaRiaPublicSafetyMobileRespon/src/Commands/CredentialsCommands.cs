@@ -542,6 +542,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 {
                     return new DataContracts.Result(ResultCode.CADGeneralException, "Senha atual inválida!");
                 }
+                throw;
             }
 
             return new DataContracts.Result(ResultCode.Success, "Success");
