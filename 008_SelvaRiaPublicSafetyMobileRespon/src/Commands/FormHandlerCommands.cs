@@ -18,7 +18,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
     /// <summary>
     /// Loads pick lists, reads a care form by event id and appends new exams and actions. The
     /// pick-list caches are instance fields, so their lifetime follows the instance's lifetime.
-    /// They have no locking, so concurrent first calls can both load into the same list.
+    /// They have no locking, so concurrent first calls can both load the same list.
     /// </summary>
     public class FormHandlerCommands
     {
@@ -38,12 +38,11 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
 
         public List<HospitalRegion> GetHospitalRegions(Credentials credentials)
         {
-            // The list is loaded once per instance and then reused. It is assigned before loading,
-            // so if the load fails, a later call returns the empty or partial list without
-            // querying again.
+            // The list is loaded once per instance and then reused. It is assigned only after a
+            // full load, so if the load fails, a later call queries again.
             if (hospitalRegions == null)
             {
-                hospitalRegions = new List<HospitalRegion>();
+                var loadedRegions = new List<HospitalRegion>();
                 try
                 {
                     var tables = new[] { "SGPH_HOSPITAL_REGION" };
@@ -80,7 +79,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                                 HospitalRegionId = id,
                                 HospitalRegionDescription = description
                             };
-                        hospitalRegions.Add(hospitalRegion);
+                        loadedRegions.Add(hospitalRegion);
                     }
                 }
                 catch (FaultException faultException)
@@ -88,17 +87,18 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     logger.Error("Error getting hospital regions...", faultException);
                     throw new MobileException(ResultCode.UnknowError, faultException);
                 }
+                hospitalRegions = loadedRegions;
             }
             return hospitalRegions;
         }
 
         public List<Hospital> GetHospitals(Credentials credentials)
         {
-            // Cached per instance, the same as the hospital regions; a failed load leaves a
-            // non-null list that later calls return.
+            // Cached per instance, the same as the hospital regions; a failed load leaves the
+            // cache unset, so later calls query again.
             if (hospitals == null)
             {
-                hospitals = new List<Hospital>();
+                var loadedHospitals = new List<Hospital>();
                 try
                 {
                     var tables = new[] { "SGPH_HOSPITAL" };
@@ -134,7 +134,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             HospitalDescription = description,
                             HospitalRegionId = regionId
                         };
-                        hospitals.Add(hospital);
+                        loadedHospitals.Add(hospital);
                     }
                 }
                 catch (FaultException faultException)
@@ -142,16 +142,17 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     logger.Error("Error getting hospitals...", faultException);
                     throw new MobileException(ResultCode.UnknowError, faultException);
                 }
+                hospitals = loadedHospitals;
             }
             return hospitals;
         }
 
         public List<RefuseReason> GetRefuseReasons(Credentials credentials)
         {
-            // Cached per instance; a failed load leaves an empty or partial list cached.
+            // Cached per instance; a failed load leaves the cache unset.
             if (refuseReasons == null)
             {
-                refuseReasons = new List<RefuseReason>();
+                var loadedReasons = new List<RefuseReason>();
                 try
                 {
                     var tables = new[] { "SGPH_REFUSE_REASON" };
@@ -182,7 +183,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             RefuseReasonId = id,
                             RefuseReasonDescription = description
                         };
-                        refuseReasons.Add(refuseReason);
+                        loadedReasons.Add(refuseReason);
                     }
                 }
                 catch (FaultException faultException)
@@ -190,17 +191,18 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     logger.Error("Error getting refuse reasons...", faultException);
                     throw new MobileException(ResultCode.UnknowError, faultException);
                 }
+                refuseReasons = loadedReasons;
             }
             return refuseReasons;
         }
 
         public List<Disposition> GetDispositions(Credentials credentials)
         {
-            // Cached per instance; a failed load leaves an empty or partial list cached. The data
+            // Cached per instance; a failed load leaves the cache unset. The data
             // comes from the outcome table.
             if (dispositions == null)
             {
-                dispositions = new List<Disposition>();
+                var loadedDispositions = new List<Disposition>();
                 try
                 {
                     var tables = new[] { "SGPH_OUTCOME" };
@@ -231,7 +233,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             DispositionId = id,
                             DispositionDescription = description
                         };
-                        dispositions.Add(disposition);
+                        loadedDispositions.Add(disposition);
                     }
                 }
                 catch (FaultException faultException)
@@ -239,16 +241,17 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     logger.Error("Error getting dispositions/outcomes...", faultException);
                     throw new MobileException(ResultCode.UnknowError, faultException);
                 }
+                dispositions = loadedDispositions;
             }
             return dispositions;
         }
 
         public List<ActionTakenPicklist> GetActionsTaken(Credentials credentials)
         {
-            // Cached per instance; a failed load leaves an empty or partial list cached.
+            // Cached per instance; a failed load leaves the cache unset.
             if (actionsTaken == null)
             {
-                actionsTaken = new List<ActionTakenPicklist>();
+                var loadedActions = new List<ActionTakenPicklist>();
                 try
                 {
                     var tables = new[] { "SGPH_ACTION_TAKEN" };
@@ -279,7 +282,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             ActionId = id,
                             ActionDescription = description
                         };
-                        actionsTaken.Add(dispositionPicklist);
+                        loadedActions.Add(dispositionPicklist);
                     }
                 }
                 catch (FaultException faultException)
@@ -287,6 +290,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     logger.Error("Error getting actions taken...", faultException);
                     throw new MobileException(ResultCode.UnknowError, faultException);
                 }
+                actionsTaken = loadedActions;
             }
             return actionsTaken;
         }
