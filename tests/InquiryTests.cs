@@ -64,10 +64,10 @@ namespace Backend.Tests
         [Fact]
         public void ServiceErrorGivesWhatEachInquiryCatches()
         {
-            // A blank text is answered 400: the identity and arrested inquiries catch it and answer a result with no
-            // Results; the vehicle and name inquiries let it out, and the service answers InternalError.
-            Assert.Equal(JTokenType.Null, Find("FindPersonByIdentity", "identity", " ")["Data"]["Results"].Type);
-            Assert.Equal(JTokenType.Null, Find("FindArrestedByName", "name", " ")["Data"]["Results"].Type);
+            // A blank text is answered 400: the identity and arrested inquiries catch it and answer no data;
+            // the vehicle and name inquiries let it out, and the service answers InternalError.
+            Assert.Null(Find("FindPersonByIdentity", "identity", " ")["Data"]);
+            Assert.Null(Find("FindArrestedByName", "name", " ")["Data"]);
             var plate = Find("FindVehicleByPlate", "plate", " ");
             Assert.Equal((int)ResultCode.InternalError, (int)plate["ResultCode"]);
             Assert.Contains("400", (string)plate["Message"]);

@@ -80,8 +80,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 url += "/rg";
                 logger.InfoFormat("Executando chamada para: {0}", url);
                 result = new PostClient().PostCall<Interoperability.Inquiry.Entities.PersonExtended>(url, identity, result);
-                // Any reply other than "OK" returns null. An exception instead returns a result
-                // whose Results list was never assigned.
+                // Any reply other than "OK" returns null. An exception also returns null.
                 if (result.ReturnMessage != "OK")
                     return null;
                 r.Results = new List<InquiryResultItem>();
@@ -92,6 +91,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 // The inner message is logged first when present, since it usually carries the
                 // service-side cause.
                 logger.Error((ex.InnerException != null ? ex.InnerException.Message : ""), ex);
+                return null;
             }
             return r;
         }
@@ -106,8 +106,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 url += "/listByName";
                 logger.InfoFormat("Executando chamada para: {0}", url);
                 result = (List<Interoperability.Inquiry.Entities.Arrested>)new PostClient().PostCall<IList<Interoperability.Inquiry.Entities.Arrested>>(url, name, result);
-                // An empty list returns null. When an exception is caught, the result is returned
-                // with Results unset.
+                // An empty list returns null. When an exception is caught, null is returned as well.
                 if (!result.Any())
                     return null;
                 // Each detainee becomes its own entry, in the order the service returned them.
@@ -116,6 +115,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             catch (Exception ex)
             {
                 logger.Error((ex.InnerException != null ? ex.InnerException.Message : ""), ex);
+                return null;
             }
             return r;
         }
@@ -138,6 +138,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             catch (Exception ex)
             {
                 logger.Error((ex.InnerException != null ? ex.InnerException.Message : ""), ex);
+                return null;
             }
             return r;
         }
