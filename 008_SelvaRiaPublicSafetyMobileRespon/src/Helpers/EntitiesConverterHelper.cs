@@ -80,11 +80,13 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             // Stored as UTC ticks; a time with Unspecified kind is treated as local by
             // ToUniversalTime.
             event2.CreatedTime = agencyEventData.AgencyEventData.CreatedTime.ToUniversalTime().Ticks;
-            // CommonEvent is dereferenced here without a check, so the null test further down
-            // never protects these lines.
-            event2.CallerName = agencyEventData.AgencyEventData.CommonEvent.CallerName;
-            event2.CallerPhone = agencyEventData.AgencyEventData.CommonEvent.CallerPhone;
-            event2.CallerStreetAddress = agencyEventData.AgencyEventData.CommonEvent.CallerStreetAddress;
+            // CommonEvent can be absent, so its fields are read only when it is present.
+            if (agencyEventData.AgencyEventData.CommonEvent != null)
+            {
+                event2.CallerName = agencyEventData.AgencyEventData.CommonEvent.CallerName;
+                event2.CallerPhone = agencyEventData.AgencyEventData.CommonEvent.CallerPhone;
+                event2.CallerStreetAddress = agencyEventData.AgencyEventData.CommonEvent.CallerStreetAddress;
+            }
             event2.VictimName = agencyEventData.AgencyEventData.VictimName;
             event2.VictimAge = agencyEventData.AgencyEventData.VictimAge;
             event2.VictimAgeMonth = agencyEventData.AgencyEventData.VictimAgeMonth;
@@ -93,10 +95,13 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             event2.VictimConduct = agencyEventData.AgencyEventData.VictimConduct;
             event2.RegulationMedic = agencyEventData.AgencyEventData.RegulationMedic;
             event2.HospitalToken = agencyEventData.AgencyEventData.HospitalToken;
-            event2.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
-            event2.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
-            event2.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
-            event2.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
+            if (agencyEventData.AgencyEventData.CommonEvent != null)
+            {
+                event2.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
+                event2.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
+                event2.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
+                event2.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
+            }
 
             // Hospital and radio lookups are kept apart and each failure is only logged, so one
             // failed lookup does not stop the event conversion or the other lookup.
