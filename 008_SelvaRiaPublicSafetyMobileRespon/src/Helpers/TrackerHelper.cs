@@ -22,8 +22,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
         {
             try
             {
-                // The socket is never closed or disposed here.
-                Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                // The socket is disposed when the send completes or fails.
+                using (Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                {
 
                 SMobileResponderSettings mobileResponderSettings = SMobileResponderSection.GetSection();
 
@@ -55,6 +56,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
                     logger.InfoFormat("TrackerHelper - Tracker Data Malformed: {0} | Lat: {1} | Lon: {2}", position.Id, position.Latitude, position.Longitude);
                 }
 
+                }
             }
             catch (Exception ex)
             {
@@ -90,9 +92,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             {
                 actualValue += "0";
             }
-            // The minutes are rounded to 5 places and formatted with the current culture, so the
-            // decimal separator can be a comma, and whole minutes show no fraction.
-            actualValue += Math.Round(decCoord, 5).ToString();
+            // The minutes are rounded to 5 places and formatted with the invariant culture, so the
+            // decimal separator is a point, and whole minutes show no fraction.
+            actualValue += Math.Round(decCoord, 5).ToString(CultureInfo.InvariantCulture);
             return actualValue;
         }
     }
