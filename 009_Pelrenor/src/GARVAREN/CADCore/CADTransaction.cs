@@ -197,8 +197,7 @@ namespace Pelrenor.GARVAREN.CADCore
                             xmlPacketToQueue = packetsToQueue[i] as IXmlPacket;
                             if (xmlPacketToQueue != null)
                             {
-                                // Filled for XML packets, but the only WritePacket call below
-                                // sends the non-XML packet.
+                                // Filled for XML packets and written after the fields are set.
                                 xmlPacket.msg_num = 0;
                                 xmlPacket.dest_type = xmlPacketToQueue.DestinationType;
                                 xmlPacket.source_type = 0;
@@ -211,6 +210,7 @@ namespace Pelrenor.GARVAREN.CADCore
                                 xmlPacket.filter = xmlPacketToQueue.Filter;
                                 xmlPacket.xml_msg = xmlPacketToQueue.Serialize();
 
+                                CADSystem.Network.WriteXmlMessage(xmlPacket);
                             }
                             else
                             {
