@@ -235,7 +235,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 				else
 					++otherIndex;
 			}
-			return true; // if _access.Length is zero we return true for this case...
+			return thisIndex == _access.Length; // if _access.Length is zero we return true for this case...
 		}
 
 		public IPermission Copy()
@@ -327,7 +327,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 					}
 					else if ( agencyCompare < 0 )
 					{
-						if ( _access[ thisIndex ].DispatchGroup == null && _access[ thisIndex ].Access > prevAgencyWideAccess )
+						if ( _access[ thisIndex ].DispatchGroup == null && _access[ thisIndex ].Access <= prevAgencyWideAccess )
 							++thisIndex; // throw it away since already have
 						else
 						{
@@ -338,7 +338,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 					}
 					else
 					{
-						if ( otherObj._access[ otherIndex ].DispatchGroup == null && otherObj._access[ otherIndex ].Access > prevAgencyWideAccess )
+						if ( otherObj._access[ otherIndex ].DispatchGroup == null && otherObj._access[ otherIndex ].Access <= prevAgencyWideAccess )
 							++otherIndex; // throw it away since already have
 						else
 						{
@@ -349,6 +349,12 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 					}
 				}
 			}
+			for ( ; thisIndex < _access.Length; ++thisIndex )
+				if ( _access[ thisIndex ].Access != 0 )
+					resultsArray.Add( _access[ thisIndex ] );
+			for ( ; otherIndex < otherObj._access.Length; ++otherIndex )
+				if ( otherObj._access[ otherIndex ].Access != 0 )
+					resultsArray.Add( otherObj._access[ otherIndex ] );
 			return new AgencyDispatchGroupPermission( (AgencyDispatchGroupAccess[])resultsArray.ToArray( typeof( AgencyDispatchGroupAccess ) ) );
 		}
 
@@ -412,7 +418,8 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 			{
 				SecurityElement child = new SecurityElement( "AgencyDispatchGroupAccess" );
 				child.AddAttribute( "Agency", access.Agency );
-				child.AddAttribute( "DispatchGroup", access.DispatchGroup );
+				if ( access.DispatchGroup != null )
+					child.AddAttribute( "DispatchGroup", access.DispatchGroup );
 				child.AddAttribute( "Access", access.Access.ToString( ) );
 				e.AddChild( child );
 			}
