@@ -240,6 +240,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
                     insert = insert.Insert(insert.LastIndexOf(")"), formattedSuffix);
                     
                     cmd.CommandText = insert;
+                    cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
                     transaction.Commit();
                 }
