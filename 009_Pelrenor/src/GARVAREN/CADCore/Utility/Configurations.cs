@@ -75,9 +75,9 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
 				}
 				try
 				{
-					// A missing value makes GetValue return null, so ToString throws a
-					// NullReferenceException that the handler below does not catch.
-					return rkey.GetValue(setting).ToString();
+					// A missing value makes GetValue return null, which yields a null result.
+					object value = rkey.GetValue(setting);
+					return value == null ? null : value.ToString();
 				}
 				catch ( ArgumentException ex )
 				{
