@@ -58,7 +58,7 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 
 		public ConfigurationFiles(DbProviderFactory factory, string databaseConnection, string overrideSetting, string baseClientDirectory)
 		{
-			this._baseClientDirectory = baseClientDirectory;
+			this._baseClientDirectory = (IsValidString(baseClientDirectory) && !baseClientDirectory.EndsWith("\\")) ? baseClientDirectory + "\\" : baseClientDirectory;
 			this._dbConnectString = databaseConnection;
 			this._dbProviderFactory = factory;
 			this._localOverrideSetting = ConfigurationFiles.ParseOverrideSettings(overrideSetting);
