@@ -1198,6 +1198,7 @@ namespace Pelrenor.GARVAREN.Interop
             // memory owned by the caller.
             var buffer = Encoding.Default.GetBytes(string.Format(format, lat, lon));
             Marshal.Copy(buffer, 0, coordBuffer, buffer.Length);
+            Marshal.WriteByte(coordBuffer, buffer.Length, 0);
         }
 
         private static string[] GetCoordWithIndexes(IntPtr coordBuffer, out int first, out int second)
