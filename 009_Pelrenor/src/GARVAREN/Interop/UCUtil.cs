@@ -90,8 +90,11 @@ namespace Pelrenor.GARVAREN.Interop
 
         public static void ClearCache()
         {
-            // This clear is not made under the cache lock that the constructor uses.
-            _configIdCache.Clear();
+            // This clear is made under the same cache lock that the constructor uses.
+            lock (_configIdCache)
+            {
+                _configIdCache.Clear();
+            }
         }
 
         public static ConfigIDBase DefaultConfigBase { get; set; }
