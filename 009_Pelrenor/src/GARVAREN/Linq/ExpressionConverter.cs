@@ -42,7 +42,7 @@ namespace Pelrenor.GARVAREN.Linq
 				if (m.Method.DeclaringType == typeof(ObjectQueryExtension) && m.Method.Name == "Include")
 				{
 					// The query itself
-					Expression query = m.Arguments[0];
+					Expression query = Visit(m.Arguments[0]);
 
 					// The single query path
 					MethodInfo includeMethod = query.Type.GetMethod("Include",
@@ -82,8 +82,8 @@ namespace Pelrenor.GARVAREN.Linq
 						}
 					}
 
-					// The replaced call is returned without visiting it again, so includes nested
-					// inside the query argument are not rewritten.
+					// The replaced call is returned without visiting it again; includes nested
+					// inside the query argument were rewritten when it was visited above.
 					return include;
 				}
 
