@@ -120,7 +120,7 @@ namespace Pelrenor.GARVAREN.Map.Drawing
         {
             get
             {
-                return new Rect(new Point(TopLeftMapPoint.X, TopLeftMapPoint.Y), MapWindowSize);
+                return new Rect(new Point(TopLeftMapPoint.X, TopLeftMapPoint.Y - MapWindowSize.Height), MapWindowSize);
             }
         }
 
