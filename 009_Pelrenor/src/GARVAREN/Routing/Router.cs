@@ -1361,7 +1361,7 @@ namespace Pelrenor.GARVAREN.Routing
                     unchecked
                     {
                         // Advance the pointer
-                        pCur = (IntPtr)((int)pCur + structSize);
+                        pCur = new IntPtr(pCur.ToInt64() + structSize);
                     }
                 }
             }
