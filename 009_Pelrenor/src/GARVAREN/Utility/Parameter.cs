@@ -557,6 +557,7 @@ namespace Pelrenor.GARVAREN.Utility
 			DataSet pt = _paramTables[setName];
 			lock(pt)
 			{
+				if (!ReferenceEquals(pt, pl))
 				foreach (DataTable dt in pt.Tables)
 				{
 					//Copy the datatable so that it does not remain associated with the parameter doc.
@@ -623,6 +624,7 @@ namespace Pelrenor.GARVAREN.Utility
 					}
 				}
 			}
+			dataSet.WriteXml(fileName, XmlWriteMode.WriteSchema);
 		}
 
 		public string GetParameterListItem(string setName, string listName, string parameterName)
@@ -744,7 +746,14 @@ namespace Pelrenor.GARVAREN.Utility
 		public string ConnectionString
 		{
 			get { return _connectionString; }
-			set { _connectionString = value; }
+			set
+			{
+				_connectionString = value;
+				if (_reader is DatabaseParameterReader)
+				{
+					_reader = new DatabaseParameterReader(_dbFactory, _connectionString, _overrideSetting);
+				}
+			}
 		}
 
 		#region Default Parameters.
