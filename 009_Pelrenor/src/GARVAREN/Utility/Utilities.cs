@@ -519,13 +519,7 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 				select.AppendFormat(" WHERE {0}", _where);
 			}
 
-			if (_orderBy.Length > 0)
-			{
-				select.AppendFormat(" ORDER BY {0}", _orderBy);
-			}
-
-			// The clauses are appended in the order WHERE, ORDER BY, GROUP BY, HAVING; supplying
-			// both orderBy and groupBy gives ORDER BY before GROUP BY in the text.
+			// The clauses are appended in the order WHERE, GROUP BY, HAVING, ORDER BY.
 			if (_groupBy.Length > 0)
 			{
 				select.AppendFormat(" GROUP BY {0}", _groupBy);
@@ -534,6 +528,11 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 			if (_having.Length > 0)
 			{
 				select.AppendFormat(" HAVING {0}", _having);
+			}
+
+			if (_orderBy.Length > 0)
+			{
+				select.AppendFormat(" ORDER BY {0}", _orderBy);
 			}
 
 			select.AppendFormat(" /*{0} {1} {2}*/", _defaultComment, _appendedComment, GetClientCaller());
@@ -737,9 +736,9 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 							typeof(float) == column.DataType || typeof(double) == column.DataType)
 						{
 							columnList.AppendFormat("{0},", _sqlStatement._columns[column.Ordinal]);
-							// Numbers are written with the current culture's default formatting
+							// Numbers are written with invariant culture formatting
 							// and no quoting.
-							valuesList.AppendFormat("{0},", value);
+							valuesList.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0},", value);
 						}
 						else if (typeof(byte[]) == column.DataType)
 						{
@@ -783,8 +782,8 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 
 				StringBuilder update = new StringBuilder("UPDATE ");
 				// The caller's clause is wrapped in parentheses so the key terms appended with AND
-				// cannot change its precedence; an empty clause gives "()" followed by " AND ...".
-				StringBuilder where = new StringBuilder("(" + _sqlStatement._where + ")");
+				// cannot change its precedence; an empty clause is written as 1=1.
+				StringBuilder where = new StringBuilder(_sqlStatement._where.Length > 0 ? "(" + _sqlStatement._where + ")" : "1=1");
 
 				update.AppendFormat("{0} SET", _sqlStatement._fromClause);
 
