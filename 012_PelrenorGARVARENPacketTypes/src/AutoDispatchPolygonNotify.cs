@@ -49,10 +49,10 @@ namespace Pelrenor.GARVAREN.PacketTypes
     internal AutoDispatchPolygonNotify(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
     {
       Header.PacketType = (int)packet.Qmsg_type;
-      // SourceProcessId is taken from the same packet field as DestinationProcessId, divided by
-      // 16, while the destination keeps the low 16 bits. For example, 0x12345 gives a source of
-      // 0x1234 and a destination of 0x2345.
-      Header.SourceProcessId = (short)(packet.verison / 16);
+      // SourceProcessId is taken from the high 16 bits of the same packet field as
+      // DestinationProcessId, while the destination keeps the low 16 bits. For example, 0x12345
+      // gives a source of 0x1 and a destination of 0x2345.
+      Header.SourceProcessId = (short)(packet.verison >> 16);
       Header.DestinationProcessId = (short)(packet.verison & 65535);
       Header.MessageNumber = packet.msg_num;
       Header.AckRequest = packet.ack_request;
