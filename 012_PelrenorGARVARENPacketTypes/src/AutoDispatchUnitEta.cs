@@ -101,13 +101,13 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             int len = 0;
             // Marshal _EventNumber.
-			len = System.Text.Encoding.Default.GetBytes(_EventNumber, 0, (_EventNumber != null ? _EventNumber.Length : 0), bytes, currentOffset);
+			len = System.Text.Encoding.Default.GetBytes(_EventNumber ?? string.Empty, 0, (_EventNumber != null ? _EventNumber.Length : 0), bytes, currentOffset);
             // The 13-byte slot leaves 12 text bytes for the event number, matching the
             // 12-character limit in the field note.
             bytes[currentOffset + 13 - 1] = 0;
             currentOffset += 13;
             // Marshal _EventComments.
-			len = System.Text.Encoding.Default.GetBytes(_EventComments, 0, (_EventComments != null ? _EventComments.Length : 0), bytes, currentOffset);
+			len = System.Text.Encoding.Default.GetBytes(_EventComments ?? string.Empty, 0, (_EventComments != null ? _EventComments.Length : 0), bytes, currentOffset);
             // Comments take exactly their encoded length plus a terminator, so the total is 13 +
             // len + 1 bytes, e.g. 5 ASCII characters give 19.
             bytes[currentOffset + (len + 1) - 1] = 0;
