@@ -88,7 +88,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             int len = 0;
             // Marshal _Units.
-			len = System.Text.Encoding.Default.GetBytes(_Units, 0, (_Units != null ? _Units.Length : 0), bytes, currentOffset);
+			len = System.Text.Encoding.Default.GetBytes(_Units ?? string.Empty, 0, (_Units != null ? _Units.Length : 0), bytes, currentOffset);
             // The terminator goes directly after the encoded bytes, so a null or empty list sends
             // a single zero byte.
             bytes[currentOffset + (len + 1) - 1] = 0;
