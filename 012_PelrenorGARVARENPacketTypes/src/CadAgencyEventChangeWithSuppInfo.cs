@@ -62,9 +62,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// <returns>True if the NetworkPacket is of this type of message</returns>
         public static new bool MatchesPacket(NetworkPacket packet)
         {
-            // Checks offset 22, the second byte of the table name slot (the slot starts at 21). A
-            // name one character long therefore does not match.
-            return (CadAgencyEventChange.MatchesPacket(packet) && packet.msg.Length >= 23 && packet.msg_size >= 23 && packet.msg[22] != 0x0);
+            // Checks offset 21, the first byte of the table name slot.
+            return (CadAgencyEventChange.MatchesPacket(packet) && packet.msg.Length >= 22 && packet.msg_size >= 22 && packet.msg[21] != 0x0);
         }
 
         /// <summary>
