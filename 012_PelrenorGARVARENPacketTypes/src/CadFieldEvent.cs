@@ -41,7 +41,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal FieldEventTemplate(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
@@ -118,7 +118,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Buffer.BlockCopy(BitConverter.GetBytes(_EmergencyEvent), 0, bytes, currentOffset, 4);
             currentOffset += 4;
 
-            System.Text.Encoding.Default.GetBytes(_Terminal, 0, _Terminal.Length, bytes, currentOffset);
+            byte[] terminalBytes = System.Text.Encoding.Default.GetBytes(_Terminal ?? String.Empty);
+            Buffer.BlockCopy(terminalBytes, 0, bytes, currentOffset, Math.Min(terminalBytes.Length, 16 - 1));
             bytes[currentOffset + 16 - 1] = 0;
             currentOffset += 16;
 
@@ -210,7 +211,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadFieldEvent(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
