@@ -43,9 +43,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal CadGlobalFieldEventPreemptShort(NetworkPacket packet)
 		{
 			this.Header.PacketType = (int)packet.Qmsg_type;
-			// The source id is verison divided by 16, while the destination id takes the low 16
-			// bits. For example, verison 0x00120034 gives source 0x1200 and destination 0x0034.
-			this.Header.SourceProcessId = (short)(packet.verison / 16);
+			// The source id takes the high 16 bits of verison, while the destination id takes the low 16
+			// bits. For example, verison 0x00120034 gives source 0x0012 and destination 0x0034.
+			this.Header.SourceProcessId = (short)(packet.verison >> 16);
 			this.Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
 			this.Header.MessageNumber = packet.msg_num;
 			this.Header.AckRequest = packet.ack_request;
