@@ -43,7 +43,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             #region Header
             this.Header.PacketType       = (int)packet.Qmsg_type;
-            this.Header.SourceProcessId  = (short)(packet.verison / 16);
+            this.Header.SourceProcessId  = (short)(packet.verison >> 16);
             this.Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
             this.Header.MessageNumber    = packet.msg_num;
             this.Header.AckRequest       = packet.ack_request;
@@ -135,12 +135,12 @@ namespace Pelrenor.GARVAREN.PacketTypes
         #region Methods
         public static bool MatchesPacket(NetworkPacket packet)
         {
-            // The command type sits at body offset 12 after the 11-byte unit id, so an unaligned
+            // The command type sits at body offset 11 after the 11-byte unit id, so an unaligned
             // 4-byte read; the length checks stop ToInt32 from throwing on short bodies. Value 1
             // picks this class.
             return (packet.msg_type == NetworkMessageType.CAD_MDTSVR_COMMAND) &&
                 (packet.msg.Length >= 16) && (packet.msg_size >= 16) &&
-                (BitConverter.ToInt32(packet.msg, 12) == 1);
+                (BitConverter.ToInt32(packet.msg, 11) == 1);
         }
 
         override protected void WriteBytes(byte[] bytes, ref int currentOffset)
