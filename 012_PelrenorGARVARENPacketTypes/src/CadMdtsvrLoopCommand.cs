@@ -135,11 +135,11 @@ namespace Pelrenor.GARVAREN.PacketTypes
         #region Methods
         public static bool MatchesPacket(NetworkPacket packet)
         {
-            // Command type 2 at body offset 12 selects this class among CAD_MDTSVR_COMMAND
+            // Command type 2 at body offset 11 selects this class among CAD_MDTSVR_COMMAND
             // packets.
             return (packet.msg_type == NetworkMessageType.CAD_MDTSVR_COMMAND) &&
                 (packet.msg.Length >= 16) && (packet.msg_size >= 16) &&
-                (BitConverter.ToInt32(packet.msg, 12) == 2);
+                (BitConverter.ToInt32(packet.msg, 11) == 2);
         }
 
         override protected void WriteBytes(byte[] bytes, ref int currentOffset)
