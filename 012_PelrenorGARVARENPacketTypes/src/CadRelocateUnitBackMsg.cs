@@ -38,9 +38,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadRelocateUnitBackMsg(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            // Source id is the version field divided by 16 while the destination id keeps its low
+            // Source id is the high 16 bits of the version field while the destination id keeps its low
             // 16 bits, so both are read from one field.
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 65535);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
