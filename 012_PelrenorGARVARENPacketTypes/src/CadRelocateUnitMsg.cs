@@ -38,9 +38,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadRelocateUnitMsg(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            // Both process ids come from one version field: divided by 16 for the source, low 16
+            // Both process ids come from one version field: high 16 bits for the source, low 16
             // bits for the destination.
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 65535);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
