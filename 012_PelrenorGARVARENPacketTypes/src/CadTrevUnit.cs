@@ -62,9 +62,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // Parse the Network Message Header into a comprehensive data structure.
             this.Header.PacketType = (int)packet.Qmsg_type;
             // SourceProcessId and DestinationProcessId both come from the one verison field: the
-            // source is the value divided by 16, the destination its low 16 bits, and both are
+            // source is its high 16 bits, the destination its low 16 bits, and both are
             // truncated to short.
-            this.Header.SourceProcessId = (short)(packet.verison / 16);
+            this.Header.SourceProcessId = (short)(packet.verison >> 16);
             this.Header.DestinationProcessId = (short)(packet.verison & 65535);
             this.Header.MessageNumber = packet.msg_num;
             this.Header.AckRequest = packet.ack_request;
