@@ -55,7 +55,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     internal EsmdMessageTemplate(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
     {
       Header.PacketType = (int)packet.Qmsg_type;
-      Header.SourceProcessId = (short)(packet.verison / 16);
+      Header.SourceProcessId = (short)(packet.verison >> 16);
       Header.DestinationProcessId = (short)(packet.verison & 65535);
       Header.MessageNumber = packet.msg_num;
       Header.AckRequest = packet.ack_request;
@@ -137,14 +137,14 @@ namespace Pelrenor.GARVAREN.PacketTypes
       System.Buffer.BlockCopy(BitConverter.GetBytes(_SenderTime), 0, bytes, (int)currentOffset, 4);
       currentOffset += 4;
       // Each 16-byte slot keeps at most 15 text bytes, because its last byte is forced to zero.
-      length = System.Text.Encoding.Default.GetBytes(_SenderProcess, 0, _SenderProcess.Length, bytes, (int)currentOffset);
+      length = System.Text.Encoding.Default.GetBytes(_SenderProcess ?? "", 0, (_SenderProcess ?? "").Length, bytes, (int)currentOffset);
       bytes[currentOffset + 16 - 1] = 0;
       currentOffset += 16;
-      length = System.Text.Encoding.Default.GetBytes(_DestinationTerminal, 0, _DestinationTerminal.Length, bytes, (int)currentOffset);
+      length = System.Text.Encoding.Default.GetBytes(_DestinationTerminal ?? "", 0, (_DestinationTerminal ?? "").Length, bytes, (int)currentOffset);
       bytes[currentOffset + 16 - 1] = 0;
       currentOffset += 16;
       // The text starts at offset 40 and takes its encoded length plus one terminator byte.
-      length = System.Text.Encoding.Default.GetBytes(_Text, 0, _Text.Length, bytes, (int)currentOffset);
+      length = System.Text.Encoding.Default.GetBytes(_Text ?? "", 0, (_Text ?? "").Length, bytes, (int)currentOffset);
       bytes[currentOffset + (length + 1) - 1] = 0;
       currentOffset += (length + 1);
     }
