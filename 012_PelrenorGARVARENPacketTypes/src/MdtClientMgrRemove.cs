@@ -37,7 +37,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal MdtClientMgrRemove(NetworkPacket packet)
         {
             Header.PacketType = (Int32)packet.Qmsg_type;
-            Header.SourceProcessId = (Int16)(packet.verison / 16);
+            Header.SourceProcessId = (Int16)(packet.verison >> 16);
             Header.DestinationProcessId = (Int16)(packet.verison & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
@@ -83,9 +83,10 @@ namespace Pelrenor.GARVAREN.PacketTypes
 
         protected override void ReadBytes(byte[] bytes, ref int currentOffset)
         {
-            // The terminator search is limited to this field. With no zero byte, the unsigned wrap
-            // of -1 makes the Min pick 1225.
-            _apcdata = System.Text.Encoding.Default.GetString(bytes, currentOffset, (int)Math.Min((uint)(Array.IndexOf<byte>(bytes, 0, currentOffset, 1225) - currentOffset), 1225u));
+            // The terminator search is limited to this field and the bytes present. With no zero
+            // byte, the unsigned wrap of -1 makes the Min pick the searched length.
+            int fieldLength = Math.Max(0, Math.Min(1225, bytes.Length - currentOffset));
+            _apcdata = System.Text.Encoding.Default.GetString(bytes, currentOffset, (int)Math.Min((uint)(Array.IndexOf<byte>(bytes, 0, currentOffset, fieldLength) - currentOffset), (uint)fieldLength));
             currentOffset = currentOffset + 1225;
         }
     }
