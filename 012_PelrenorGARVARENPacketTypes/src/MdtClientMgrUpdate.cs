@@ -84,8 +84,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected override void ReadBytes(byte[] bytes, ref int currentOffset)
         {
             // Reads up to the first zero within 1225 bytes. If none exists, the -1 from IndexOf
-            // wraps to a large unsigned value and the read is capped at 1225.
-            _apcdata = System.Text.Encoding.Default.GetString(bytes, currentOffset, (int)Math.Min((uint)(Array.IndexOf<byte>(bytes, 0, currentOffset, 1225) - currentOffset), 1225u));
+            // wraps to a large unsigned value and the read is capped at 1225 or the bytes remaining.
+            int avail = Math.Max(0, Math.Min(1225, bytes.Length - currentOffset));
+            _apcdata = System.Text.Encoding.Default.GetString(bytes, currentOffset, (int)Math.Min((uint)(Array.IndexOf<byte>(bytes, 0, currentOffset, avail) - currentOffset), (uint)avail));
             currentOffset = currentOffset + 1225;
         }
     }
