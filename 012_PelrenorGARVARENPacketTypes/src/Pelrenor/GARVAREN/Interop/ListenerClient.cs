@@ -716,6 +716,11 @@ namespace Pelrenor.GARVAREN.Interop
                         if (Interlocked.Exchange(ref _exitThread, 0) != 0)
                             break;
 
+                        // The wake-up packet appended by PauseReading carries no data and is
+                        // skipped.
+                        if (packet.Qmsg_type == NetworkPacketType.InvalidMessage)
+                            continue;
+
                         if (packet.msg_type == NetworkMessageType.CAD_MSGQUE_FULL)
                         {
                             CancelEventArgs eArgs = new CancelEventArgs();
