@@ -385,7 +385,7 @@ namespace Pelrenor.GARVAREN.Interop
                 {
                     using (new Tracer(LogLevel.Verbose, new ClassDetails("CDsys1"), new MethodDetails("CLwrite_queue", "packet={0}, netQueueId={1}, error_str={2}", packet, _netQueueId, error_str)))
                     {
-                        CLwrite_queue(packet, _netQueueId, error_str);
+                        retVal = CLwrite_queue(packet, _netQueueId, error_str);
                     }
                 }
 
@@ -530,6 +530,11 @@ namespace Pelrenor.GARVAREN.Interop
             {
                 if (_readThread.IsAlive == false)
                 {
+                    // A thread that has already run cannot be started again, so a new one is made.
+                    if ((_readThread.ThreadState & System.Threading.ThreadState.Stopped) != 0)
+                    {
+                        _readThread = new Thread(ReadPackets);
+                    }
                     // A background thread does not keep the process alive once foreground threads
                     // end.
                     _readThread.IsBackground = useBackgroundThread;
@@ -735,7 +740,7 @@ namespace Pelrenor.GARVAREN.Interop
                                 OnNetworkReconnected(EventArgs.Empty);
                             }
                         }
-                        else
+                        else if (packet.Qmsg_type != (NetworkPacketType)(-1))
                         {
                             Pelrenor.GARVAREN.Utility.VerboseMessage.Write(LogLevel.Debug, packet);
                             Audit.Write(LogLevel.Debug, "Read Packet", true);
