@@ -107,7 +107,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			finally { Marshal.FreeHGlobal(ptr); }
 			currentOffset += 16;
 
-			Encoding.Default.GetBytes(_Category, 0, _Category.Length, bytes, currentOffset);
+			Byte[] categoryBytes = Encoding.Default.GetBytes(_Category ?? string.Empty);
+			Array.Clear(bytes, currentOffset, 3);
+			Array.Copy(categoryBytes, 0, bytes, currentOffset, Math.Min(categoryBytes.Length, 3 - 1));
 			bytes[currentOffset + ((3) - 1)] = 0;
 			currentOffset += 3;
 		}
