@@ -431,11 +431,14 @@ namespace Pelrenor.GARVAREN.Interop
         {
             using (var tracer = new Tracer(LogLevel.Interop, _classDetails, new MethodDetails("StartReading", "useBackgroundThread={0}", useBackgroundThread)))
             {
-                // Only a thread that has never run can be started. Once it has finished,
-                // Thread.Start throws ThreadStateException. A logon must come first, because
-                // ReadPackets reads from _listenerQueue.
+                // A thread that has already run cannot be started again, so a new one is made. A
+                // logon must come first, because ReadPackets reads from _listenerQueue.
                 if (!_readThread.IsAlive)
                 {
+                    if ((_readThread.ThreadState & System.Threading.ThreadState.Stopped) != 0)
+                    {
+                        _readThread = new Thread(ReadPackets);
+                    }
                     // A background thread does not keep the process alive. StartReading() uses
                     // true.
                     _readThread.IsBackground = useBackgroundThread;
