@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.PacketTypes {
 		/// </summary>
 		internal CadStationEmployeeLogoff(NetworkPacket packet) {
 			this.Header.PacketType = (int)packet.Qmsg_type;
-			this.Header.SourceProcessId = (short)(packet.verison / 16);
+			this.Header.SourceProcessId = (short)(packet.verison >> 16);
 			this.Header.DestinationProcessId = (short)(packet.verison & 0xffff);
 			this.Header.MessageNumber = packet.msg_num;
 			this.Header.AckRequest = packet.ack_request;

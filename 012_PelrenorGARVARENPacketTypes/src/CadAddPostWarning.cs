@@ -31,10 +31,10 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal CadAddPostWarning(NetworkPacket packet)
 		{
 			Header.PacketType = (int)packet.Qmsg_type;
-			// The source id is the version divided by 16 and the destination id is its low 16
-			// bits, so both come from the same field. For example, a version of 0x30 gives a
+			// The source id is the high 16 bits of the version and the destination id its low 16
+			// bits, so both come from the same field. For example, a version of 0x30030 gives a
 			// source id of 3 and a destination id of 0x30.
-			Header.SourceProcessId = (short)((packet.verison) / 16);
+			Header.SourceProcessId = (short)((packet.verison) >> 16);
 			Header.DestinationProcessId = (short)((packet.verison) & 0xFFFF);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;

@@ -39,7 +39,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadAdminMessageCallback(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)((packet.verison) / 16);
+            Header.SourceProcessId = (short)((packet.verison) >> 16);
             Header.DestinationProcessId = (short)((packet.verison) & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

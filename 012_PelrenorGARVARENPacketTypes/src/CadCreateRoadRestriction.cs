@@ -64,7 +64,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.PacketType = (int)packet.Qmsg_type;
             // Both process ids are taken from the same packet field, so they are not independent
             // on receive.
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 0xffff);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

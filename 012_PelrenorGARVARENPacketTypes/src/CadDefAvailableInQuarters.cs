@@ -15,7 +15,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadDefAvailableInQuarters(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (Int16)(packet.verison / 16);
+            Header.SourceProcessId = (Int16)(packet.verison >> 16);
             Header.DestinationProcessId = (Int16)(packet.verison & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

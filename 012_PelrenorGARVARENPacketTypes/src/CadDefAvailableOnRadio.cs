@@ -25,7 +25,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadDefAvailableOnRadio(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)((packet.verison) / 16);
+            Header.SourceProcessId = (short)((packet.verison) >> 16);
             Header.DestinationProcessId = (short)((packet.verison) & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
@@ -94,7 +94,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadDefAvailableOnRadioWithEvent(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)((packet.verison) / 16);
+            Header.SourceProcessId = (short)((packet.verison) >> 16);
             Header.DestinationProcessId = (short)((packet.verison) & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

@@ -25,7 +25,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadDeleteDispatchWarning(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)((packet.verison) / 16);
+            Header.SourceProcessId = (short)((packet.verison) >> 16);
             Header.DestinationProcessId = (short)((packet.verison) & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;
@@ -93,7 +93,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadDeleteDispatchWarningWithEvent(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)((packet.verison) / 16);
+            Header.SourceProcessId = (short)((packet.verison) >> 16);
             Header.DestinationProcessId = (short)((packet.verison) & 0xFFFF);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

@@ -43,7 +43,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             #region Header
             this.Header.PacketType       = (int)packet.Qmsg_type;
-            this.Header.SourceProcessId  = (short)(packet.verison / 16);
+            this.Header.SourceProcessId  = (short)(packet.verison >> 16);
             this.Header.DestinationProcessId = (short)(packet.verison & 0xFFFF);
             this.Header.MessageNumber    = packet.msg_num;
             this.Header.AckRequest       = packet.ack_request;

@@ -60,7 +60,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // init header
             Header.PacketType = (int)packet.Qmsg_type;
             // Both process ids are derived from the same packet field.
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 0xffff);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

@@ -15,7 +15,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadNewEventUpdate(NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 0x0000ffff);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

@@ -43,9 +43,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal CadPerformanceTimes(NetworkPacket packet)
 		{
 			Header.PacketType = (Int32)packet.Qmsg_type;
-			// SourceProcessId is verison divided by 16, and DestinationProcessId is its low 16
+			// SourceProcessId is the high 16 bits of verison, and DestinationProcessId its low 16
 			// bits, each cast to short.
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 0x0ffff);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;

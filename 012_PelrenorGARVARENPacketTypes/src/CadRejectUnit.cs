@@ -38,7 +38,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal CadRejectUnit(NetworkPacket packet)
 		{
 			Header.PacketType = (Int32)packet.Qmsg_type;
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 0x0ffff);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;

@@ -31,9 +31,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Parse the Network Message Header into a comprehensive data structure.
             this.Header.PacketType = (int)packet.Qmsg_type;
-            // Source is verison / 16; destination is the low 16 bits of verison. Both are cast to
+            // Source is the high 16 bits of verison; destination is the low 16 bits. Both are cast to
             // short.
-            this.Header.SourceProcessId = (short)(packet.verison / 16);
+            this.Header.SourceProcessId = (short)(packet.verison >> 16);
             this.Header.DestinationProcessId = (short)(packet.verison & 65535);
             this.Header.MessageNumber = packet.msg_num;
             this.Header.AckRequest = packet.ack_request;

@@ -41,8 +41,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             Header.PacketType = (int)packet.Qmsg_type;
             // SourceProcessId and DestinationProcessId are both taken from the same verison value,
-            // by division and by masking, and each result is cast to short.
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            // by shifting and by masking, and each result is cast to short.
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 65535);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

@@ -36,7 +36,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         internal CadUnitRecSendResults(Pelrenor.GARVAREN.Interop.NetworkPacket packet)
         {
             Header.PacketType = (int)packet.Qmsg_type;
-            Header.SourceProcessId = (short)(packet.verison / 16);
+            Header.SourceProcessId = (short)(packet.verison >> 16);
             Header.DestinationProcessId = (short)(packet.verison & 65535);
             Header.MessageNumber = packet.msg_num;
             Header.AckRequest = packet.ack_request;

@@ -31,7 +31,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal ChatTemplate(NetworkPacket packet)
 		{
 			Header.PacketType = (int)packet.Qmsg_type;
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 65535);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;
@@ -97,7 +97,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal ChatMessage(NetworkPacket packet)
 		{
 			Header.PacketType = (int)packet.Qmsg_type;
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 65535);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;
@@ -162,7 +162,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal ChatControl(NetworkPacket packet)
 		{
 			Header.PacketType = (int)packet.Qmsg_type;
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 65535);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;
@@ -226,7 +226,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal ChatMessageTerminal(NetworkPacket packet)
 		{
 			Header.PacketType = (int)packet.Qmsg_type;
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 65535);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;

@@ -51,7 +51,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		{
 			// init header
 			Header.PacketType = (int)packet.Qmsg_type;
-			Header.SourceProcessId = (short)(packet.verison / 16);
+			Header.SourceProcessId = (short)(packet.verison >> 16);
 			Header.DestinationProcessId = (short)(packet.verison & 0xffff);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;

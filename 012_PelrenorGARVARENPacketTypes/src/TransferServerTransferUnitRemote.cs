@@ -42,7 +42,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		internal TransferServerTransferUnitRemote(NetworkPacket packet)
 		{
 			Header.PacketType = (Int32)packet.Qmsg_type;
-			Header.SourceProcessId = (Int16)(packet.verison / 16);
+			Header.SourceProcessId = (Int16)(packet.verison >> 16);
 			Header.DestinationProcessId = (Int16)(packet.verison & 0x0ffff);
 			Header.MessageNumber = packet.msg_num;
 			Header.AckRequest = packet.ack_request;
