@@ -86,7 +86,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             int len = 0;
             // Marshal _Command.
-			len = System.Text.Encoding.Default.GetBytes(_Command, 0, (_Command != null ? _Command.Length : 0), bytes, currentOffset);
+			len = System.Text.Encoding.Default.GetBytes(_Command ?? string.Empty, 0, (_Command != null ? _Command.Length : 0), bytes, currentOffset);
             // The byte count comes from the actual encoding, so multi-byte characters are sized
             // correctly; empty text sends just the terminator.
             bytes[currentOffset + (len + 1) - 1] = 0;

@@ -147,7 +147,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
 			// Strings are not truncated: a unit id longer than the 11-byte slot in the current
 			// encoding spills into the following fields or throws when the buffer ends.
-			System.Text.Encoding.Default.GetBytes(_UnitId, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_UnitId ?? string.Empty, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
             // The last slot byte is forced to zero, so at most 10 id bytes survive as text, e.g.
             // an 11-character id loses its final character on the receiver.
             bytes[currentOffset + 11 - 1] = 0;

@@ -128,7 +128,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 
         override protected void WriteBytes(byte[] bytes, ref int currentOffset)
         {
-			System.Text.Encoding.Default.GetBytes(_UnitId, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_UnitId ?? string.Empty, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
             bytes[currentOffset + 11 - 1] = 0;
             currentOffset += 11;
 

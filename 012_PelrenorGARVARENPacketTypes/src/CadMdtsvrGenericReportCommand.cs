@@ -143,7 +143,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 
         override protected void WriteBytes(byte[] bytes, ref int currentOffset)
         {
-			System.Text.Encoding.Default.GetBytes(_UnitId, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_UnitId ?? string.Empty, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
             bytes[currentOffset + 11 - 1] = 0;
             currentOffset += 11;
 
@@ -156,19 +156,19 @@ namespace Pelrenor.GARVAREN.PacketTypes
             currentOffset += sizeof(int);
 
             // Marshal szFormatPath.
-			System.Text.Encoding.Default.GetBytes(_szFormatPath, 0, (_szFormatPath != null ? _szFormatPath.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_szFormatPath ?? string.Empty, 0, (_szFormatPath != null ? _szFormatPath.Length : 0), bytes, currentOffset);
             // Each 65-byte slot carries at most 64 text bytes; longer strings overrun into the
             // next field.
             bytes[currentOffset + 65 - 1] = 0;
             currentOffset += 65;
 
             // Marshal szConfig.
-			System.Text.Encoding.Default.GetBytes(_szConfig, 0, (_szConfig != null ? _szConfig.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_szConfig ?? string.Empty, 0, (_szConfig != null ? _szConfig.Length : 0), bytes, currentOffset);
             bytes[currentOffset + 65 - 1] = 0;
             currentOffset += 65;
 
             // Marshal UserData.
-			System.Text.Encoding.Default.GetBytes(_UserData, 0, (_UserData != null ? _UserData.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_UserData ?? string.Empty, 0, (_UserData != null ? _UserData.Length : 0), bytes, currentOffset);
             // The receive buffer must hold the full 1374-byte body, or this terminator write
             // throws.
             bytes[currentOffset + 1225 - 1] = 0;

@@ -144,7 +144,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 
         override protected void WriteBytes(byte[] bytes, ref int currentOffset)
         {
-			System.Text.Encoding.Default.GetBytes(_UnitId, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_UnitId ?? string.Empty, 0, (_UnitId != null ? _UnitId.Length : 0), bytes, currentOffset);
             bytes[currentOffset + 11 - 1] = 0;
             currentOffset += 11;
 
@@ -161,14 +161,14 @@ namespace Pelrenor.GARVAREN.PacketTypes
             currentOffset += sizeof(int);
 
             // Marshal DisplayType.
-			System.Text.Encoding.Default.GetBytes(_DisplayType, 0, (_DisplayType != null ? _DisplayType.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_DisplayType ?? string.Empty, 0, (_DisplayType != null ? _DisplayType.Length : 0), bytes, currentOffset);
             // Display type keeps at most 2 bytes of text because the third is overwritten with the
             // terminator.
             bytes[currentOffset + 3 - 1] = 0;
             currentOffset += 3;
 
             // Marshal UserData.
-			System.Text.Encoding.Default.GetBytes(_UserData, 0, (_UserData != null ? _UserData.Length : 0), bytes, currentOffset);
+			System.Text.Encoding.Default.GetBytes(_UserData ?? string.Empty, 0, (_UserData != null ? _UserData.Length : 0), bytes, currentOffset);
             // The terminator for user data lands at byte 255 of its slot, 11+4+4+4+3+255 = 281
             // bytes into the body.
             bytes[currentOffset + 256 - 1] = 0;
