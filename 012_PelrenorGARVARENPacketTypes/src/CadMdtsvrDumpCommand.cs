@@ -120,10 +120,10 @@ namespace Pelrenor.GARVAREN.PacketTypes
         #region Methods
         public static bool MatchesPacket(NetworkPacket packet)
         {
-            // Command type 3 at body offset 12 selects this class.
+            // Command type 3 at body offset 11, after the 11-byte unit id, selects this class.
             return (packet.msg_type == NetworkMessageType.CAD_MDTSVR_COMMAND) &&
                 (packet.msg.Length >= 16) && (packet.msg_size >= 16) &&
-                (BitConverter.ToInt32(packet.msg, 12) == 3);
+                (BitConverter.ToInt32(packet.msg, 11) == 3);
         }
 
         override protected void WriteBytes(byte[] bytes, ref int currentOffset)
