@@ -23,8 +23,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             try
             {
                 // The socket is disposed when the send completes or fails.
-                using (Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
-                {
+                using Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
                 SMobileResponderSettings mobileResponderSettings = SMobileResponderSection.GetSection();
 
@@ -56,7 +55,6 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
                     logger.InfoFormat("TrackerHelper - Tracker Data Malformed: {0} | Lat: {1} | Lon: {2}", position.Id, position.Latitude, position.Longitude);
                 }
 
-                }
             }
             catch (Exception ex)
             {
