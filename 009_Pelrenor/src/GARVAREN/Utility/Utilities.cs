@@ -736,9 +736,9 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 							typeof(float) == column.DataType || typeof(double) == column.DataType)
 						{
 							columnList.AppendFormat("{0},", _sqlStatement._columns[column.Ordinal]);
-							// Numbers are written with invariant culture formatting
-							// and no quoting.
-							valuesList.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0},", value);
+							// Numbers go through SqlStringFormatter, which writes them with the
+							// invariant culture and no quoting, as the update does.
+							valuesList.AppendFormat(sqlFormat, "{0},", value);
 						}
 						else if (typeof(byte[]) == column.DataType)
 						{
