@@ -86,6 +86,10 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
                 event2.CallerName = agencyEventData.AgencyEventData.CommonEvent.CallerName;
                 event2.CallerPhone = agencyEventData.AgencyEventData.CommonEvent.CallerPhone;
                 event2.CallerStreetAddress = agencyEventData.AgencyEventData.CommonEvent.CallerStreetAddress;
+                event2.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
+                event2.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
+                event2.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
+                event2.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
             }
             event2.VictimName = agencyEventData.AgencyEventData.VictimName;
             event2.VictimAge = agencyEventData.AgencyEventData.VictimAge;
@@ -95,13 +99,6 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             event2.VictimConduct = agencyEventData.AgencyEventData.VictimConduct;
             event2.RegulationMedic = agencyEventData.AgencyEventData.RegulationMedic;
             event2.HospitalToken = agencyEventData.AgencyEventData.HospitalToken;
-            if (agencyEventData.AgencyEventData.CommonEvent != null)
-            {
-                event2.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
-                event2.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
-                event2.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
-                event2.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
-            }
 
             // Hospital and radio lookups are kept apart and each failure is only logged, so one
             // failed lookup does not stop the event conversion or the other lookup.
