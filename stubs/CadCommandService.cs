@@ -1,5 +1,5 @@
 // Stand-in for the CAD gateway's CadCommandService, which is not part of this project. The two contracts
-// carry the wire names of 005's ICadCommandService and ICadCommandServiceExtended and only the operations
+// carry the wire names of IFCADPlusPlus's ICadCommandService and ICadCommandServiceExtended and only the operations
 // that the project calls; each one does its work on the stand-in's database and publishes what changed to the
 // listener subscribers.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the CAD gateway's CadDataService, which is not part of this project. The two contracts
-// carry the wire names of 005's ICadDataService and ICadDataServiceExtended and only the operations that
+// carry the wire names of IFCADPlusPlus's ICadDataService and ICadDataServiceExtended and only the operations that
 // the project calls; each one reads the stand-in's database.
 using System;
 using System.Collections.Generic;

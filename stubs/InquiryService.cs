@@ -1,7 +1,7 @@
 // Stand-in for the inquiry web services (vehicles, people, arresteds) and the position integration service,
 // which are not part of this project: it answers on the 127.0.0.1 address of App.config from the records of
 // inquiry.json, searching them for real. A search is answered both as the program's PostClient calls it
-// (POST {service}/{operation} with the search text as a JSON string) and as the WCF clients of 010 call it
+// (POST {service}/{operation} with the search text as a JSON string) and as the Inquiry.Clients WCF clients call it
 // (GET {service}/{operation}/{text}, the reply wrapped in {"<Operation>Result": ...}). Nothing found:
 // vehicles answer their "error" field, rg answers cod_retorno 1, listPeople answers 404 (GET: cod_retorno 1),
 // arresteds answer []. A blank search text, or a body that is no JSON string, answers 400.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    // Runs the first commit's MSTest classes (001 Command/Test), which no MSTest runner runs under Mono.
+    // Runs the CAD core's MSTest classes (CADCore/Command/Test), which no MSTest runner runs under Mono.
     public class MSTestClasses
     {
         public static IEnumerable<object[]> Methods()
