@@ -466,8 +466,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 		{ 
 		  // The relationship name must match the EDM association, qualified by namespace. Renaming
 		  // either side breaks the lookup at run time.
-		  var cadEntity = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<AgencyData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeAgency", "Agency").Value;
-			return cadEntity; 
+			return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<AgencyData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeAgency", "Agency").Value; 
 		} 
 		set 
 		{ 
@@ -552,8 +551,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	{ 
 		get 
 		{ 
-		  var cadEntity = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DefinedEmployeeData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeDefinedEmployee", "DefinedEmployee").Value;
-			return cadEntity; 
+			return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DefinedEmployeeData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeDefinedEmployee", "DefinedEmployee").Value; 
 		} 
 		set 
 		{ 
@@ -632,8 +630,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	{ 
 		get 
 		{ 
-		  var cadEntity = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DefinedVehicleData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeDefinedVehicle", "DefinedVehicle").Value;
-			return cadEntity; 
+			return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DefinedVehicleData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeDefinedVehicle", "DefinedVehicle").Value; 
 		} 
 		set 
 		{ 
@@ -713,8 +710,7 @@ namespace Pelrenor.GARVAREN.Cad.Data
 	{ 
 		get 
 		{ 
-		  var cadEntity = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ValidUnitData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeValidUnit", "ValidUnit").Value;
-			return cadEntity; 
+			return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ValidUnitData>("Pelrenor.IPS.Cad.Data.AgencyRosterUnitEmployeeValidUnit", "ValidUnit").Value; 
 		} 
 		set 
 		{ 
