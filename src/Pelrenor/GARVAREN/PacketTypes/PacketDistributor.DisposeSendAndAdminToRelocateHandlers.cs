@@ -614,8 +614,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEmergencyEventUpdateReceived(CadEmergencyEventUpdateReceivedEventArgs args)
         {
             #region CadEmergencyEventUpdate implementation - called from OnCadEmergencyEventUpdateReceived
-            if (this.cd != null)
-                this.cd(this, args);
+            if (this._cadEmergencyEventUpdateReceived != null)
+                this._cadEmergencyEventUpdateReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -623,8 +623,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventDispatchCTReceived(CadEventDispatchCTReceivedEventArgs args)
         {
             #region CadEventDispatchCT implementation - called from OnCadEventDispatchCTReceived
-            if (this.ce != null)
-                this.ce(this, args);
+            if (this._cadEventDispatchCTReceived != null)
+                this._cadEventDispatchCTReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -636,8 +636,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventNewReceived(CadEventNewReceivedEventArgs args)
         {
             #region CadEventNew implementation - called from OnCadEventNewReceived
-            if (this.cf != null)
-                this.cf(this, args);
+            if (this._cadEventNewReceived != null)
+                this._cadEventNewReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -645,8 +645,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventRemoveReceived(CadEventRemoveReceivedEventArgs args)
         {
             #region CadEventRemove implementation - called from OnCadEventRemoveReceived
-            if (this.cg != null)
-                this.cg(this, args);
+            if (this._cadEventRemoveReceived != null)
+                this._cadEventRemoveReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -654,8 +654,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventRequestReceived(CadEventRequestReceivedEventArgs args)
         {
             #region CadEventRequest implementation - called from OnCadEventRequestReceived
-            if (this.ch != null)
-                this.ch(this, args);
+            if (this._cadEventRequestReceived != null)
+                this._cadEventRequestReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -663,8 +663,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventStatusReceived(CadEventStatusReceivedEventArgs args)
         {
             #region CadEventStatus implementation - called from OnCadEventStatusReceived
-            if (this.ci != null)
-                this.ci(this, args);
+            if (this._cadEventStatusReceived != null)
+                this._cadEventStatusReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -672,8 +672,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadNewEventUpdateReceived(CadNewEventUpdateReceivedEventArgs args)
         {
             #region CadNewEventUpdate implementation - called from OnCadNewEventUpdateReceived
-            if (this.cj != null)
-                this.cj(this, args);
+            if (this._cadNewEventUpdateReceived != null)
+                this._cadNewEventUpdateReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -681,8 +681,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadEventUpdateReceived(CadEventUpdateReceivedEventArgs args)
         {
             #region CadEventUpdate implementation - called from OnCadEventUpdateReceived
-            if (this.ck != null)
-                this.ck(this, args);
+            if (this._cadEventUpdateReceived != null)
+                this._cadEventUpdateReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -690,8 +690,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFailureToRespondReceived(CadFailureToRespondReceivedEventArgs args)
         {
             #region CadFailureToRespond implementation - called from OnCadFailureToRespondReceived
-            if (this.cl != null)
-                this.cl(this, args);
+            if (this._cadFailureToRespondReceived != null)
+                this._cadFailureToRespondReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -699,8 +699,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFailureToRespondWithEventReceived(CadFailureToRespondWithEventReceivedEventArgs args)
         {
             #region CadFailureToRespondWithEvent implementation - called from OnCadFailureToRespondWithEventReceived
-            if (this.cm != null)
-                this.cm(this, args);
+            if (this._cadFailureToRespondWithEventReceived != null)
+                this._cadFailureToRespondWithEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -708,8 +708,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventReceived(CadFieldEventReceivedEventArgs args)
         {
             #region CadFieldEvent implementation - called from OnCadFieldEventReceived
-            if (this.cn != null)
-                this.cn(this, args);
+            if (this._cadFieldEventReceived != null)
+                this._cadFieldEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -717,8 +717,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventDispatchAssignShortReceived(CadFieldEventDispatchAssignShortReceivedEventArgs args)
         {
             #region CadFieldEventDispatchAssignShort implementation - called from OnCadFieldEventDispatchAssignShortReceived
-            if (this.co != null)
-                this.co(this, args);
+            if (this._cadFieldEventDispatchAssignShortReceived != null)
+                this._cadFieldEventDispatchAssignShortReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -726,8 +726,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventHoldShortReceived(CadFieldEventHoldShortReceivedEventArgs args)
         {
             #region CadFieldEventHoldShort implementation - called from OnCadFieldEventHoldShortReceived
-            if (this.cp != null)
-                this.cp(this, args);
+            if (this._cadFieldEventHoldShortReceived != null)
+                this._cadFieldEventHoldShortReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -735,8 +735,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventServiceReceived(CadFieldEventServiceReceivedEventArgs args)
         {
             #region CadFieldEventService implementation - called from OnCadFieldEventServiceReceived
-            if (this.cq != null)
-                this.cq(this, args);
+            if (this._cadFieldEventServiceReceived != null)
+                this._cadFieldEventServiceReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -748,8 +748,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadFieldEventPreemptShortReceived(CadFieldEventPreemptShortReceivedEventArgs args)
         {
             #region CadFieldEventPreemptShort implementation - called from OnCadFieldEventPreemptShortReceived
-            if (this.cr != null)
-                this.cr(this, args);
+            if (this._cadFieldEventPreemptShortReceived != null)
+                this._cadFieldEventPreemptShortReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -761,8 +761,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadGlobalEmergencyEventReceived(CadGlobalEmergencyEventReceivedEventArgs args)
         {
             #region CadGlobalEmergencyEvent implementation - called from OnCadGlobalEmergencyEventReceived
-            if (this.cs != null)
-                this.cs(this, args);
+            if (this._cadGlobalEmergencyEventReceived != null)
+                this._cadGlobalEmergencyEventReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -770,8 +770,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadGlobalFieldEventPreemptShortReceived(CadGlobalFieldEventPreemptShortReceivedEventArgs args)
         {
             #region CadGlobalFieldEventPreemptShort implementation - called from OnCadGlobalFieldEventPreemptShortReceived
-            if (this.ct != null)
-                this.ct(this, args);
+            if (this._cadGlobalFieldEventPreemptShortReceived != null)
+                this._cadGlobalFieldEventPreemptShortReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -779,8 +779,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadLongArriveReceived(CadLongArriveReceivedEventArgs args)
         {
             #region CadLongArrive implementation - called from OnCadLongArriveReceived
-            if (this.cu != null)
-                this.cu(this, args);
+            if (this._cadLongArriveReceived != null)
+                this._cadLongArriveReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -792,8 +792,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadRelocateUnitBackMsgReceived(CadRelocateUnitBackMsgReceivedEventArgs args)
         {
             #region CadRelocateUnitBackMsg implementation - called from OnCadRelocateUnitBackMsgReceived
-            if (this.cv != null)
-                this.cv(this, args);
+            if (this._cadRelocateUnitBackMsgReceived != null)
+                this._cadRelocateUnitBackMsgReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -801,8 +801,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadRelocateUnitMsgReceived(CadRelocateUnitMsgReceivedEventArgs args)
         {
             #region CadRelocateUnitMsg implementation - called from OnCadRelocateUnitMsgReceived
-            if (this.cw != null)
-                this.cw(this, args);
+            if (this._cadRelocateUnitMsgReceived != null)
+                this._cadRelocateUnitMsgReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }
@@ -814,8 +814,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
         protected virtual void OnCadRemoveDispatchAssignedReceived(CadRemoveDispatchAssignedReceivedEventArgs args)
         {
             #region CadRemoveDispatchAssigned implementation - called from OnCadRemoveDispatchAssignedReceived
-            if (this.cx != null)
-                this.cx(this, args);
+            if (this._cadRemoveDispatchAssignedReceived != null)
+                this._cadRemoveDispatchAssignedReceived(this, args);
             #endregion
             this.OnKnownListenerMessageReceived(new ListenerMessageReceivedEventArgs(args.Data));
         }

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // The event field is copied to a local before the null check. If the last subscriber
             // detaches on another thread between the check and the call, the local still holds the
             // old invocation list, so the call cannot throw a NullReferenceException.
-            var handler = cy;
+            var handler = _cadRemoveDispatchAssignedCTReceived;
             // A null args still reaches the typed subscribers, and the method then throws at
             // args.Data in the next step.
             if (handler != null)
@@ -581,7 +581,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadDeleteRoadRestrictionReceived(CadDeleteRoadRestrictionReceivedEventArgs args) 
         {
-            var handler = es;
+            var handler = _cadDeleteRoadRestrictionReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -593,7 +593,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadActivateRoadRestrictionReceived(CadActivateRoadRestrictionReceivedEventArgs args) 
         {
-            var handler = et;
+            var handler = _cadActivateRoadRestrictionReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -605,7 +605,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadDeactivateRoadRestrictionReceived(CadDeactivateRoadRestrictionReceivedEventArgs args)
         {
-            var handler = eu;
+            var handler = _cadDeactivateRoadRestrictionReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -617,7 +617,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlCordReceived(AvlCordReceivedEventArgs args)
         {
-            var handler = ev;
+            var handler = _avlCordReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -629,7 +629,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlAuxDataExReceived(AvlAuxDataExReceivedEventArgs args)
         {
-            var handler = ew;
+            var handler = _avlAuxDataExReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -641,7 +641,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnPttAuxDataExReceived(PttAuxDataExReceivedEventArgs args)
         {
-            var handler = ey;
+            var handler = _pttAuxDataExReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -654,7 +654,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrDebugCommandReceived(CadMdtsvrDebugCommandReceivedEventArgs args)
         {
-            var handler = ez;
+            var handler = _cadMdtsvrDebugCommandReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -666,7 +666,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrLoopCommandReceived(CadMdtsvrLoopCommandReceivedEventArgs args)
         {
-            var handler = fa;
+            var handler = _cadMdtsvrLoopCommandReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -678,7 +678,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrDumpCommandReceived(CadMdtsvrDumpCommandReceivedEventArgs args)
         {
-            var handler = fb;
+            var handler = _cadMdtsvrDumpCommandReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -690,7 +690,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadMdtsvrGenericReportCommandReceived(CadMdtsvrGenericReportCommandReceivedEventArgs args)
         {
-            var handler = fc;
+            var handler = _cadMdtsvrGenericReportCommandReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -702,7 +702,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlPollUnitLocationReceived(AvlPollUnitLocationReceivedEventArgs args)
         {
-            var handler = fd;
+            var handler = _avlPollUnitLocationReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -714,7 +714,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAvlSendGPSTextReceived(AvlSendGPSTextReceivedEventArgs args) 
         {
-            var handler = fe;
+            var handler = _avlSendGPSTextReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -727,7 +727,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAutoDispatchRefreshNotifyReceived(AutoDispatchRefreshNotifyReceivedEventArgs args) 
         {
-            var handler = ff;
+            var handler = _autoDispatchRefreshNotifyReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -739,7 +739,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAutoDispatchUnitEtaReceived(AutoDispatchUnitEtaReceivedEventArgs args) 
         {
-            var handler = fg;
+            var handler = _autoDispatchUnitEtaReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -751,7 +751,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnAutoDispatchPolygonNotifyReceived(AutoDispatchPolygonNotifyReceivedEventArgs args)
         {
-            var handler = fh;
+            var handler = _autoDispatchPolygonNotifyReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -763,7 +763,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnFspPrintClearRequestedReceived(FspPrintClearRequestedReceivedEventArgs args) 
         {
-            var handler = fi;
+            var handler = _fspPrintClearRequestedReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -775,7 +775,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnFspPrintRequestedReceived(FspPrintRequestedReceivedEventArgs args) 
         {
-            var handler = fj;
+            var handler = _fspPrintRequestedReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -787,7 +787,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnSupervisorErrorMessageReceived(SupervisorErrorMessageReceivedEventArgs args)
         {
-            var handler = fk;
+            var handler = _supervisorErrorMessageReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -799,7 +799,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnEsmdTerminalMessageReceived(EsmdTerminalMessageReceivedEventArgs args) 
         {
-            var handler = fl;
+            var handler = _esmdTerminalMessageReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -811,7 +811,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnEsmdBroadcastMessageReceived(EsmdBroadcastMessageReceivedEventArgs args) 
         {
-            var handler = fm;
+            var handler = _esmdBroadcastMessageReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -823,7 +823,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnRefreshStationListReceived(RefreshStationListReceivedEventArgs args) 
         {
-            var handler = fn;
+            var handler = _refreshStationListReceived;
             if (handler != null)
                 handler(this, args);
 
@@ -835,7 +835,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         /// </summary>
         protected virtual void OnCadStationListCommandReceived(CadStationListCommandReceivedEventArgs args)
         {
-            var handler = fo;
+            var handler = _cadStationListCommandReceived;
             if (handler != null)
                 handler(this, args);
 

@@ -15,8 +15,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // same compare-and-swap helpers, so subscribing and unsubscribing are safe across
             // threads without a lock. A raiser that copies the field into a local before invoking
             // sees one consistent list even while handlers change.
-            add { CombineHandler(ref es, value); }
-            remove { RemoveHandler(ref es, value); }
+            add { CombineHandler(ref _cadDeleteRoadRestrictionReceived, value); }
+            remove { RemoveHandler(ref _cadDeleteRoadRestrictionReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadActivateRoadRestrictionPacket"/> is received.
@@ -26,168 +26,168 @@ namespace Pelrenor.GARVAREN.PacketTypes
             // Accessors must pass this event's own field; passing another event's field would
             // silently move handlers between unrelated notices, since all fields are set only
             // through these helpers.
-            add { CombineHandler(ref et, value); }
-            remove { RemoveHandler(ref et, value); }
+            add { CombineHandler(ref _cadActivateRoadRestrictionReceived, value); }
+            remove { RemoveHandler(ref _cadActivateRoadRestrictionReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadDeactivateRoadRestrictionPacket"/> is received.
         /// </summary>
         public event EventHandler<CadDeactivateRoadRestrictionReceivedEventArgs> CadDeactivateRoadRestrictionReceived
         {
-            add { CombineHandler(ref eu, value); }
-            remove { RemoveHandler(ref eu, value); }
+            add { CombineHandler(ref _cadDeactivateRoadRestrictionReceived, value); }
+            remove { RemoveHandler(ref _cadDeactivateRoadRestrictionReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AvlCordPacket"/> is received.
         /// </summary>
         public event EventHandler<AvlCordReceivedEventArgs> AvlCordReceived
         {
-            add { CombineHandler(ref ev, value); }
-            remove { RemoveHandler(ref ev, value); }
+            add { CombineHandler(ref _avlCordReceived, value); }
+            remove { RemoveHandler(ref _avlCordReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AvlAuxDataExPacket"/> is received.
         /// </summary>
         public event EventHandler<AvlAuxDataExReceivedEventArgs> AvlAuxDataExReceived
         {
-            add { CombineHandler(ref ew, value); }
-            remove { RemoveHandler(ref ew, value); }
+            add { CombineHandler(ref _avlAuxDataExReceived, value); }
+            remove { RemoveHandler(ref _avlAuxDataExReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="PttAuxDataExPacket"/> is received.
         /// </summary>
         public event EventHandler<PttAuxDataExReceivedEventArgs> PttAuxDataExReceived
         {
-            add { CombineHandler(ref ey, value); }
-            remove { RemoveHandler(ref ey, value); }
+            add { CombineHandler(ref _pttAuxDataExReceived, value); }
+            remove { RemoveHandler(ref _pttAuxDataExReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadMdtsvrDebugCommandPacket"/> is received.
         /// </summary>
         public event EventHandler<CadMdtsvrDebugCommandReceivedEventArgs> CadMdtsvrDebugCommandReceived
         {
-            add { CombineHandler(ref ez, value); }
-            remove { RemoveHandler(ref ez, value); }
+            add { CombineHandler(ref _cadMdtsvrDebugCommandReceived, value); }
+            remove { RemoveHandler(ref _cadMdtsvrDebugCommandReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadMdtsvrLoopCommandPacket"/> is received.
         /// </summary>
         public event EventHandler<CadMdtsvrLoopCommandReceivedEventArgs> CadMdtsvrLoopCommandReceived
         {
-            add { CombineHandler(ref fa, value); }
-            remove { RemoveHandler(ref fa, value); }
+            add { CombineHandler(ref _cadMdtsvrLoopCommandReceived, value); }
+            remove { RemoveHandler(ref _cadMdtsvrLoopCommandReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadMdtsvrDumpCommandPacket"/> is received.
         /// </summary>
         public event EventHandler<CadMdtsvrDumpCommandReceivedEventArgs> CadMdtsvrDumpCommandReceived
         {
-            add { CombineHandler(ref fb, value); }
-            remove { RemoveHandler(ref fb, value); }
+            add { CombineHandler(ref _cadMdtsvrDumpCommandReceived, value); }
+            remove { RemoveHandler(ref _cadMdtsvrDumpCommandReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadMdtsvrGenericReportCommandPacket"/> is received.
         /// </summary>
         public event EventHandler<CadMdtsvrGenericReportCommandReceivedEventArgs> CadMdtsvrGenericReportCommandReceived
         {
-            add { CombineHandler(ref fc, value); }
-            remove { RemoveHandler(ref fc, value); }
+            add { CombineHandler(ref _cadMdtsvrGenericReportCommandReceived, value); }
+            remove { RemoveHandler(ref _cadMdtsvrGenericReportCommandReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AvlPollUnitLocationPacket"/> is received.
         /// </summary>
         public event EventHandler<AvlPollUnitLocationReceivedEventArgs> AvlPollUnitLocationReceived
         {
-            add { CombineHandler(ref fd, value); }
-            remove { RemoveHandler(ref fd, value); }
+            add { CombineHandler(ref _avlPollUnitLocationReceived, value); }
+            remove { RemoveHandler(ref _avlPollUnitLocationReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AvlSendGpsTextPacket"/> is received.
         /// </summary>
         public event EventHandler<AvlSendGPSTextReceivedEventArgs> AvlSendGPSTextReceived
         {
-            add { CombineHandler(ref fe, value); }
-            remove { RemoveHandler(ref fe, value); }
+            add { CombineHandler(ref _avlSendGPSTextReceived, value); }
+            remove { RemoveHandler(ref _avlSendGPSTextReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AutoDispatchRefreshNotifyPacket"/> is received.
         /// </summary>
         public event EventHandler<AutoDispatchRefreshNotifyReceivedEventArgs> AutoDispatchRefreshNotifyReceived
         {
-            add { CombineHandler(ref ff, value); }
-            remove { RemoveHandler(ref ff, value); }
+            add { CombineHandler(ref _autoDispatchRefreshNotifyReceived, value); }
+            remove { RemoveHandler(ref _autoDispatchRefreshNotifyReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AutoDispatchUnitEtaPacket"/> is received.
         /// </summary>
         public event EventHandler<AutoDispatchUnitEtaReceivedEventArgs> AutoDispatchUnitEtaReceived
         {
-            add { CombineHandler(ref fg, value); }
-            remove { RemoveHandler(ref fg, value); }
+            add { CombineHandler(ref _autoDispatchUnitEtaReceived, value); }
+            remove { RemoveHandler(ref _autoDispatchUnitEtaReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="AutoDispatchPolygonNotifyPacket"/> is received.
         /// </summary>
         public event EventHandler<AutoDispatchPolygonNotifyReceivedEventArgs> AutoDispatchPolygonNotifyReceived
         {
-            add { CombineHandler(ref fh, value); }
-            remove { RemoveHandler(ref fh, value); }
+            add { CombineHandler(ref _autoDispatchPolygonNotifyReceived, value); }
+            remove { RemoveHandler(ref _autoDispatchPolygonNotifyReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="FspPrintClearRequestedPacket"/> is received.
         /// </summary>
         public event EventHandler<FspPrintClearRequestedReceivedEventArgs> FspPrintClearRequestedReceived
         {
-            add { CombineHandler(ref fi, value); }
-            remove { RemoveHandler(ref fi, value); }
+            add { CombineHandler(ref _fspPrintClearRequestedReceived, value); }
+            remove { RemoveHandler(ref _fspPrintClearRequestedReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="FspPrintRequestedPacket"/> is received.
         /// </summary>
         public event EventHandler<FspPrintRequestedReceivedEventArgs> FspPrintRequestedReceived
         {
-            add { CombineHandler(ref fj, value); }
-            remove { RemoveHandler(ref fj, value); }
+            add { CombineHandler(ref _fspPrintRequestedReceived, value); }
+            remove { RemoveHandler(ref _fspPrintRequestedReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="SupervisorErrorMessagePacket"/> is received.
         /// </summary>
         public event EventHandler<SupervisorErrorMessageReceivedEventArgs> SupervisorErrorMessageReceived
         {
-            add { CombineHandler(ref fk, value); }
-            remove { RemoveHandler(ref fk, value); }
+            add { CombineHandler(ref _supervisorErrorMessageReceived, value); }
+            remove { RemoveHandler(ref _supervisorErrorMessageReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="EsmdTerminalMessagePacket"/> is received.
         /// </summary>
         public event EventHandler<EsmdTerminalMessageReceivedEventArgs> EsmdTerminalMessageReceived
         {
-            add { CombineHandler(ref fl, value); }
-            remove { RemoveHandler(ref fl, value); }
+            add { CombineHandler(ref _esmdTerminalMessageReceived, value); }
+            remove { RemoveHandler(ref _esmdTerminalMessageReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="EsmdBroadcastMessagePacket"/> is received.
         /// </summary>
         public event EventHandler<EsmdBroadcastMessageReceivedEventArgs> EsmdBroadcastMessageReceived
         {
-            add { CombineHandler(ref fm, value); }
-            remove { RemoveHandler(ref fm, value); }
+            add { CombineHandler(ref _esmdBroadcastMessageReceived, value); }
+            remove { RemoveHandler(ref _esmdBroadcastMessageReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="RefreshStationListPacket"/> is received.
         /// </summary>
         public event EventHandler<RefreshStationListReceivedEventArgs> RefreshStationListReceived
         {
-            add { CombineHandler(ref fn, value); }
-            remove { RemoveHandler(ref fn, value); }
+            add { CombineHandler(ref _refreshStationListReceived, value); }
+            remove { RemoveHandler(ref _refreshStationListReceived, value); }
         }
         /// <summary>
         /// Raised when a packet of type <see cref="CadStationListCommandPacket"/> is received.
         /// </summary>
         public event EventHandler<CadStationListCommandReceivedEventArgs> CadStationListCommandReceived
         {
-            add { CombineHandler(ref fo, value); }
-            remove { RemoveHandler(ref fo, value); }
+            add { CombineHandler(ref _cadStationListCommandReceived, value); }
+            remove { RemoveHandler(ref _cadStationListCommandReceived, value); }
         }
 
         /// <summary>
