@@ -39,10 +39,10 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.Sender = packet.sender;
             Header.Filter = packet.filter;
 			
-			int num = 0;
+			int offset = 0;
 			byte[] bytes = new byte[packet.msg_size];
 			Array.Copy(packet.msg, 0, bytes, 0, packet.msg_size);
-			ReadBytes(bytes, ref num);		// Read ALL the bytes in this class
+			ReadBytes(bytes, ref offset);		// Read ALL the bytes in this class
 		}
 		
         /// <summary>
