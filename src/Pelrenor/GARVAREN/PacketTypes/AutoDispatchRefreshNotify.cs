@@ -17,7 +17,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             #region Header
             this.Header.PacketType       = 1;
             this.Header.SourceProcessId  = 0;
-            this.Header.DestinationProcessId = (short)0;
+            this.Header.DestinationProcessId = 0;
             this.Header.MessageNumber    = 0;
             // No acknowledgement is requested, unlike the other messages here.
             this.Header.AckRequest       = 0;

@@ -21,7 +21,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             #region Header
             this.Header.PacketType       = 1;
             this.Header.SourceProcessId  = 0;
-            this.Header.DestinationProcessId = (short)0;
+            this.Header.DestinationProcessId = 0;
             this.Header.MessageNumber    = 0;
             this.Header.AckRequest       = 1;
             this.Header.DestinationType  = 3;

@@ -37,8 +37,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.Filter = packet.filter;
 
             int packetOffset = 0;
-            byte[] tBytes = new byte[(int)packet.msg_size];
-            Array.Copy(packet.msg, 0, tBytes, 0, (int)packet.msg_size);
+            byte[] tBytes = new byte[packet.msg_size];
+            Array.Copy(packet.msg, 0, tBytes, 0, packet.msg_size);
             ReadBytes(tBytes, ref packetOffset);
         }
 
@@ -105,8 +105,8 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.Filter = packet.filter;
 
             int packetOffset = 0;
-            byte[] tBytes = new byte[(int)packet.msg_size];
-            Array.Copy(packet.msg, 0, tBytes, 0, (int)packet.msg_size);
+            byte[] tBytes = new byte[packet.msg_size];
+            Array.Copy(packet.msg, 0, tBytes, 0, packet.msg_size);
             ReadBytes(tBytes, ref packetOffset);
         }
 
