@@ -26,7 +26,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 2;
 			Header.SourceType = 0;
-			Header.MessageType = 1001;
+			Header.MessageType = (int)NetworkMessageType.TDD_ACTIVE_EVT_NUM;
 			Header.Destination = "call/disp";
 			Header.Sender = "disp";
 			Header.Filter = "wild";

@@ -26,7 +26,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 71;
+            Header.MessageType = (int)NetworkMessageType.CAD_EMG_EVENT;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -26,7 +26,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 100;
+            Header.MessageType = (int)NetworkMessageType.CAD_ADD_DISPATCH_ASSIGNED;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadAddDispatchWarning()
             : base()
         {
-            Header.MessageType = 50;
+            Header.MessageType = (int)NetworkMessageType.CAD_ADD_DISP_WARN;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadAddDispatchWarningWithEvent()
             : base()
         {
-            Header.MessageType = 50;
+            Header.MessageType = (int)NetworkMessageType.CAD_ADD_DISP_WARN;
         }
 
         /// <summary>

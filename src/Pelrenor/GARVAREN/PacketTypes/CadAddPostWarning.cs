@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		/// </summary>
 		public CadAddPostWarning()
 		{
-			Header.MessageType = 131;
+			Header.MessageType = (int)NetworkMessageType.CAD_ADD_POST_WARN;
 		}
 
 		/// <summary>

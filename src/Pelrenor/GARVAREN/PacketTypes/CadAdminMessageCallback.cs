@@ -26,7 +26,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = NetworkAckRequest.Ack;
             Header.DestinationType = 3;
             Header.SourceType = NetworkSenderQueue.Cs;
-            Header.MessageType = 5;
+            Header.MessageType = (int)NetworkMessageType.CAD_ADMIN_MSG;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -34,7 +34,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3; // NON_TOPIC
 			Header.SourceType = 0; // USER
-			Header.MessageType = 170;
+			Header.MessageType = (int)NetworkMessageType.CAD_CLEAR_ASSIGNED_UNIT_CT;
 			Header.Destination = "call";
 			Header.Sender = "disp";
 			Header.Filter = null;

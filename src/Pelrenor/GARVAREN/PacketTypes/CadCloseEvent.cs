@@ -27,7 +27,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3; // NON_TOPIC
             Header.SourceType = 0; // USER
-            Header.MessageType = 161;
+            Header.MessageType = (int)NetworkMessageType.CAD_CLOSE_EVENT;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -23,7 +23,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = NetworkAckRequest.Ack;
             Header.DestinationType = 3;
             Header.SourceType = NetworkSenderQueue.Cs;
-            Header.MessageType = 2;
+            Header.MessageType = (int)NetworkMessageType.CAD_EVENT_CHANGE;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadContactUnit()
         {
-            Header.MessageType = 43;
+            Header.MessageType = (int)NetworkMessageType.CAD_CNTCT_UNIT;
         }
 
         internal CadContactUnit(NetworkPacket packet)

@@ -40,7 +40,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3; // NON_TOPIC
             Header.SourceType = 0; // USER
-            Header.MessageType = 36;
+            Header.MessageType = (int)NetworkMessageType.CAD_COV_UNIT;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

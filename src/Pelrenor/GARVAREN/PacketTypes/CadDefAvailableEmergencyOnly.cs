@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadDefAvailableEmergencyOnly()
         {
-            Header.MessageType = 127;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_EMERG_ONLY;
         }
 
         internal CadDefAvailableEmergencyOnly(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadDefAvailableFirstResponder()
         {
-            Header.MessageType = 126;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_FST_RSP;
         }
 
         internal CadDefAvailableFirstResponder(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadDefAvailableInQuarters()
         {
-            Header.MessageType = 40;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_IN_QUART;
         }
 
         internal CadDefAvailableInQuarters(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadDefAvailableOnFootWithEvent()
         {
-            Header.MessageType = 55;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_ON_FOOT;
         }
 
         internal CadDefAvailableOnFootWithEvent(NetworkPacket packet)

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadDefAvailableOnPager()
             : base()
         {
-            Header.MessageType = 54;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_ON_PAGER;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadDefAvailableOnPagerWithEvent()
             : base()
         {
-            Header.MessageType = 54;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_ON_PAGER;
         }
 
         /// <summary>

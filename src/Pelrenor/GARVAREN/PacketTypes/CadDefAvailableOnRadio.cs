@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadDefAvailableOnRadio()
             : base()
         {
-            Header.MessageType = 41;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_ON_RADIO;
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadDefAvailableOnRadioWithEvent()
             : base()
         {
-            Header.MessageType = 41;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEF_AV_ON_RADIO;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadDeleteDispatchWarning()
             : base()
         {
-            Header.MessageType = 49;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEL_DISP_WARN;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadDeleteDispatchWarningWithEvent()
             : base()
         {
-            Header.MessageType = 49;
+            Header.MessageType = (int)NetworkMessageType.CAD_DEL_DISP_WARN;
         }
 
         /// <summary>

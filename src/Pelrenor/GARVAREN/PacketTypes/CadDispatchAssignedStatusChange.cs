@@ -25,7 +25,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 194;
+            Header.MessageType = (int)NetworkMessageType.CAD_DASTATUS_CHANGE;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 87;
+            Header.MessageType = (int)NetworkMessageType.CAD_EMG_EVENT_UPDATE;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

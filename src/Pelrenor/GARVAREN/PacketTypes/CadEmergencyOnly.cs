@@ -14,7 +14,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadEmergencyOnly()
         {
 		    // Any other header fields are left as the base class constructor sets them.
-		    Header.MessageType = 125;
+		    Header.MessageType = (int)Pelrenor.GARVAREN.Interop.NetworkMessageType.CAD_EMERGENCY_ONLY;
         }
 
         internal CadEmergencyOnly(Pelrenor.GARVAREN.Interop.NetworkPacket packet)

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 168;
+            Header.MessageType = (int)NetworkMessageType.CAD_EVENT_DISP_CT;
             Header.Destination = "call";
             Header.Sender = "disp";
             Header.Filter = null;

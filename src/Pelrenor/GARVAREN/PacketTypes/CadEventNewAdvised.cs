@@ -28,7 +28,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 433;
+			Header.MessageType = (int)NetworkMessageType.CAD_EVENT_NEW_ADVISED;
 			Header.Destination = "call/disp";
 			Header.Sender = "disp";
 			Header.Filter = null;

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadEventRequest()
         {
-            Header.MessageType = 25;
+            Header.MessageType = (int)NetworkMessageType.CAD_EVENT_REQUEST;
         }
 
         internal CadEventRequest(NetworkPacket packet)

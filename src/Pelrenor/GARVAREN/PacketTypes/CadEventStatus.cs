@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 	{
         public CadEventStatus()
         {
-            Header.MessageType = 10;
+            Header.MessageType = (int)NetworkMessageType.CAD_EVENT_STAT;
         }
 
         internal CadEventStatus(NetworkPacket packet)

@@ -30,7 +30,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 24;
+            Header.MessageType = (int)NetworkMessageType.CAD_EVENT_UPDATE;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -10,7 +10,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadFailureToRespond()
         {
-            Header.MessageType = 58;
+            Header.MessageType = (int)NetworkMessageType.CAD_FAIL_RESPONSE;
         }
 
         internal CadFailureToRespond(NetworkPacket packet)

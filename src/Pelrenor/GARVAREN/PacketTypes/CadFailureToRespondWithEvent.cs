@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadFailureToRespondWithEvent()
         {
-            Header.MessageType = 58;
+            Header.MessageType = (int)NetworkMessageType.CAD_FAIL_RESPONSE;
         }
         internal CadFailureToRespondWithEvent(NetworkPacket packet)
         {

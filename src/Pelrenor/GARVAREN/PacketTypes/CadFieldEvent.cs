@@ -205,7 +205,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadFieldEvent()
         {
-            Header.MessageType = 23;
+            Header.MessageType = (int)NetworkMessageType.CAD_FIELD_EVENT;
         }
 
         internal CadFieldEvent(NetworkPacket packet)

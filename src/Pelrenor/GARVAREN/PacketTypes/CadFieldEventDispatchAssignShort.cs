@@ -20,7 +20,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         //
         public CadFieldEventDispatchAssignShort()
         {
-            Header.MessageType = 392;
+            Header.MessageType = (int)NetworkMessageType.CAD_FIELD_EVT_DISP_ASSIGN_S;
             Header.Filter = null;
             _filter = new AgencyDispatchGroupFilter(Header);
         }

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         //
         public CadFieldEventHoldShort()
         {
-            Header.MessageType = 393;
+            Header.MessageType = (int)NetworkMessageType.CAD_FIELD_EVT_HOLD_S;
             Header.Filter = null;
             _filter = new AgencyDispatchGroupFilter(Header);
         }

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         //
         public CadFieldEventPreemptShort()
         {
-            Header.MessageType = 391;
+            Header.MessageType = (int)NetworkMessageType.CAD_FIELD_EVT_PREEMPT_S;
             Header.Filter = null;
             _filter = new AgencyDispatchGroupFilter(Header);
         }

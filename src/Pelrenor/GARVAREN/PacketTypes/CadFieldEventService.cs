@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadFieldEventService()
         {
-            Header.MessageType = 176;
+            Header.MessageType = (int)NetworkMessageType.CAD_FIELD_EVT_SERVICE;
         }
 
         internal CadFieldEventService(NetworkPacket packet)

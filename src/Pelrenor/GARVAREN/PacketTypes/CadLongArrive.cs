@@ -10,7 +10,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public  CadLongArrive()
         {
-            Header.MessageType = 72;
+            Header.MessageType = (int)NetworkMessageType.CAD_LONG_ARRIVE;
         }
 
         internal CadLongArrive(NetworkPacket packet)

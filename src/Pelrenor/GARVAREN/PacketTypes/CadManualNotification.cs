@@ -32,7 +32,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 432;
+			Header.MessageType = (int)NetworkMessageType.CAD_MANUAL_NOTIFICATION;
 			Header.Destination = "call/disp";
 			Header.Sender = "disp";
 			Header.Filter = "wild";

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 	{
         public CadNewEventUpdate()
         {
-            Header.MessageType = 69;
+            Header.MessageType = (int)NetworkMessageType.CAD_NEW_UPD;
         }
 
         internal CadNewEventUpdate(NetworkPacket packet)

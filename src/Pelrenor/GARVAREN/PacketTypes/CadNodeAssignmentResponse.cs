@@ -28,7 +28,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 2;
 			Header.SourceType = 0;
-			Header.MessageType = 431;
+			Header.MessageType = (int)NetworkMessageType.CAD_ACCEPT_REJECT_ASSIGNMENTS;
 			Header.Destination = null;
 			Header.Sender = "disp";
 			Header.Filter = "wild";

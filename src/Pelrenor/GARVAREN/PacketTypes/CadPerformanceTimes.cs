@@ -35,7 +35,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 0;
 			Header.DestinationType = 1;
 			Header.SourceType = 0;
-			Header.MessageType = 427;
+			Header.MessageType = (int)NetworkMessageType.CAD_PERF_TIMES;
 			Header.Destination = "all";
 			Header.Sender = "disp";
 			Header.Filter = "wild";

@@ -22,7 +22,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 269;
+            Header.MessageType = (int)Pelrenor.GARVAREN.Interop.NetworkMessageType.CAD_POST_EVENT;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

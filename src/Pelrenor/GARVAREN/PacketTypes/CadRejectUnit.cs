@@ -28,7 +28,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 457;
+			Header.MessageType = (int)NetworkMessageType.CAD_REJECT_UNIT;
 			// The default destination sends this message to both the call and disp destinations,
 			// as one combined name.
 			Header.Destination = "call/disp";

@@ -26,7 +26,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 84;
+            Header.MessageType = (int)NetworkMessageType.CAD_RELOCUNITBACK_MSG;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -32,7 +32,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 430;
+			Header.MessageType = (int)NetworkMessageType.CAD_PROPOSED_ASSIGNMENTS;
 			Header.Destination = "call/disp";
 			Header.Sender = "disp";
 			Header.Filter = "wild";

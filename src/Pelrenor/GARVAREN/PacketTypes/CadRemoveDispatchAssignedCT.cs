@@ -25,7 +25,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 173;
+            Header.MessageType = (int)NetworkMessageType.CAD_REM_DISPATCH_ASSIGNED_CT;
             Header.Destination = "call";
             Header.Sender = "disp";
             Header.Filter = null;

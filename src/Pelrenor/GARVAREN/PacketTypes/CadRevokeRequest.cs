@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Runs after the base constructor, so only the message type differs from the template
             // defaults.
-            Header.MessageType = 98;
+            Header.MessageType = (int)NetworkMessageType.CAD_REVOKE_REQUEST;
         }
 
         // For framework use only

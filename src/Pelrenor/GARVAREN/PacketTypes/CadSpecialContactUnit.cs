@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Shares message type 44 with CadSpecialContactUnitWithEvent, so the match checks
             // decide which class reads a packet.
-            Header.MessageType = 44;
+            Header.MessageType = (int)NetworkMessageType.CAD_SPEC_CON;
         }
 
         // For framework use only

@@ -15,7 +15,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadSpecialContactUnitWithEvent()
         {
-           Header.MessageType = 44;
+           Header.MessageType = (int)NetworkMessageType.CAD_SPEC_CON;
         }
 
         // For framework use only

@@ -14,7 +14,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadTransportArrive()
         {
-            Header.MessageType = 47;
+            Header.MessageType = (int)NetworkMessageType.CAD_TRANSPORT_ARRIVE;
         }
 
         // For framework use only

@@ -31,7 +31,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 62;
+            Header.MessageType = (int)NetworkMessageType.CAD_TREV;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

@@ -45,7 +45,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             this.Header.AckRequest = 1;
             this.Header.DestinationType = 3;
             this.Header.SourceType = 0;
-            this.Header.MessageType = 62;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_TREV;
             this.Header.Destination = "call/disp";
             this.Header.Sender = "disp";
             this.Header.Filter = "wild";

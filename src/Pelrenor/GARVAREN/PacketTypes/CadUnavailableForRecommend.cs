@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Overrides only the message type; all other header defaults come from the base
             // template.
-            this.Header.MessageType = 42;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNAV_FOR_RECO;
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Uses the same message type, 42, as CadUnavailableForRecommend; the two are told
             // apart by the layout checks in MatchesPacket.
-            this.Header.MessageType = 42;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNAV_FOR_RECO;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitAcknowledge()
         {
             // Message type 190; there is no event-less counterpart among these types.
-            this.Header.MessageType = 190;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ACKNOWLEDGE;
         }
 
         /// <summary>

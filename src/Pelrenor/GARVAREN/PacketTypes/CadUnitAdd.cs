@@ -34,7 +34,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitAdd()
         {
             // Message type 15.
-            this.Header.MessageType = 15;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ADD;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitAddComments()
         {
             // Message type 137, shared with CadUnitAddCommentsWithEvent.
-            this.Header.MessageType = 137;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ADDCOMM;
         }
 
         /// <summary>

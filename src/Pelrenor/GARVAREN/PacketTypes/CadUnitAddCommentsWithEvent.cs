@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Uses the same message type, 137, as CadUnitAddComments; the two are told apart by
             // the layout checks in MatchesPacket.
-            this.Header.MessageType = 137;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ADDCOMM;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitAddGroupMember()
         {
             // Message type 183, shared with CadUnitAddGroupMemberWithEvent.
-            this.Header.MessageType = 183;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ADDGROUP;
         }
 
         /// <summary>

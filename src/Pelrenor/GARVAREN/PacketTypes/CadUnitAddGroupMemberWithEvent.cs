@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Uses the same message type, 183, as CadUnitAddGroupMember; the two are told apart by
             // the layout checks in MatchesPacket.
-            this.Header.MessageType = 183;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ADDGROUP;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitAvailableOnEvent()
         {
             // Message type 1, shared with CadUnitAvailableOnEventWithEvent.
-            this.Header.MessageType = 1;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_AVONEVNT;
         }
 
         /// <summary>

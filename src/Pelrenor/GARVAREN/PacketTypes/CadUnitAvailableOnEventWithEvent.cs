@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Uses the same message type, 1, as CadUnitAvailableOnEvent; the two are told apart by
             // the layout checks in MatchesPacket.
-            this.Header.MessageType = 1;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_AVONEVNT;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		{
 			// Only MessageType is set here. The other header values are left as the base class
 			// sets them.
-			Header.MessageType = 91;
+			Header.MessageType = (int)NetworkMessageType.CAD_UNIT_AWAITING_LOGOFF;
 		}
 		internal CadUnitAwaitingLogoff(NetworkPacket packet)
 		{

@@ -18,7 +18,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitChangeLocation()
         {
             // Message type 14, shared with CadUnitChangeLocationWithEvent.
-            this.Header.MessageType = 14;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_CHNGLOC;
         }
 
         /// <summary>

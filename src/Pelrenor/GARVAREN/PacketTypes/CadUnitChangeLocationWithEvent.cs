@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         {
             // Uses the same message type, 14, as CadUnitChangeLocation; the two are told apart by
             // the layout checks in MatchesPacket.
-            this.Header.MessageType = 14;
+            this.Header.MessageType = (int)NetworkMessageType.CAD_UNIT_CHNGLOC;
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 9;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_CLEAR;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

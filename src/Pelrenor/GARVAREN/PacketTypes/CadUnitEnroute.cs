@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitEnroute()
         {
-            Header.MessageType = 7;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ENROUTE;
         }
 
         internal CadUnitEnroute(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitInservice()
         {
-            Header.MessageType = 13;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_INSERV;
         }
 
         internal CadUnitInservice(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitOnScene()
         {
-            Header.MessageType = 8;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_ONSCENE;
         }
 
         internal CadUnitOnScene(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitOutService()
         {
-            Header.MessageType = 12;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_OUTSERV;
         }
 
         internal CadUnitOutService(NetworkPacket packet)

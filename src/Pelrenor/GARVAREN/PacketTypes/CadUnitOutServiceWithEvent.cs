@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitOutServiceWithEvent()
         {
-            Header.MessageType = 12;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_OUTSERV;
         }
 
         internal CadUnitOutServiceWithEvent(NetworkPacket packet)

@@ -21,7 +21,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public CadUnitPreempt()
         {
             
-            Header.MessageType = 17;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_PREEMPT;
             Header.Destination = "disp";
             Header.Filter = null;
             this._filter = new AgencyDispatchGroupFilter(Header);

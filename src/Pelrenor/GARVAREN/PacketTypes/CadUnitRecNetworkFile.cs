@@ -24,7 +24,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 2;
 			Header.SourceType = 0;
-			Header.MessageType = 454;
+			Header.MessageType = (int)NetworkMessageType.CAD_UNITREC_NETWORK_FILE;
 			// No default destination is set. Callers set it through the Destination property,
 			// which writes straight into Header.
 			Header.Destination = null;

@@ -27,7 +27,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 452;
+			Header.MessageType = (int)NetworkMessageType.CAD_UNITREC_REM_RESTRICT;
 			Header.Destination = "disp";
 			Header.Sender = "disp";
 			Header.Filter = null;

@@ -22,7 +22,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 443;
+            Header.MessageType = (int)Pelrenor.GARVAREN.Interop.NetworkMessageType.CAD_UNITREC_RESP_OVERRIDE;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 445;
+            Header.MessageType = (int)Pelrenor.GARVAREN.Interop.NetworkMessageType.CAD_UNITREC_SEND_RESULTS;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

@@ -23,7 +23,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 444;
+            Header.MessageType = (int)Pelrenor.GARVAREN.Interop.NetworkMessageType.CAD_UNITREC_UNIT_AVAIL;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

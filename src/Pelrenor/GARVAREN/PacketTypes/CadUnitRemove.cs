@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitRemove()
         {
-            Header.MessageType = 16;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_REMOVE;
         }
 
         internal CadUnitRemove(NetworkPacket packet)

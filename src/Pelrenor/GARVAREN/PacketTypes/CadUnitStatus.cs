@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitStatus()
         {
-            Header.MessageType = 195;
+            Header.MessageType = (int)NetworkMessageType.CAD_UPDATE_STATUS;
         }
 
         internal CadUnitStatus(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitStatusWithEvent()
         {
-            Header.MessageType = 195;
+            Header.MessageType = (int)NetworkMessageType.CAD_UPDATE_STATUS;
         }
 
         internal CadUnitStatusWithEvent(NetworkPacket packet)

@@ -24,7 +24,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 446;
+            Header.MessageType = (int)Pelrenor.GARVAREN.Interop.NetworkMessageType.CAD_UNIT_TRANSFER_ADD;
             Header.Destination = "disp";
             Header.Sender = "disp";
             Header.Filter = null;

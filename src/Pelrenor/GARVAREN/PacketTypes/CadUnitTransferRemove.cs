@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitTransferRemove()
         {
-            Header.MessageType = 152;
+            Header.MessageType = (int)NetworkMessageType.CAD_UNIT_TRANSFER_REMOVE;
         }
 
         internal CadUnitTransferRemove(NetworkPacket packet)

@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitTransport()
         {
-            Header.MessageType = 46;
+            Header.MessageType = (int)NetworkMessageType.CAD_TRANSPORT_UNIT;
         }
 
         internal CadUnitTransport(NetworkPacket packet)

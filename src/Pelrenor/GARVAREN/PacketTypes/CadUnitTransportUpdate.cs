@@ -9,7 +9,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
     {
         public CadUnitTransportUpdate()
         {
-            Header.MessageType = 130;
+            Header.MessageType = (int)NetworkMessageType.CAD_TRANSPORT_UPDT;
         }
 
         internal CadUnitTransportUpdate(NetworkPacket packet)

@@ -29,7 +29,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 163;
+			Header.MessageType = (int)NetworkMessageType.CAD_SCHED_ITEM_CHANGE;
 			Header.Destination = "call/disp";
 			Header.Sender = "disp";
 			Header.Filter = "wild";

@@ -86,7 +86,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 		/// <returns>True to indicate the packet type is this class.</returns>
 		public static bool MatchesPacket(NetworkPacket packet)
 		{
-			return packet.msg_type == (NetworkMessageType)437;
+			return packet.msg_type == NetworkMessageType.TDD_CAD_TIMER_CREATED;
 		}
 
 		/// <summary>

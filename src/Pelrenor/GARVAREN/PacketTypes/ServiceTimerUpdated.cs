@@ -29,7 +29,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 429;
+			Header.MessageType = (int)NetworkMessageType.CAD_TIMER_UPDATED;
 			Header.Destination = "call/disp";
 			Header.Sender = "disp";
 			Header.Filter = "wild";

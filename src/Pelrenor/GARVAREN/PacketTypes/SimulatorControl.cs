@@ -24,7 +24,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
             Header.AckRequest = 1;
             Header.DestinationType = 3;
             Header.SourceType = 0;
-            Header.MessageType = 398;
+            Header.MessageType = (int)NetworkMessageType.ISIMULATOR_COMMAND;
             Header.Destination = "call/disp";
             Header.Sender = "disp";
             Header.Filter = "wild";

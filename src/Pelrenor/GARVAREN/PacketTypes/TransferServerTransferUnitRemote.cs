@@ -32,7 +32,7 @@ namespace Pelrenor.GARVAREN.PacketTypes
 			Header.AckRequest = 1;
 			Header.DestinationType = 3;
 			Header.SourceType = 0;
-			Header.MessageType = 189;
+			Header.MessageType = (int)NetworkMessageType.TRSV_TRUNIT_REMOTE;
 			// The default destination is trsv. PacketType 67 differs from the 1 used by the other
 			// unit messages.
 			Header.Destination = "trsv";
