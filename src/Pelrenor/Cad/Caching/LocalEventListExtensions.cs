@@ -29,7 +29,7 @@ namespace Pelrenor.Cad.Caching
         public static bool TryMatch(this IEnumerable<ILocalEvent> list, string partialId, out ILocalEvent match)
         {
             match = null;
-            var str = MatchStatus.NoMatch;
+            var status = MatchStatus.NoMatch;
 
             // An exact match anywhere wins even after several suffix matches, because the loop
             // stops on it and discards the ambiguity.
@@ -37,7 +37,7 @@ namespace Pelrenor.Cad.Caching
             {
                 if (iInc.AgencyEventId.Equals(partialId, StringComparison.Ordinal))
                 {
-                    str = MatchStatus.Exact;
+                    status = MatchStatus.Exact;
                     match = iInc;
                     break;
                 }
@@ -45,23 +45,23 @@ namespace Pelrenor.Cad.Caching
                 // culture-equivalent ids, so case must match exactly.
                 if (iInc.AgencyEventId.EndsWith(partialId, StringComparison.Ordinal))
                 {
-                    if (str == MatchStatus.NoMatch)
+                    if (status == MatchStatus.NoMatch)
                     {
-                        str = MatchStatus.Partial;
+                        status = MatchStatus.Partial;
                         match = iInc;
                     }
-                    else if (str == MatchStatus.Partial)
+                    else if (status == MatchStatus.Partial)
                     {
                         // A second suffix hit clears the candidate, so "0002" matching both
                         // PO1112-0002 and PO1113-0002 returns false with a null match.
-                        str = MatchStatus.Multiple;
+                        status = MatchStatus.Multiple;
                         match = null;
                     }
                 }
             }
             // An empty partialId counts every id as a suffix match, so it succeeds only when the
             // list holds exactly one event.
-            return str == MatchStatus.Exact || str == MatchStatus.Partial;
+            return status == MatchStatus.Exact || status == MatchStatus.Partial;
         }
     }
 }

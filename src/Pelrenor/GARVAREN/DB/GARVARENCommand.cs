@@ -61,7 +61,7 @@ namespace Pelrenor.GARVAREN.DB
         /// </summary>
         public int UpdateBlobColumn(string tableName, string columnName, string whereClause, byte[] data)
         {
-            string text = _inner.CommandText;
+            string savedCommandText = _inner.CommandText;
             try
             {
                 _inner.CommandText = string.Format("UPDATE {0} SET {1} = @blob WHERE {2}", tableName, columnName, whereClause);
@@ -72,7 +72,7 @@ namespace Pelrenor.GARVAREN.DB
             finally
             {
                 _inner.Parameters.Clear();
-                _inner.CommandText = text;
+                _inner.CommandText = savedCommandText;
             }
         }
 
