@@ -194,7 +194,7 @@ namespace Pelrenor.GARVAREN.Map
         {
             char state = 'Z';
             string[] selectList = new String[] { "source" };
-            SqlStatement selStmt = SqlStatementFactory.CreateSelect(selectList, new String[] { "map_switch" }, (string)null, (string)null, (string)null, (string)null);
+            SqlStatement selStmt = SqlStatementFactory.CreateSelect(selectList, new String[] { "map_switch" }, null, null, null, null);
 
             using (DbConnection dbConnection = _dbFactory.CreateConnection())
             {

@@ -199,7 +199,7 @@ namespace Pelrenor.GARVAREN.Map
         {
             _mapSwitchState = 'Z';
             string[] selectList = new String[] { "source" };
-            SqlStatement selStmt = SqlStatementFactory.CreateSelect(selectList, new String[] { "map_switch" }, (string)null, (string)null, (string)null, (string)null);
+            SqlStatement selStmt = SqlStatementFactory.CreateSelect(selectList, new String[] { "map_switch" }, null, null, null, null);
 
             using (DbConnection dbConnection = MapParameters.DbProviderFactory.CreateConnection())
             {
@@ -259,7 +259,7 @@ namespace Pelrenor.GARVAREN.Map
                         // stale.
                         _mapSwitchState = 'Z';
                         string[] selectList = new String[] { "source" };
-                        SqlStatement selStmt = SqlStatementFactory.CreateSelect(selectList, new String[] { "map_switch" }, (string)null, (string)null, (string)null, (string)null);
+                        SqlStatement selStmt = SqlStatementFactory.CreateSelect(selectList, new String[] { "map_switch" }, null, null, null, null);
 
                         using (DbConnection dbConnection = MapParameters.DbProviderFactory.CreateConnection())
                         {

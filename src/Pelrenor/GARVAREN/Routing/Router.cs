@@ -462,12 +462,12 @@ namespace Pelrenor.GARVAREN.Routing
 
                 // The two flags keep the map switch handler subscribed at most once. A change to
                 // ListenForMapSwitch takes effect only at the next Initialize call.
-                if ((Boolean)_listenForMapSwitch && !_listeningToMapSwitch)
+                if (_listenForMapSwitch && !_listeningToMapSwitch)
                 {
                     Pelrenor.GARVAREN.Map.MapSwitch.OnMapSwitch += OnMapSwitch;
                     _listeningToMapSwitch = true;
                 }
-                else if (!(Boolean)_listenForMapSwitch && (Boolean)_listeningToMapSwitch)
+                else if (!_listenForMapSwitch && _listeningToMapSwitch)
                 {
                     Pelrenor.GARVAREN.Map.MapSwitch.OnMapSwitch -= OnMapSwitch;
                     _listeningToMapSwitch = false;
@@ -658,7 +658,7 @@ namespace Pelrenor.GARVAREN.Routing
 
             // Set the global router state
             _routeInterop.SetGlobalRoutingParams((UInt16)_edgeEntity, _minSearchRadius,
-                                                 (Double)_maxSearchRadius);
+                                                 _maxSearchRadius);
 
             // Now check if the router is initialized
             if (_routeInterop.NetworkInitialized())
@@ -710,14 +710,14 @@ namespace Pelrenor.GARVAREN.Routing
                             // base_average_speed and the node column are read without a null
                             // check. Null speeds and times become 0, and a null direction becomes
                             // "".
-                            LoadRestrictedRoad((Guid)dr.GetGuid(0),
-                                               (String)(dr.IsDBNull(1) ? "" : dr.GetString(1)),
-                                               (Int16)dr.GetInt16(2),
-                                               (Int16)(dr.IsDBNull(3) ? (Int16)0 : dr.GetInt16(3)),
-                                               (Int16)(dr.IsDBNull(4) ? (Int16)0 : dr.GetInt16(4)),
-                                               (Double)(dr.IsDBNull(5) ? (Double)0 : dr.GetDouble(5)),
-                                               (Double)(dr.IsDBNull(6) ? (Double)0 : dr.GetDouble(6)),
-                                               (Boolean?)dr.GetBoolean(7),
+                            LoadRestrictedRoad(dr.GetGuid(0),
+                                               dr.IsDBNull(1) ? "" : dr.GetString(1),
+                                               dr.GetInt16(2),
+                                               dr.IsDBNull(3) ? (Int16)0 : dr.GetInt16(3),
+                                               dr.IsDBNull(4) ? (Int16)0 : dr.GetInt16(4),
+                                               dr.IsDBNull(5) ? (Double)0 : dr.GetDouble(5),
+                                               dr.IsDBNull(6) ? (Double)0 : dr.GetDouble(6),
+                                               dr.GetBoolean(7),
                                                (UInt32)dr.GetInt32(8), true);
                         }
                     }
@@ -795,8 +795,8 @@ namespace Pelrenor.GARVAREN.Routing
                         // Standard flow or contraflow, we'll need to make sure we determine which to
                         // apply to which.
                         case "OWFD" :
-                                block = forward ? (BlockageRestriction)BlockageRestriction.ForwardBlockage :
-                                         (BlockageRestriction)BlockageRestriction.BackwardBlockage;
+                                block = forward ? BlockageRestriction.ForwardBlockage :
+                                         BlockageRestriction.BackwardBlockage;
                             break;
                         case "OWFS" :
                                 // For the same edge orientation, OWFS gives the opposite blockage
@@ -1141,7 +1141,7 @@ namespace Pelrenor.GARVAREN.Routing
 
             public Double GetEdgeTimeCost(int edgeId)
             {
-                return (Double)GetRoutingEdgeTimeCost((UInt32)edgeId);
+                return GetRoutingEdgeTimeCost((UInt32)edgeId);
             }
 
             public Double GetEdgeLength(int edgeId)
@@ -1151,18 +1151,18 @@ namespace Pelrenor.GARVAREN.Routing
 
             public int GetNodeXPosition(int nodeId)
             {
-                return (int)GetRoutingNodeXPosition((UInt32)nodeId);
+                return GetRoutingNodeXPosition((UInt32)nodeId);
             }
 
             public int GetNodeYPosition(int nodeId)
             {
-                return (int)GetRoutingNodeYPosition((UInt32)nodeId);
+                return GetRoutingNodeYPosition((UInt32)nodeId);
             }
             public Boolean RestrictEdge(int edgeId, BlockageRestriction blockage, Double timeCost, Boolean active)
             {
                 // Only a native status of exactly 1 counts as success. The callers in Router do
                 // not use this result.
-                return RestrictRoutingEdge((UInt32)edgeId, (Int32)blockage, (Double)timeCost, active ? 1 : 0) == 1;
+                return RestrictRoutingEdge((UInt32)edgeId, (Int32)blockage, timeCost, active ? 1 : 0) == 1;
             }
             
             public Boolean UnrestrictEdge(int edgeId)
@@ -1196,7 +1196,7 @@ namespace Pelrenor.GARVAREN.Routing
                     if (timeCost != null)
                     {
                         double[] timeCostArr = new double[1];
-                        timeCostArr[0] = (double)(timeCost ?? (double)0);
+                        timeCostArr[0] = timeCost ?? (double)0;
                         pTimeCost = Marshal.AllocHGlobal(sizeof(double));
                         // Do a byval assignment here
                         Marshal.Copy(timeCostArr, 0, pTimeCost, timeCostArr.Length);
@@ -1206,7 +1206,7 @@ namespace Pelrenor.GARVAREN.Routing
                     if (active != null)
                     {
                         int[] activeArr = new int[1];
-                        activeArr[0] = (bool)(active ?? false) ? 1 : 0;
+                        activeArr[0] = (active ?? false) ? 1 : 0;
                         pActive = Marshal.AllocHGlobal(sizeof(Int32));
                         Marshal.Copy(activeArr, 0, pActive, activeArr.Length);
                     }
@@ -1326,7 +1326,7 @@ namespace Pelrenor.GARVAREN.Routing
 
                 try
                 {
-                    routingResult = (RouteResult)QuickRoute(routingCriteria,
+                    routingResult = QuickRoute(routingCriteria,
                                     X1, Y1, X2, Y2, ref routeCost,
                                         ref offRoadDistPt1, ref offRoadDistPt2, out pPointer);
                     // The edge ids are copied into a managed array before the finally block
