@@ -116,10 +116,9 @@ namespace Pelrenor.GARVAREN.Linq
 					{
 						// Recursion turns nested include calls into nested path objects, one level
 						// per call.
-						ObjectQueryIncludePaths paths = new ObjectQueryIncludePaths(
+						return new ObjectQueryIncludePaths(
 							e.Method.Name,
 							GetAdditionalPaths(e.Arguments, 0));
-						return paths;
 					})
 					.ToArray();
 			}

@@ -641,8 +641,7 @@ namespace Pelrenor.GARVAREN.Utility
 				}
 				//else (candidates.Length == 1) because of the primary key.
 
-				string retVal = candidates[0]["param_value"].ToString();
-				return retVal;
+				return candidates[0]["param_value"].ToString();
 			}			
 		}
 
