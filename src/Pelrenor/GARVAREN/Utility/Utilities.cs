@@ -329,7 +329,7 @@ namespace Pelrenor.GARVAREN.DB.Configurability
 
 			set
 			{
-				// Comment can not contain '*/' [PD ApplCAD SCRs 9847/10114]
+				// Comment can not contain '*/', which would end the SQL comment it is written into
 				_appendedComment = value;
 				_appendedComment = _appendedComment.Replace("*/", "  ");
 			}
