@@ -32,16 +32,16 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
         }
 
 
-        public static DC.Employee Convert(Pelrenor.GARVAREN.Cad.Data.DefinedEmployeeData unitData)
+        public static DC.Employee Convert(Pelrenor.GARVAREN.Cad.Data.DefinedEmployeeData employeeData)
         {
             var unit = new DC.Employee
             {
-                EmployeeId = unitData.EmployeeId,
-                UserName = unitData.UserName,
-                FirstName = unitData.FirstName,
-                LastName = unitData.LastName,
-                Email = unitData.Email,
-                Agency = unitData.AgencyId
+                EmployeeId = employeeData.EmployeeId,
+                UserName = employeeData.UserName,
+                FirstName = employeeData.FirstName,
+                LastName = employeeData.LastName,
+                Email = employeeData.Email,
+                Agency = employeeData.AgencyId
             };
             return unit;
         }
@@ -66,7 +66,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
         }
         public static DC.AgencyEvent Convert(SC.AgencyEventDataExtended agencyEventData)
         {
-            var event2 = new DC.AgencyEvent
+            var agencyEvent = new DC.AgencyEvent
             {
                 EventId = agencyEventData.AgencyEventData.AgencyEventId,
                 Agency = agencyEventData.AgencyEventData.AgencyId,
@@ -79,54 +79,54 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
 
             // Stored as UTC ticks; a time with Unspecified kind is treated as local by
             // ToUniversalTime.
-            event2.CreatedTime = agencyEventData.AgencyEventData.CreatedTime.ToUniversalTime().Ticks;
+            agencyEvent.CreatedTime = agencyEventData.AgencyEventData.CreatedTime.ToUniversalTime().Ticks;
             // CommonEvent can be absent, so its fields are read only when it is present.
             if (agencyEventData.AgencyEventData.CommonEvent != null)
             {
-                event2.CallerName = agencyEventData.AgencyEventData.CommonEvent.CallerName;
-                event2.CallerPhone = agencyEventData.AgencyEventData.CommonEvent.CallerPhone;
-                event2.CallerStreetAddress = agencyEventData.AgencyEventData.CommonEvent.CallerStreetAddress;
-                event2.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
-                event2.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
-                event2.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
-                event2.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
+                agencyEvent.CallerName = agencyEventData.AgencyEventData.CommonEvent.CallerName;
+                agencyEvent.CallerPhone = agencyEventData.AgencyEventData.CommonEvent.CallerPhone;
+                agencyEvent.CallerStreetAddress = agencyEventData.AgencyEventData.CommonEvent.CallerStreetAddress;
+                agencyEvent.Bairro = agencyEventData.AgencyEventData.CommonEvent.Bairro;
+                agencyEvent.Municipio = agencyEventData.AgencyEventData.CommonEvent.Municipio;
+                agencyEvent.Referencia = agencyEventData.AgencyEventData.CommonEvent.Referencia;
+                agencyEvent.CallSource = agencyEventData.AgencyEventData.CommonEvent.CallSource;
             }
-            event2.VictimName = agencyEventData.AgencyEventData.VictimName;
-            event2.VictimAge = agencyEventData.AgencyEventData.VictimAge;
-            event2.VictimAgeMonth = agencyEventData.AgencyEventData.VictimAgeMonth;
-            event2.VictimSex = agencyEventData.AgencyEventData.VictimSex;
-            event2.VictimComplaint = agencyEventData.AgencyEventData.VictimComplaint;
-            event2.VictimConduct = agencyEventData.AgencyEventData.VictimConduct;
-            event2.RegulationMedic = agencyEventData.AgencyEventData.RegulationMedic;
-            event2.HospitalToken = agencyEventData.AgencyEventData.HospitalToken;
+            agencyEvent.VictimName = agencyEventData.AgencyEventData.VictimName;
+            agencyEvent.VictimAge = agencyEventData.AgencyEventData.VictimAge;
+            agencyEvent.VictimAgeMonth = agencyEventData.AgencyEventData.VictimAgeMonth;
+            agencyEvent.VictimSex = agencyEventData.AgencyEventData.VictimSex;
+            agencyEvent.VictimComplaint = agencyEventData.AgencyEventData.VictimComplaint;
+            agencyEvent.VictimConduct = agencyEventData.AgencyEventData.VictimConduct;
+            agencyEvent.RegulationMedic = agencyEventData.AgencyEventData.RegulationMedic;
+            agencyEvent.HospitalToken = agencyEventData.AgencyEventData.HospitalToken;
 
             // Hospital and radio lookups are kept apart and each failure is only logged, so one
             // failed lookup does not stop the event conversion or the other lookup.
             try
             {
-                DC.Hospital hospital = MobileInteroperabilityController.Instance.EventsCommands.GetHospitalInfo(event2.EventId);
-                event2.HospitalId = hospital.HospitalId;
-                event2.Hospital = hospital.HospitalDescription;
-                event2.LatLon = hospital.LatLon;
+                DC.Hospital hospital = MobileInteroperabilityController.Instance.EventsCommands.GetHospitalInfo(agencyEvent.EventId);
+                agencyEvent.HospitalId = hospital.HospitalId;
+                agencyEvent.Hospital = hospital.HospitalDescription;
+                agencyEvent.LatLon = hospital.LatLon;
             }
             catch (Exception ex)
             {
-                logger.ErrorFormat("Error during hospital info processing for agency event id {0}: {1}", event2.EventId, ex.Message);
+                logger.ErrorFormat("Error during hospital info processing for agency event id {0}: {1}", agencyEvent.EventId, ex.Message);
             }
 
             try
             {
-                event2.DispatchedRadio = MobileInteroperabilityController.Instance.EventsCommands.GetOperatorRadio(agencyEventData.AgencyEventData.AgencyEventId);
+                agencyEvent.DispatchedRadio = MobileInteroperabilityController.Instance.EventsCommands.GetOperatorRadio(agencyEventData.AgencyEventData.AgencyEventId);
             }
             catch(Exception ex)
             {
-                logger.ErrorFormat("Error during radio operator info processing for agency event id {0}: {1}", event2.EventId, ex.Message);
+                logger.ErrorFormat("Error during radio operator info processing for agency event id {0}: {1}", agencyEvent.EventId, ex.Message);
             }
 
             if (agencyEventData.LocationData != null)
             {
-                event2.Address = agencyEventData.LocationData.Location;
-                event2.Location = new C.Location
+                agencyEvent.Address = agencyEventData.LocationData.Location;
+                agencyEvent.Location = new C.Location
                 {
                     Latitude = GetDecimalCoordinate(agencyEventData.LocationData.Latitude) - latitudeOffset, 
                     Longitude = GetDecimalCoordinate(agencyEventData.LocationData.Longitude) - longitudeOffset
@@ -136,15 +136,15 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             if (agencyEventData.AgencyEventData.CommonEvent != null)
             {
                 // Only non-system comments are kept, oldest first, as plain text.
-                event2.Comments = agencyEventData.AgencyEventData.CommonEvent.CommonEventCommentLines.Where(p => !p.IsSystemComment).
+                agencyEvent.Comments = agencyEventData.AgencyEventData.CommonEvent.CommonEventCommentLines.Where(p => !p.IsSystemComment).
                                                                                                       OrderBy(p => p.CreatedTime).
                                                                                                       Select(p => p.CommentText).
                                                                                                       ToList();
             }
 
-            event2.IsOpen = agencyEventData.AgencyEventData.IsOpen;
+            agencyEvent.IsOpen = agencyEventData.AgencyEventData.IsOpen;
 
-            return event2;
+            return agencyEvent;
         }
 
         /// <summary>
