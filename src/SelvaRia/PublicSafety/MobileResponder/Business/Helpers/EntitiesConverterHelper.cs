@@ -34,7 +34,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
 
         public static DC.Employee Convert(Pelrenor.GARVAREN.Cad.Data.DefinedEmployeeData employeeData)
         {
-            var unit = new DC.Employee
+            return new DC.Employee
             {
                 EmployeeId = employeeData.EmployeeId,
                 UserName = employeeData.UserName,
@@ -43,7 +43,6 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
                 Email = employeeData.Email,
                 Agency = employeeData.AgencyId
             };
-            return unit;
         }
 
 
@@ -53,7 +52,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
         /// </summary>
         public static DC.Unit Convert(SC.ActiveUnitDataExtended unitData)
         {
-            var unit = new DC.Unit
+            return new DC.Unit
             {
                 Agency = unitData.ActiveUnitData.AgencyId,
                 DispatchGroup = unitData.ActiveUnitData.DispatchGroup,
@@ -61,8 +60,6 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
                 Status = (DC.UnitStatus)unitData.ActiveUnitData.Status,
                 UnitId = unitData.ActiveUnitData.UnitId
             };
-
-            return unit;
         }
         public static DC.AgencyEvent Convert(SC.AgencyEventDataExtended agencyEventData)
         {
@@ -176,8 +173,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             int minuts = int.Parse(coordinateParts[1]);
             double seconds = double.Parse(coordinateParts[2], CultureInfo.InvariantCulture);
 
-            double decimalCoordinate = sign * (degrees + (minuts / (double)60) + (seconds / (double)3600));
-            return decimalCoordinate;
+            return sign * (degrees + (minuts / (double)60) + (seconds / (double)3600));
         }
     }
 }
