@@ -52,7 +52,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 		private void OnUnitAcknowledged(CadUnitAcknowledge packet)
 		{
 			string unitId = packet.NetworkUnit.UnitId;
-		    // An acknowledge notice is mapped to the AtHome status.
+		    // An acknowledge notice is mapped to the AvailableInQuarters status.
 		    AddUnitStatusChangeAction(unitId, UnitStatus.AvailableInQuarters);
 		}
 
@@ -163,16 +163,16 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 				string destination = packet.MessageDestination;
 				if (destination.Contains(":"))
 				{
-					var splitAux = destination.Split(':');
-					if (splitAux.Length == 3)
+					var destinationParts = destination.Split(':');
+					if (destinationParts.Length == 3)
 					{
 						// A three-part destination is read as agency, dispatch group and a third
 						// field. The first two select units and the UserId of each is the target.
 						// Other part counts deliver nothing.
-						var unitIds = unitUpdates.Where(p => p.Key.AgencyId == splitAux[0].ToString() && p.Key.DispatchGroup == splitAux[1].ToString()).Select(p => p.Key.UserId);
-						foreach (var unitId in unitIds)
+						var userIds = unitUpdates.Where(p => p.Key.AgencyId == destinationParts[0].ToString() && p.Key.DispatchGroup == destinationParts[1].ToString()).Select(p => p.Key.UserId);
+						foreach (var userId in userIds)
 						{
-							AddMessageAction(unitId, message);
+							AddMessageAction(userId, message);
 						}
 					}
 				}
@@ -238,9 +238,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 			}
 			// Units that match the event get it as a new event. The unit that reported it is then
 			// dispatched to it and set on scene.
-			var unitId2 = packet.NetworkUnit.UnitId;
-			AddDispathEventAction(unitId2, agencyEvent);
-			AddUnitStatusChangeAction(unitId2, UnitStatus.Arrive);
+			var reportingUnitId = packet.NetworkUnit.UnitId;
+			AddDispathEventAction(reportingUnitId, agencyEvent);
+			AddUnitStatusChangeAction(reportingUnitId, UnitStatus.Arrive);
 		}
 
 
