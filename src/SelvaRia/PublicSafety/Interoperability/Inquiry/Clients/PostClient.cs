@@ -15,8 +15,8 @@ namespace SelvaRia.PublicSafety.Interoperability.Inquiry.Clients
         /// </summary>
         public T PostCall<T>(string url, object requestData, T objType)       
         {
-            //Receive base
-            string responseString="";
+            //The request data as JSON
+            string requestJson="";
 
             // Stays null until the reply is read, and GetResponse throws on HTTP error codes, so
             // an error status never reaches deserialization.
@@ -34,30 +34,30 @@ namespace SelvaRia.PublicSafety.Interoperability.Inquiry.Clients
                 //Change position to read data
                 memoryStream.Position = 0;
                 //Convert memory stream to string
-                responseString = new StreamReader(memoryStream).ReadToEnd();
+                requestJson = new StreamReader(memoryStream).ReadToEnd();
             }
 
             //Convert string to array of bytes for web request 
-            byte[] data = System.Text.Encoding.UTF8.GetBytes(responseString);
+            byte[] data = System.Text.Encoding.UTF8.GetBytes(requestJson);
 
             //Create web request to post data
-            WebRequest requestData2 = WebRequest.Create(url);            
+            WebRequest webRequest = WebRequest.Create(url);            
             // Method, type and length must all be set before GetRequestStream opens the request.
-            requestData2.Method = "POST";
-            requestData2.ContentType = "application/json";
+            webRequest.Method = "POST";
+            webRequest.ContentType = "application/json";
             // Length is the UTF-8 byte count, not the string length; "ç" is one char but two
             // bytes.
-            requestData2.ContentLength = data.Length;
+            webRequest.ContentLength = data.Length;
 
             //Create request stream
-            using (Stream stream = requestData2.GetRequestStream())
+            using (Stream stream = webRequest.GetRequestStream())
             {
                 //insert data into the request stream
                 stream.Write(data, 0, data.Length);
             }
 
             //get response from resquest server
-            using (WebResponse webResponse = requestData2.GetResponse())
+            using (WebResponse webResponse = webRequest.GetResponse())
             {
                 // Disposed by hand below because the reader around it is never disposed.
                 Stream responseStream = webResponse.GetResponseStream();
@@ -85,19 +85,19 @@ namespace SelvaRia.PublicSafety.Interoperability.Inquiry.Clients
             byte[] data = System.Text.Encoding.UTF8.GetBytes(requestData);
   
             //web request para postar os dados via post
-            WebRequest requestData2 = WebRequest.Create(url);
+            WebRequest webRequest = WebRequest.Create(url);
 
             //colocando o método post na request
-            requestData2.Method = "POST";
+            webRequest.Method = "POST";
 
             //colocando ao request o tipo de requisição 
-            requestData2.ContentType = "application/json";
+            webRequest.ContentType = "application/json";
 
             //colocando o data length no webrequest
-            requestData2.ContentLength = data.Length;
+            webRequest.ContentLength = data.Length;
             
             //iniciando a requisição em stream  
-            using (Stream stream = requestData2.GetRequestStream())
+            using (Stream stream = webRequest.GetRequestStream())
             {
                 //escreve a request stream a stream passando o data e passando o tamanho do data
                 stream.Write(data, 0, data.Length);
@@ -107,7 +107,7 @@ namespace SelvaRia.PublicSafety.Interoperability.Inquiry.Clients
             }
 
             //faz a chamada para o web response em stream passando o requestdata
-            using (WebResponse webResponse = requestData2.GetResponse())
+            using (WebResponse webResponse = webRequest.GetResponse())
             {
                 //pega a stream do response
                 Stream responseStream = webResponse.GetResponseStream();
