@@ -238,9 +238,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
 
             if (unitsxml.XPathSelectElement("/Row") != null)
             {
-                foreach (string num in unitsxml.XPathSelectElements("/Row/UNID").Select(p => p.Value))
+                foreach (string unitId in unitsxml.XPathSelectElements("/Row/UNID").Select(p => p.Value))
                 {
-                    units.Add(num);
+                    units.Add(unitId);
                 }
             }
 
@@ -355,16 +355,16 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             string[] columns = { "AGENCY_EVENT_IS_PENDING(NUM_1) AS pending" };
             string condition = string.Format("NUM_1='{0}'", EscapeSqlLiteral(num1));
 
-            XElement unit = null;
+            XElement pendingxml = null;
             try
             {
                 using (var loadclient = new ExecuteSqlClient())
                 {
-                    unit = loadclient.ExecuteSelect(columns, table, condition);
-                    if (unit != null)
+                    pendingxml = loadclient.ExecuteSelect(columns, table, condition);
+                    if (pendingxml != null)
                     {
                         // The result is true only when the selected value is exactly "T".
-                        return (unit.Value ?? "").Equals("T");
+                        return (pendingxml.Value ?? "").Equals("T");
                     }
 
                     return false;
@@ -523,7 +523,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             try
             {
                 // The forced defaults come from configuration, not from the caller's credentials.
-                SMobileResponderSettings csrResponderSettings = SMobileResponderSection.GetSection();
+                SMobileResponderSettings mobileResponderSettings = SMobileResponderSection.GetSection();
 
                 using (var client = new CadCommandServiceClient())
                 {
@@ -539,8 +539,8 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                         OriginEvent = originEvent,
                         Months = months,
                         ForceDefaults = true,
-                        DefaultAgency = csrResponderSettings.DefaultAgency,
-                        DefaultDispatchGroup = csrResponderSettings.DefaultDGroup
+                        DefaultAgency = mobileResponderSettings.DefaultAgency,
+                        DefaultDispatchGroup = mobileResponderSettings.DefaultDGroup
                     }, header);
                 }
             }
