@@ -277,12 +277,12 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     {
                         var id = rowElement.XPathSelectElement("ID").Value.ToString();
                         var description = rowElement.XPathSelectElement("DESCRIPTION").Value.ToString();
-                        var dispositionPicklist = new ActionTakenPicklist
+                        var actionTaken = new ActionTakenPicklist
                         {
                             ActionId = id,
                             ActionDescription = description
                         };
-                        loadedActions.Add(dispositionPicklist);
+                        loadedActions.Add(actionTaken);
                     }
                 }
                 catch (FaultException faultException)
