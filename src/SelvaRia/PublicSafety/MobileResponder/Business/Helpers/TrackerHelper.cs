@@ -71,9 +71,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
         {
             // A decimal comma is accepted by turning it into a point before the invariant-culture
             // parse.
-            double dms = double.Parse(value.Replace(',', '.'), CultureInfo.InvariantCulture);
-            int intCoord = Math.Abs((int)dms);
-            double decCoord = (Math.Abs(dms) - intCoord) * 60;
+            double decimalDegrees = double.Parse(value.Replace(',', '.'), CultureInfo.InvariantCulture);
+            int intCoord = Math.Abs((int)decimalDegrees);
+            double decCoord = (Math.Abs(decimalDegrees) - intCoord) * 60;
 
             string coordComplement = "";
             int reqZeros = (longitude == 1) ? 3 - ((int)intCoord.ToString().Length) : 2 - ((int)intCoord.ToString().Length);
