@@ -336,19 +336,17 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
         }
 
         /// <summary>
-        /// The cast binds the call to the SendCadMessage declared on ICadCommandService. Calling
-        /// through the extended interface type could resolve to a different member. Keep the cast
-        /// if the interfaces change.
+        /// Calls the SendCadMessage declared on ICadCommandService, which the extended interface
+        /// inherits unchanged.
         /// </summary>
         public void SendCadMessage(MessageArgs args)
         {
-            ((ICadCommandService)base.Channel).SendCadMessage(args);
+            base.Channel.SendCadMessage(args);
         }
 
         /// <summary>
-        /// The cast to ICadCommandService is applied after the header is added, inside the scope.
-        /// The header still goes out because it travels with the channel context, whichever
-        /// interface type makes the call.
+        /// The call is made after the header is added, inside the scope; the header goes out with
+        /// the channel context.
         /// </summary>
         public void SendCadMessage(MessageArgs args, UserInfoHeader userInfo)
         {
@@ -357,7 +355,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
                 MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
                 OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
-                ((ICadCommandService)base.Channel).SendCadMessage(args);
+                base.Channel.SendCadMessage(args);
             }
         }
 
@@ -367,12 +365,11 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
         /// </summary>
         public void SendCadMessage(List<Destination> destinations, MessageDataArgs args)
         {
-            ((ICadCommandService)base.Channel).SendCadMessage(destinations, args);
+            base.Channel.SendCadMessage(destinations, args);
         }
 
         /// <summary>
-        /// The header variant of the destination-list overload. As above, the cast selects the
-        /// ICadCommandService member.
+        /// The header variant of the destination-list overload.
         /// </summary>
         public void SendCadMessage(List<Destination> destinations, MessageDataArgs args, UserInfoHeader userInfo)
         {
@@ -381,7 +378,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
                 MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
                 OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
-                ((ICadCommandService)base.Channel).SendCadMessage(destinations, args);
+                base.Channel.SendCadMessage(destinations, args);
             }
         }
 

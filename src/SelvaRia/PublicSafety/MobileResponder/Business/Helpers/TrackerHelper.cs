@@ -76,7 +76,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             double decCoord = (Math.Abs(decimalDegrees) - intCoord) * 60;
 
             string coordComplement = "";
-            int reqZeros = (longitude == 1) ? 3 - ((int)intCoord.ToString().Length) : 2 - ((int)intCoord.ToString().Length);
+            int reqZeros = (longitude == 1) ? 3 - intCoord.ToString().Length : 2 - intCoord.ToString().Length;
             int nReqZeros = 2 - ((int)Math.Abs(decCoord)).ToString().Length;
 
             string actualValue = coordComplement;
@@ -84,7 +84,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Helpers
             {
                 actualValue += "0";
             }
-            actualValue += ((int)intCoord).ToString();
+            actualValue += intCoord.ToString();
 
             for (int i = 0; i < nReqZeros; i++)
             {
