@@ -736,19 +736,19 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
         {
             // The empty list is the default result, so callers get a list rather than null when
             // nothing was sent.
-            List<UnitUpdateAVLArgs> z = new List<UnitUpdateAVLArgs>();
+            List<UnitUpdateAVLArgs> converted = new List<UnitUpdateAVLArgs>();
             // A scope is opened here although no header is added. The call behaves like one made
             // without a scope, apart from using a fresh context.
             using (new OperationContextScope(InnerChannel))
             {
-                // Only a non-empty list is sent. For example, Count 0 yields the empty z, while
+                // Only a non-empty list is sent. For example, Count 0 yields the empty list, while
                 // Count 3 yields whatever the service returns.
                 if(args.Count > 0)
-                    z = base.Channel.UnitsConvertToLatLong(args);
+                    converted = base.Channel.UnitsConvertToLatLong(args);
             }
             // The result is either the empty default or the service's reply. The reply is not
             // checked for null here.
-            return z;
+            return converted;
         }
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
         /// </summary>
         public List<UnitUpdateAVLArgs> UnitsConvertToLatLong(List<UnitUpdateAVLArgs> args, UserInfoHeader userInfo)
         {
-            List<UnitUpdateAVLArgs> z = new List<UnitUpdateAVLArgs>();
+            List<UnitUpdateAVLArgs> converted = new List<UnitUpdateAVLArgs>();
             using (new OperationContextScope(InnerChannel))
             {
                 MessageHeader<UserInfoHeader> messageHeaderUserInfo = new MessageHeader<UserInfoHeader>(userInfo);
@@ -766,9 +766,9 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
                 // A null args throws here, after the header was added but before any message is
                 // sent.
                 if (args.Count > 0)
-                    z = Channel.UnitsConvertToLatLong(args);
+                    converted = Channel.UnitsConvertToLatLong(args);
             }
-            return z;
+            return converted;
         }
 
         /// <summary>
