@@ -635,12 +635,12 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             string wClause = string.Format("AG_ID='{0}' AND DGROUP ='{1}' AND LASTXOR <> 0 AND LASTYOR <> 0", 
                                                                                                     EscapeSql(credentials.AgencyId),
                                                                                                     EscapeSql(credentials.DispatchGroup));
-            XElement xelement = null;
+            XElement unitsXml = null;
             try
             {
                 using (var executeSqlClient = new ExecuteSqlClient())
                 {
-                    xelement = executeSqlClient.ExecuteSelect(fields, tables, wClause);
+                    unitsXml = executeSqlClient.ExecuteSelect(fields, tables, wClause);
                 }
             }
             catch (System.ServiceModel.FaultException faultException)
@@ -648,7 +648,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 throw new MobileException(ResultCode.ErrorCommandFailed, faultException);
             }
 
-            var listUnitsResult = xelement.XPathSelectElements("/Row");
+            var listUnitsResult = unitsXml.XPathSelectElements("/Row");
             List<UnitUpdateAVLArgs> units = new List<UnitUpdateAVLArgs>();
             List<int> statusUnits = new List<int>();
             int index = 1;
@@ -660,10 +660,10 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     // first row is "/Row[1]". The counter advances only after all four fields are
                     // read, so a row missing a field stops it advancing, and later reads stay on
                     // that row.
-                    var unitId = xelement.XPathSelectElement("/Row[" + index + "]/UNID").Value.ToString();
-                    var lastXOR = xelement.XPathSelectElement("/Row[" + index + "]/LASTXOR").Value.ToString();
-                    var lastYOR = xelement.XPathSelectElement("/Row[" + index + "]/LASTYOR").Value.ToString();
-                    var status = xelement.XPathSelectElement("/Row[" + index + "]/UNIT_STATUS").Value.ToString();
+                    var unitId = unitsXml.XPathSelectElement("/Row[" + index + "]/UNID").Value.ToString();
+                    var lastXOR = unitsXml.XPathSelectElement("/Row[" + index + "]/LASTXOR").Value.ToString();
+                    var lastYOR = unitsXml.XPathSelectElement("/Row[" + index + "]/LASTYOR").Value.ToString();
+                    var status = unitsXml.XPathSelectElement("/Row[" + index + "]/UNIT_STATUS").Value.ToString();
                     index++;
                     units.Add(new UnitUpdateAVLArgs { UnitId = unitId, Longitude = lastXOR, Latitude = lastYOR });
                     try
@@ -742,22 +742,22 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             // Only the row where this unit is assigned to eventId (NUM_1) is updated. If no row
             // matches, nothing changes.
             var selectWhereClauseExpression = string.Format("UNID='{0}' AND NUM_1='{1}'", EscapeSql(unitId), EscapeSql(eventId));
-            var temp = new DataTable("CD_UNITS");
-            temp.Columns.Add("TRANSXOR");
-            temp.Columns.Add("TRANSYOR");
-            temp.Columns.Add("LOCATION");
-            DataRow orow = temp.NewRow();
+            var unitsTable = new DataTable("CD_UNITS");
+            unitsTable.Columns.Add("TRANSXOR");
+            unitsTable.Columns.Add("TRANSYOR");
+            unitsTable.Columns.Add("LOCATION");
+            DataRow orow = unitsTable.NewRow();
             // The transport destination coordinates are stored as integers in TRANSXOR/TRANSYOR,
             // and the hospital name goes in LOCATION.
             orow.SetField<int>("TRANSXOR", uorsInfo.X);
             orow.SetField<int>("TRANSYOR", uorsInfo.Y);
             orow.SetField<string>("LOCATION", hospital);
-            temp.Rows.Add(orow);
+            unitsTable.Rows.Add(orow);
             try
             {
                 using (var executeSqlClient = new ExecuteSqlClient())
                 {
-                    executeSqlClient.ExecuteUpdate("CD_UNITS", temp, selectWhereClauseExpression);
+                    executeSqlClient.ExecuteUpdate("CD_UNITS", unitsTable, selectWhereClauseExpression);
                 }
             }
             catch { }
