@@ -346,25 +346,25 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 // a list. The list is empty when the request named only groups.
                 if (destination != null && destination.Count() > 0)
                 {
-                    var _destination = new List<IFCADPlusPlus.CommandEntities.Destination>();
+                    var cadDestinations = new List<IFCADPlusPlus.CommandEntities.Destination>();
                     foreach (Destination dest in destination)
                     {
-                        var dest1 = new SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities.Destination();
-                        dest1.Application = dest.ApplicationType;
-                        dest1.Category = dest.DestinationType;
-                        dest1.DestinationName = dest.Id;
-                        _destination.Add(dest1);
+                        var cadDestination = new SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities.Destination();
+                        cadDestination.Application = dest.ApplicationType;
+                        cadDestination.Category = dest.DestinationType;
+                        cadDestination.DestinationName = dest.Id;
+                        cadDestinations.Add(cadDestination);
                     }
 
-                    if (_destination != null && _destination.Count() > 0)
+                    if (cadDestinations != null && cadDestinations.Count() > 0)
                     {
-                        SendMessageToCad(credentials, messageData, _destination);
+                        SendMessageToCad(credentials, messageData, cadDestinations);
                     }
                 }
 
                 if (destinationGroup != null && destinationGroup.Count() > 0)
                 {
-                    var _destination = new List<IFCADPlusPlus.CommandEntities.Destination>();
+                    var cadDestinations = new List<IFCADPlusPlus.CommandEntities.Destination>();
                     foreach (Destination dest in destinationGroup)
                     {
                         // A group Id has the form agency:dispatchGroup:application, as built by
@@ -377,14 +377,14 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             string dispatchGroupId = idInfo[1];
                             string application = idInfo[2];
 
-                            var dest1 = new SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities.Destination();
-                            dest1.Application = application;
-                            dest1.Category = "GROUP";
-                            dest1.DestinationName = null;
-                            // _destination is created once before the loop and is cleared for
+                            var cadDestination = new SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.CommandEntities.Destination();
+                            cadDestination.Application = application;
+                            cadDestination.Category = "GROUP";
+                            cadDestination.DestinationName = null;
+                            // cadDestinations is created once before the loop and is cleared for
                             // each group, so every send carries only the current group's entry.
-                            _destination.Clear();
-                            _destination.Add(dest1);
+                            cadDestinations.Clear();
+                            cadDestinations.Add(cadDestination);
 
                             // DefaultAgency and DefaultDispatchGroup are written onto the shared
                             // messageData, which the person/terminal send above has already used.
@@ -392,7 +392,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                             messageData.DefaultAgency = agencyId;
                             messageData.DefaultDispatchGroup = dispatchGroupId;
 
-                            SendMessageToCad(credentials, messageData, _destination);
+                            SendMessageToCad(credentials, messageData, cadDestinations);
                         }
 
                     }
