@@ -465,11 +465,11 @@ namespace Pelrenor.GARVAREN.CADCore
         /// <returns>return closest date to the specified date</returns>
         private DateTime CalculateClosestDate(DateTime startDate)
         {
-            int flag = 0;
+            int searchState = 0;
             DateTime retDate = startDate;
-            while (flag == 0)
+            while (searchState == 0)
             {
-                flag = 1;
+                searchState = 1;
                 // When no years are stored, the MaxYear parameter is the upper limit for the
                 // search.
                 if (_ryears.Count > 0)
@@ -488,33 +488,33 @@ namespace Pelrenor.GARVAREN.CADCore
                         }
                         else
                         {
-                            flag = -1;
+                            searchState = -1;
                         }
                     }
                 }
                 else if (retDate.Year > GetParameterMaxYear())
                 {
-                    flag = -1;
+                    searchState = -1;
                 }
-                if (flag == 1)
+                if (searchState == 1)
                 {
                     if (!CheckMonths(retDate.Month))
                     {
                         retDate = retDate.AddDays(1);
                         // Steps forward one day at a time until the date is in an allowed month.
-                        while (!CheckMonths(retDate.Month) && flag == 1)
+                        while (!CheckMonths(retDate.Month) && searchState == 1)
                         {
                             retDate = retDate.AddDays(1);
                             if (retDate.Month > 12)
                             {
                                 retDate = retDate.AddMonths(1);
                                 retDate = retDate.AddYears(1);
-                                flag = 0;
+                                searchState = 0;
                             }
                         }
                     }
                 }
-                if (flag == 1)
+                if (searchState == 1)
                 {
                     DateTime tempDate = retDate;
                     if (!CheckDays(tempDate.Day))
@@ -523,7 +523,7 @@ namespace Pelrenor.GARVAREN.CADCore
                         // between the 1st of this month and the 1st of next month. For example,
                         // February 2024 gives 29.
                         int maxMonthDay = GetMaxMonthDay(retDate);
-                        while (!CheckDays(retDate.Day) && flag == 1)
+                        while (!CheckDays(retDate.Day) && searchState == 1)
                         {
                             retDate = retDate.AddDays(1);
                             // The date has passed the last day of the month. The search restarts
@@ -547,13 +547,13 @@ namespace Pelrenor.GARVAREN.CADCore
                                     year = retDate.Year;
                                 }
                                 retDate = new DateTime(year, mon, day, hour, minute, second, DateTimeKind.Local);
-                                flag = 0;
+                                searchState = 0;
                             }
                         }
                     }
                 }
             }
-            if (flag != 1)
+            if (searchState != 1)
             {
                 retDate = DateTime.MinValue;
             }
@@ -568,7 +568,7 @@ namespace Pelrenor.GARVAREN.CADCore
         /// </summary>
         private DateTime VerifyNextDay(DateTime dowDate, DateTime date)
         {
-            bool flag = true;
+            bool inRange = true;
             int closestHour = 0;
             int closestMinute = 0;
 
@@ -591,33 +591,33 @@ namespace Pelrenor.GARVAREN.CADCore
 
             if (closestDate != DateTime.MinValue)
             {
-                for (; !CheckHours(closestHour) && flag; )
+                for (; !CheckHours(closestHour) && inRange; )
                 {
                     if ((closestHour = closestHour + 1) >= 24)
                     {
                         closestHour = 0;
                         closestDate = DateTime.MinValue;
-                        flag = false;
+                        inRange = false;
                     }
                 }
-                for (; !CheckMinutes(closestMinute) && flag; )
+                for (; !CheckMinutes(closestMinute) && inRange; )
                 {
-                    if (flag)
+                    if (inRange)
                     {
                         if ((closestMinute = closestMinute + 1) >= 60)
                         {
                             closestMinute = 0;
                             closestDate = DateTime.MinValue;
-                            flag = false;
+                            inRange = false;
                         }
                     }
                 }
             }
             else
             {
-                flag = false;
+                inRange = false;
             }
-            if (flag)
+            if (inRange)
             {
                 // Seconds are copied from the candidate date. Milliseconds are dropped.
                 return new DateTime(closestDate.Year, closestDate.Month, closestDate.Day, closestHour, closestMinute, closestDate.Second, DateTimeKind.Local);
@@ -632,7 +632,7 @@ namespace Pelrenor.GARVAREN.CADCore
         /// </summary>
         private bool VerifyCurrentDay(ref int closestHour, ref int closestMinute)
         {
-            int flag = 0;
+            int searchState = 0;
             // Checks whether the given minute is the last minute of the day (23:59), then steps
             // back one minute so the search includes the given minute itself.
             if ((closestMinute = closestMinute + 1) >= 60)
@@ -641,29 +641,29 @@ namespace Pelrenor.GARVAREN.CADCore
                 if ((closestHour = closestHour + 1) >= 24)
                 {
                     closestHour = 0;
-                    flag = -1;
+                    searchState = -1;
                 }
             }
 
             closestMinute = closestMinute - 1;
-            while (flag == 0)
+            while (searchState == 0)
             {
-                flag = 1;
-                if (flag == 1 && !CheckHours(closestHour))
+                searchState = 1;
+                if (searchState == 1 && !CheckHours(closestHour))
                 {
                     // Moving to a new hour resets the minute so the earliest allowed minute in
                     // that hour is chosen.
                     closestMinute = 0;
-                    while (flag == 1 && !CheckHours(closestHour))
+                    while (searchState == 1 && !CheckHours(closestHour))
                     {
                         if ((closestHour = closestHour + 1) >= 24)
                         {
                             closestHour = 0;
-                            flag = -1;
+                            searchState = -1;
                         }
                     }
                 }
-                while (flag == 1 && !CheckMinutes(closestMinute))
+                while (searchState == 1 && !CheckMinutes(closestMinute))
                 {
                     if ((closestMinute = closestMinute + 1) >= 60)
                     {
@@ -671,18 +671,18 @@ namespace Pelrenor.GARVAREN.CADCore
                         if ((closestHour = closestHour + 1) >= 24)
                         {
                             closestHour = 0;
-                            flag = -1;
+                            searchState = -1;
                         }
                         else
                         {
                             // The minute passed 59 and the hour moved on, so the outer loop
                             // restarts to check the new hour.
-                            flag = 0;
+                            searchState = 0;
                         }
                     }
                 }
             }
-            if (flag == -1)
+            if (searchState == -1)
             {
                 return false;
             }

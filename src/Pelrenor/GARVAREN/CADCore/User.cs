@@ -49,8 +49,8 @@ namespace Pelrenor.GARVAREN.CADCore
 				return false;
 			}
 
-			User user2 = ( User ) obj;
-			return EmployeeId == user2.EmployeeId && UserId == user2.UserId;
+			User other = ( User ) obj;
+			return EmployeeId == other.EmployeeId && UserId == other.UserId;
 		}
 
 		public override int GetHashCode()

@@ -212,18 +212,18 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                         CADSystem.CadContext.Parameter.GetParameterListItem("cad", "GeneralDetails", "DispCancelEv"), remark);
                 }
 
-                string str4;
+                string newEventId;
                 // The number is kept when transfer numbering is on or the agency is unchanged;
                 // otherwise a new number is reserved from the destination agency's table.
                 if (genDetails.UseTransferEventNum || ToAgencyDgroup.Agency == _AgencyEvent.Agency)
                 {
-                    str4 = _AgencyEvent.AgencyEventId;
+                    newEventId = _AgencyEvent.AgencyEventId;
                 }
                 else
                 {
                     int numbertable = Deployment.AgencyData[ToAgencyDgroup.Agency].EventNumberTable;
                     Numbers numbers = CADSystem.Numbers;
-                    str4 = numbers.ReserveSingle(numbertable);
+                    newEventId = numbers.ReserveSingle(numbertable);
                 }
 
                 _AgencyEvent.WriteRemark(string.Format(CoreMessage.CMAP_M_TRNSFREVNTMSG, new object[]
@@ -233,7 +233,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                                                                                                  _AgencyEvent.DispatchGroup,
                                                                                                  ToAgencyDgroup.Agency,
                                                                                                  ToAgencyDgroup.DispatchGroup,
-                                                                                                 str4, DateTime.Now
+                                                                                                 newEventId, DateTime.Now
                                                                                              }), true);
                 if ((remarks != null) && (0 < remarks.Length))
                 {
@@ -255,7 +255,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 if (_NewAgencyEvent != null)
                 {
                     _NewAgencyEvent.TotalAssignedUnits = 0;
-                    _NewAgencyEvent.AgencyEventId = str4;
+                    _NewAgencyEvent.AgencyEventId = newEventId;
                     _NewAgencyEvent.AgencyDispatchGroup = CadEntities.AgencyDispatchGroupData.First(
                         agdg => agdg.AgencyId == ToAgencyDgroup.Agency && agdg.DispatchGroup == ToAgencyDgroup.DispatchGroup);
                     _NewAgencyEvent.FirstViewedTime = null;
@@ -292,19 +292,19 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                     _AgencyEvent._ClosingTerminal = "";
                     _AgencyEvent._ClosingPerson = 0;
                     _AgencyEvent._ClosingComments = "";
-                    EventTimesData data2 = EventInformation.GetEventTimes(_AgencyEvent.Agency,
+                    EventTimesData eventTimes = EventInformation.GetEventTimes(_AgencyEvent.Agency,
                                                                           _AgencyEvent.Type,
                                                                           _AgencyEvent.SubType,
                                                                           _AgencyEvent.AlarmLevel.ToString());
-                    if (TimeSpan.Zero == data2.CallbackTime)
+                    if (TimeSpan.Zero == eventTimes.CallbackTime)
                     {
                         _AgencyEvent._CallbackTimeUtc = DateTime.MinValue;
                     }
                     else
                     {
-                        _AgencyEvent._CallbackTimeUtc = DateTime.UtcNow + data2.CallbackTime;
+                        _AgencyEvent._CallbackTimeUtc = DateTime.UtcNow + eventTimes.CallbackTime;
                     }
-                    _AgencyEvent._CallbackRepeatInterval = data2.CallbackRepeatInterval;
+                    _AgencyEvent._CallbackRepeatInterval = eventTimes.CallbackRepeatInterval;
                 }
                 if (!genDetails.UseTransferEventNum && ToAgencyDgroup.Agency != _AgencyEvent.Agency)
                 {
@@ -332,7 +332,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 CADSystem.CadContext.CommandScope.AddCommand(this);
 
                 // This does nothing when the number was kept, because both IDs are equal.
-                TransferTransportDestinations(saveId, str4);
+                TransferTransportDestinations(saveId, newEventId);
 
                 foreach (Unit unit in units)
                 {

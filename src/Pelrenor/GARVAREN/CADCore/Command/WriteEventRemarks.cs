@@ -70,9 +70,9 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             if (_sendPacket)
             {
                 // Queue the remarks packet.
-                int flag = (systemRemark ? 2 : 8);
+                int updateFlag = (systemRemark ? 2 : 8);
 
-                _packet = new CommonEventChangePacket(_commonEventData.CommonEventId, flag).ListenerMessage;
+                _packet = new CommonEventChangePacket(_commonEventData.CommonEventId, updateFlag).ListenerMessage;
             }
 
             // Add the command to the current transaction.
