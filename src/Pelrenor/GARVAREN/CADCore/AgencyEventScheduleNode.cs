@@ -74,14 +74,14 @@ namespace Pelrenor.GARVAREN.CADCore
                 if(_schedule.AppointmentTime == DateTimeOffset.MinValue)
                     AppointmentTime = value;
 
-                // Despite its name, localNow holds UTC. Both times are compared in UTC.
-                DateTime localNow = DateTime.UtcNow;
+                // Both times are compared in UTC.
+                DateTime utcNow = DateTime.UtcNow;
                 // this will make sure the unit has the opportunity to see the event
                 ScheduleEventsParameters pm = new ScheduleEventsParameters();
                 // The event is opened early if it starts within the lead-hours window, or before
                 // noon (UTC) of today plus the lead days. Once set here, IsOpen is never cleared.
-                if (value.ToUniversalTime() < localNow + pm.ScheduleLeadHours || 
-                    value.ToUniversalTime() < localNow.Date.AddHours(12) + pm.ScheduleLeadDays)
+                if (value.ToUniversalTime() < utcNow + pm.ScheduleLeadHours || 
+                    value.ToUniversalTime() < utcNow.Date.AddHours(12) + pm.ScheduleLeadDays)
                 {
                     _schedule.AgencyEvent.IsOpen = true;
                 }

@@ -172,18 +172,17 @@ namespace Pelrenor.GARVAREN.CADCore.Command
 
             // Write remarks
             string rmkWhere;
-            // Despite the Utc name this is local time, and the same value is written into the
-            // remarks on both events.
-            var rmkWhenUtc = DateTime.Now;
+            // The same local time is written into the remarks on both events.
+            var rmkWhen = DateTime.Now;
             rmkWhere = string.Format(CADCore.GetString("CMAP_M_OPINFO"), CADSystem.CadContext.User.EmployeeId, CADSystem.CadContext.Terminal);
 
             // Each event's remark names the other event, so the pair can be traced from either
             // side.
-            string xReferenceRemark0 = string.Format(CADCore.GetString("CMAP_M_XREFRMK"), agencyEvent.AgencyEventId, rmkWhenUtc);
+            string xReferenceRemark0 = string.Format(CADCore.GetString("CMAP_M_XREFRMK"), agencyEvent.AgencyEventId, rmkWhen);
             _agencyEvent.WriteSystemRemark(xReferenceRemark0, true);
             _agencyEvent.WriteSystemRemark(rmkWhere, true);
 
-            string xReferenceRemark1 = string.Format(CADCore.GetString("CMAP_M_XREFRMK"), _agencyEvent.AgencyEventId, rmkWhenUtc);
+            string xReferenceRemark1 = string.Format(CADCore.GetString("CMAP_M_XREFRMK"), _agencyEvent.AgencyEventId, rmkWhen);
             agencyEvent.WriteSystemRemark(xReferenceRemark1, true);
             agencyEvent.WriteSystemRemark(rmkWhere, true);
 
@@ -334,13 +333,11 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                             {
                                 // Insert 1 : for Primary - Primary relation
                                 bool eventInfo1IsNew = insertData[0].PrimaryCommonEvent == eventInfo1.PrimaryEvent;
-                                // Despite its name, this holds the info of the group that loses,
-                                // not the group that wins.
-                                var eventInfo2IsNew = eventInfo1IsNew ? eventInfo2 : eventInfo1;
+                                var losingEventInfo = eventInfo1IsNew ? eventInfo2 : eventInfo1;
 
                                 // This row links the winning primary to the losing group's former
                                 // primary as a secondary.
-                                insertData[1] = new InsertData(insertData[0].PrimaryCommonEvent, eventInfo2IsNew.PrimaryEvent, insertData[0].PrimaryCommonEventStatus, eventInfo2IsNew.PrimaryType, xType);
+                                insertData[1] = new InsertData(insertData[0].PrimaryCommonEvent, losingEventInfo.PrimaryEvent, insertData[0].PrimaryCommonEventStatus, losingEventInfo.PrimaryType, xType);
                                 InsertCrossRefRows(insertData);
 
                                 // Handle with Child Rows
@@ -349,7 +346,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                                 // 3. Update parent event's cross reference update time
                                 ReassignChildren(insertData[0].SecondaryCommonEvent, insertData[0].PrimaryCommonEvent);
 
-                                DeleteOldParentRow(eventInfo2IsNew.PrimaryEvent);
+                                DeleteOldParentRow(losingEventInfo.PrimaryEvent);
 
                                 UpdateParentCrossRefUpdateTime(insertData[0].PrimaryCommonEvent);
                             }
