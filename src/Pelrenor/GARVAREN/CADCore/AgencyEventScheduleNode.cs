@@ -220,7 +220,7 @@ namespace Pelrenor.GARVAREN.CADCore
             _schedule.CreatedTerminal = CADSystem.CadContext.Terminal;
             _schedule.RevisionNumber = 1;
             _schedule.AgencyEvent.IsOpen = false;
-            _schedule.AgencyEvent.StatusCode = 21;
+            _schedule.AgencyEvent.StatusCode = (int)EventStatus.Scheduled;
         }
 
         /// <summary>

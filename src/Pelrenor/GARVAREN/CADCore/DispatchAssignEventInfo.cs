@@ -203,17 +203,17 @@ namespace Pelrenor.GARVAREN.CADCore
 
         public void Acknowledge()
         {
-            this.Status = 15;
+            this.Status = (int) CADStatuses.StatusValue.Acknowledge;
         }
 
         public void Enroute()
         {
-            this.Status = 8;
+            this.Status = (int) CADStatuses.StatusValue.EnRoute;
         }
 
         public void Arrive()
         {
-            this.Status = 9;
+            this.Status = (int) CADStatuses.StatusValue.OnScene;
         }
 
         public void Preempt()
@@ -241,12 +241,12 @@ namespace Pelrenor.GARVAREN.CADCore
             _daEvent.TransportXCoordinate = location.Uors.X;
             _daEvent.TransportYCoordinate = location.Uors.Y;
 
-            this.Status = 13;
+            this.Status = (int) CADStatuses.StatusValue.Transport;
         }
 
         public void TransportArrive()
         {
-            this.Status = 14;
+            this.Status = (int) CADStatuses.StatusValue.TransportArrive;
         }
 
         /// <summary>

@@ -445,7 +445,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command {
             // Each row gets a fresh ID, so the duplicate check below compares every field except
             // this one.
             md.DestinationId = System.Guid.NewGuid();
-            md.CommandCode = 2;
+            md.CommandCode = (int)CommandCode.Send;
             md.DestinationType = destination.CategoryText;
             md.DestinationSubtype = destination.Application;
             md.Destination = destination.Destination;

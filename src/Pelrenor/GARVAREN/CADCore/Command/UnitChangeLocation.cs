@@ -75,7 +75,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 }
             }
             // A unit with status 16 is rejected with the group unit message.
-            if (_unit.CurrentStatus == 16)
+            if (_unit.CurrentStatus == (int) CADStatuses.StatusValue.GroupMember)
             {
                 throw new UnitChangeLocationException(CADCore.GetString("CMAP_E_GRPUNIT"));
             }

@@ -135,10 +135,10 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             }
 
             // Update the statistics to record that they updated the unit with the transport status.
-            _Unit.UpdateStatistics(UnitActionCode.TransportAck, 13);
+            _Unit.UpdateStatistics(UnitActionCode.TransportAck, (int) CADStatuses.StatusValue.Transport);
 
             // Unit's status is T-Transport in the database.
-            _Unit._CurrentStatus = 13;
+            _Unit._CurrentStatus = (int) CADStatuses.StatusValue.Transport;
             // Store the time that the status is supposed to alarm and when it changed.
             _Unit._TimeAlarm = Convert.ToInt32(_Unit.GetAlarmTimeForStatus().TotalMinutes);
             // The alarm time is taken from the status just set, so the status must be assigned

@@ -211,7 +211,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         {
             this._statusChange = true;
             this._writeRequestHistory = true;
-            if (newStatus == 3)
+            if (newStatus == RequestStatusTable.RequestAllServicedStatus)
             {
                 // The close flag is set only for status 3, and only when the FinalServiceandClose
                 // parameter parses as true. For every other status it keeps the false value from
@@ -253,7 +253,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             DtoUtcNow = DateTimeOffset.UtcNow;
 
             this.Request.ChangeComment = changeComment;
-            this.Request.TowRequestData.RequestStatus = 4;
+            this.Request.TowRequestData.RequestStatus = RequestStatusTable.RequestClosedStatus;
             this.Request.TowRequestData.RequestStatusChangeTime = DtoUtcNow;
             this.Request.TowRequestData.LockingTerminal = null;
             this.Request.TowRequestData.UpdatedEmployeeId = CADSystem.CadContext.User.EmployeeId;
