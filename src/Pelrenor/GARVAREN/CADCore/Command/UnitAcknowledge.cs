@@ -11,7 +11,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
     /// </summary>
     internal class UnitAcknowledge : ICommand, IHasListenerMessages
     {
-        private const int _availableStatus = 15;
+        private const int _acknowledgedStatus = 15;
         private const int _groupMemberStatus = 16;
         private Unit _Unit;
         private CadUnitAcknowledge _Packet;
@@ -39,7 +39,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             if (unit.CurrentStatus == _groupMemberStatus)
                 throw UnitStatusChangeException.Create(unit, UnitStatusChangeException.ReasonCode.GroupMember);
 
-            unit.CheckStatusTransition(_availableStatus);
+            unit.CheckStatusTransition(_acknowledgedStatus);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
 
             // Statistics are updated before the status is set to 15, while the unit still holds
             // its previous status.
-            _Unit.UpdateStatistics(UnitActionCode.Available, _availableStatus);
+            _Unit.UpdateStatistics(UnitActionCode.Available, _acknowledgedStatus);
 
             if (mileage != null)
             {
@@ -80,7 +80,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 _Unit._LocationChanged = true;
             }
 
-            _Unit._CurrentStatus = _availableStatus;
+            _Unit._CurrentStatus = _acknowledgedStatus;
 
             // The alarm time is taken after the status change, so it uses the alarm interval for
             // the available status.
