@@ -540,7 +540,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 				return false;
 
 			if (isCreate) {
-				ObjectDataAnnotations annotations = (GroupData == null) ? new ObjectDataAnnotations(typeof(AgencyEventGroupData)) : ((CadEntityObject)GroupData).DataAnnotations;
+				ObjectDataAnnotations annotations = (GroupData == null) ? new ObjectDataAnnotations(typeof(AgencyEventGroupData)) : GroupData.DataAnnotations;
 				int lengthLimit = annotations.GetAnnotationsForProperty("GroupId").StringLength;
 
 				// On create the id must fit the GroupId column length and not match any existing

@@ -180,7 +180,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // The common event is cloned and its id reset to 0 so the copy is treated as a new
             // record rather than an update of the original.
             CommonEventDocument newEvent = new CommonEventDocument(_agencyEvent._agencyEventData.CommonEvent.Clone());
-            ((CommonEventBaseData)newEvent.CommonEventData).CommonEventId = 0;
+            newEvent.CommonEventData.CommonEventId = 0;
             // The copy holds only a copy of this schedule's agency event, not the other responses
             // of the original common event.
             newEvent.AddResponse(_agencyEvent.CreateCopy());

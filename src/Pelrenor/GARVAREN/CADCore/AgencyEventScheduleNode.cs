@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // Removes the row from the parent's collection before deleting it from the context, so
             // the parent no longer refers to a deleted entity.
             _schedule.AgencyEvent.AgencyEventSchedules.Remove(_schedule);
-            ((ObjectContext)CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<TorraRiaEntities>()).DeleteObject(_schedule);
+            CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<TorraRiaEntities>().DeleteObject(_schedule);
         }
 
         public string RoundTripAgencyEventId

@@ -76,7 +76,7 @@ namespace Pelrenor.GARVAREN.CADCore
         public void Remove(Unit unit)
         {
             // Removing frees the unit; it does not check that the unit is assigned to this event.
-            unit.Clear((string)null, (string)null);
+            unit.Clear(null, null);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // Each Clear changes the unit's assignment while the assigned list is being
             // enumerated; whether that is allowed depends on how _AssignedUnits is built.
             foreach (var unit in this)
-                unit.Clear((string)null, (string)null);
+                unit.Clear(null, null);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace Pelrenor.GARVAREN.CADCore
         public void Add(Unit unit)
         {
             // Adding dispatches with null options and no preemption of the unit's current work.
-            unit.Dispatch(_agencyEvent, (string)null, (string)null, (string)null, UnitPreemptAction.NoAction);
+            unit.Dispatch(_agencyEvent, null, null, null, UnitPreemptAction.NoAction);
         }
 
         public bool IsFixedSize

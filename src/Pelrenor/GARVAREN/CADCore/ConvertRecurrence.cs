@@ -62,8 +62,8 @@ namespace Pelrenor.GARVAREN.CADCore
                 MonthlyDWMRecurrence r = (MonthlyDWMRecurrence)recurrence;
                 // The enum values are stored as their raw integers. RecurrenceFromList casts them
                 // back, so both ends must use the same numbering.
-                _rweeksOfMonth.Add((int)r.WeekOfMonth);
-                _rdaysOfWeek.Add((int)r.DayOfWeek);
+                _rweeksOfMonth.Add(r.WeekOfMonth);
+                _rdaysOfWeek.Add(r.DayOfWeek);
                 _rhours.Add(r.Hour);
                 _rminutes.Add(r.Minute);
                 processDow = true;
@@ -73,7 +73,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 WeeklyRecurrence r = (WeeklyRecurrence)recurrence;
                 // Stores the whole WeekDays value as a single entry. If it combines several days
                 // it will not equal any single DayOfWeek number in CheckDaysOfWeek.
-                _rdaysOfWeek.Add((int)r.DaysOfWeek);
+                _rdaysOfWeek.Add(r.DaysOfWeek);
                 _rhours.Add(r.Hour);
                 _rminutes.Add(r.Minute);
                 processDow = true;

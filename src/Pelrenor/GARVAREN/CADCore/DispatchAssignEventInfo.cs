@@ -437,7 +437,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 if (o is AgencyEvent)
                 {
                     // An incident added as a bare AgencyEvent starts in the Preempted status.
-                    element = new DispatchAssignEventInfo(_Unit, (AgencyEvent)o, (int)UnitStatus.Preempted);
+                    element = new DispatchAssignEventInfo(_Unit, (AgencyEvent)o, UnitStatus.Preempted);
                 }
                 else
                 {
@@ -456,7 +456,7 @@ namespace Pelrenor.GARVAREN.CADCore
             DispatchAssignEventInfo element;
             if (value is AgencyEvent)
             {
-                element = new DispatchAssignEventInfo(_Unit, (AgencyEvent)value, (int)UnitStatus.Preempted);
+                element = new DispatchAssignEventInfo(_Unit, (AgencyEvent)value, UnitStatus.Preempted);
             }
             else
             {
@@ -476,7 +476,7 @@ namespace Pelrenor.GARVAREN.CADCore
         public void Insert(int index, AgencyEvent value)
         {
             System.Collections.ArrayList temp = new System.Collections.ArrayList(this);
-            temp.Insert(index, new DispatchAssignEventInfo(_Unit, value, (int)UnitStatus.Preempted));
+            temp.Insert(index, new DispatchAssignEventInfo(_Unit, value, UnitStatus.Preempted));
             ExecuteCommand(temp);
         }
 
@@ -588,7 +588,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 DispatchAssignEventInfo element;
                 if (o is AgencyEvent)
                 {
-                    element = new DispatchAssignEventInfo(_Unit, (AgencyEvent)o, (int)UnitStatus.Preempted);
+                    element = new DispatchAssignEventInfo(_Unit, (AgencyEvent)o, UnitStatus.Preempted);
                 }
                 else
                 {
@@ -620,7 +620,7 @@ namespace Pelrenor.GARVAREN.CADCore
         public int Add(AgencyEvent value)
         {
             System.Collections.ArrayList temp = new System.Collections.ArrayList(this);
-            int result = temp.Add(new DispatchAssignEventInfo(_Unit, value, (int)UnitStatus.Preempted));
+            int result = temp.Add(new DispatchAssignEventInfo(_Unit, value, UnitStatus.Preempted));
             ExecuteCommand(temp);
             return result;
         }

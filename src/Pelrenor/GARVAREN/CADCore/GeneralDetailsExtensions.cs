@@ -98,7 +98,7 @@ namespace Pelrenor.GARVAREN.CADCore
         {
             // Both conditions are needed, since a unit out of service for any other code is not
             // treated as a shared crew.
-            return unit.CurrentStatus == (int)UnitStatus.OutOfService &&
+            return unit.CurrentStatus == UnitStatus.OutOfService &&
                    unit.OutOfServiceCode == generalDetails.SharedCrewOutOfServiceCode;
         }
 

@@ -44,7 +44,7 @@ namespace Pelrenor.GARVAREN.CADCore
         {
             // Needs an active command scope; each call uses the object context of whichever scope
             // is current.
-            return (Cad.Data.TorraRiaEntities)CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<Cad.Data.TorraRiaEntities>();
+            return CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<Cad.Data.TorraRiaEntities>();
         }
 
         #region ICollection Members

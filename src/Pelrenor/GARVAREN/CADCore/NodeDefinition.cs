@@ -624,7 +624,7 @@ namespace Pelrenor.GARVAREN.CADCore
       {
         // The owning NodeDefinition is used as the sync root, so a lock on it is shared with any
         // code that locks the definition.
-        get { return (object)_definition; }
+        get { return _definition; }
       }
 
       #endregion

@@ -66,7 +66,7 @@ namespace Pelrenor.GARVAREN.CADCore
 				{
 					return _scheduledItem.Agency.AgencyId;
 				}
-				return (string)null;
+				return null;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set

@@ -225,7 +225,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 // disposed.
                 _supplementalEntries = ( from suppByType in queriesByModelType
                     let suppTableName =
-                        ( (CadObjectContext) entities ).GetTableNameForModel( suppByType.Key ).Substring( 5 )
+                        entities.GetTableNameForModel( suppByType.Key ).Substring( 5 )
                     let modelType = suppFormTable.GetModelType( suppTableName )
                     from spadSupplementalEntity in suppByType.Value
                     select ConvertToSupplementalEntity( entities, modelType, spadSupplementalEntity ) ).ToList( );
@@ -245,7 +245,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 {
                     // Multiple associations can relate to 1 model. like MapSpecialAddressData.InventoryLocation and MapSpecialAddressData.MapInvalid in GARVAREN_SupPolice
                     foreach ( string associationPropertyName in
-                        ( (CadObjectContext) entities ).GetPropertyNamesForAssociation( typeof(TSource), spadType ) )
+                        entities.GetPropertyNamesForAssociation( typeof(TSource), spadType ) )
                     {
                         // Dynamic LINQ resolves the navigation property by name at run time. The
                         // name must exist on TSource, or building the query fails.
@@ -280,7 +280,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // modelType must have a public parameterless constructor and implement
             // ISupplementalEntity, or the creation or the cast throws.
             var suppEntity = (ISupplementalEntity)Activator.CreateInstance( modelType );
-            ( (CadObjectContext) entities ).Copy( spadSupplementalEntity, suppEntity );
+            entities.Copy( spadSupplementalEntity, suppEntity );
 
             return suppEntity;
         }

@@ -870,7 +870,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 					towRequestVehicle.TowRequestVehicleData.IsSpecialRequest = towRequestVehData.IsSpecialRequest;
 
 					// set the rotation service equipment and rotational service company
-					towRequestVehicle.TowRequestVehicleData.RotationalServiceEquipment = (IRotationalServiceEquipmentData)towRequestVehData.RotationalServiceEquipment;
+					towRequestVehicle.TowRequestVehicleData.RotationalServiceEquipment = towRequestVehData.RotationalServiceEquipment;
 
 					// If equipment and its company are both set, the equipment's company, main
 					// service type and secondary service type override whatever was typed on the
@@ -890,7 +890,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 							throw new ArgumentException(String.Format(CADCore.GetString("InvalidCompany"), companyName));
 						}
 
-                        towRequestVehicle.TowRequestVehicleData.RotationalServiceEquipment.RotationalServiceCompany = (IRotationalServiceCompanyData)towRequestVehData.RotationalServiceEquipment.RotationalServiceCompany;
+                        towRequestVehicle.TowRequestVehicleData.RotationalServiceEquipment.RotationalServiceCompany = towRequestVehData.RotationalServiceEquipment.RotationalServiceCompany;
 						towRequestVehicle.TowRequestVehicleData.CompanyName = towRequestVehData.RotationalServiceEquipment.RotationalServiceCompany.CompanyName;
 						towRequestVehicle.TowRequestVehicleData.MainServiceType = towRequestVehData.RotationalServiceEquipment.MainServiceType;
 						towRequestVehicle.TowRequestVehicleData.SecondaryServiceType = towRequestVehData.RotationalServiceEquipment.SecondaryServiceType;
@@ -1133,7 +1133,7 @@ namespace Pelrenor.GARVAREN.CADCore {
 
 			// The unit's active assignment must be on the given event. This ties the unit to the
 			// request's own incident.
-			string agencyEvtId1 = ((AgencyEventBaseData)validUnitData.ActiveUnit.AgencyEvent).AgencyEventId;
+			string agencyEvtId1 = validUnitData.ActiveUnit.AgencyEvent.AgencyEventId;
 
 			if (agencyEvtId1 != agencyEventId)
 			{

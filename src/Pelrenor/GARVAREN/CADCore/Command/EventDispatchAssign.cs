@@ -19,7 +19,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         {
             GeneralDetails details = new GeneralDetails(CADSystem.CadContext.Parameter);
             DateTime currentTime = DateTime.UtcNow;
-            int unitMask = (int)details.UnitInfoSuppMask;
+            int unitMask = details.UnitInfoSuppMask;
             
             // A unit may be dispatch-assigned to an incident only once, and only while the
             // incident permits it. A repeat of the same unit throws rather than being ignored.

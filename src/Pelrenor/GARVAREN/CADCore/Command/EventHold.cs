@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                 throw new ArgumentOutOfRangeException(string.Format(CoreMessage.CMAP_E_INVDATETIME));
             }
 
-            switch ((EventStatus) _agencyEvent.EventStatusCode)
+            switch (_agencyEvent.EventStatusCode)
             {
                 case EventStatus.Assigned:
                     throw new

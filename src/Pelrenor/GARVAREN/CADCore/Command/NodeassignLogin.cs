@@ -41,7 +41,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             List<ApplicationDispatchGroupAccessData> nodeAssignAccess = _definition.NodeAssign.FindAll(FilterByLoadedOrVisible);
             foreach (ApplicationDispatchGroupAccessData node in nodeAssignAccess)
             {
-                IApplicationDispatchGroupAccessData current = node as IApplicationDispatchGroupAccessData;
+                IApplicationDispatchGroupAccessData current = node;
                 // Only current fields change; defaults stay as they were so the next login starts
                 // from them.
                 current.CurrentAccess = node.DefaultAccess;

@@ -35,7 +35,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                                                                                                                                      e.ApplicationType == CADSystem.CadContext.Application).ToList();
             foreach (ApplicationDispatchGroupAccessData node in nodeAssignAccess)
             {
-                IApplicationDispatchGroupAccessData current = node as IApplicationDispatchGroupAccessData;
+                IApplicationDispatchGroupAccessData current = node;
                 // Only groups currently visible as "Y" get a delete packet; "L" groups are reset
                 // without an announcement.
                 if (current.CurrentVisibility == "Y")

@@ -493,7 +493,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command {
 
                     // Offline means there is no employee record, or there is no application or
                     // terminal in use.
-                    if (destPerson != (Person)null && !string.IsNullOrEmpty(destPerson.Application) && !string.IsNullOrEmpty(destPerson.Terminal)) {
+                    if (destPerson != null && !string.IsNullOrEmpty(destPerson.Application) && !string.IsNullOrEmpty(destPerson.Terminal)) {
                         return false;
                     } else {
                         return true;

@@ -110,7 +110,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             // scope's save or its message queue.
             CADSystem.CadContext.CommandScope.AddCommand(this);
 
-            IActiveStationEmployeeData employee = (IActiveStationEmployeeData)activeStationEmployee;
+            IActiveStationEmployeeData employee = activeStationEmployee;
 
             // History is written before the employee is removed so it can still read the
             // employee's values.

@@ -156,7 +156,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             // saved or broadcast.
             CADSystem.CadContext.CommandScope.AddCommand(this);
 
-            IActiveStationEmployeeData employee = (IActiveStationEmployeeData)activeStationEmployee;
+            IActiveStationEmployeeData employee = activeStationEmployee;
 
             // Logon and status time start equal; a later status change moves only StatusTime.
             employee.LogonTime = employee.StatusTime = DateTimeOffset.Now;

@@ -516,7 +516,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
         {
             // This assumes the assigned event is an AgencyEvent. If it is not, the cast yields
             // null and the decrement below throws.
-            AgencyEvent assignedEvent = _Unit.AssignedEvent as AgencyEvent;
+            AgencyEvent assignedEvent = _Unit.AssignedEvent;
 
             // U745
             GeneralDetails gd = new GeneralDetails(CADSystem.CadContext.Parameter);

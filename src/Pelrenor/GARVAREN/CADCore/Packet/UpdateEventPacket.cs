@@ -36,8 +36,8 @@ namespace Pelrenor.GARVAREN.CADCore.Packet
             eventTypeData.EnrouteAlarm = Convert.ToInt32(agencyEvent.EnrouteAlarm.TotalMinutes);
             eventTypeData.TravelAlarm = Convert.ToInt32(agencyEvent.TravelAlarm.TotalMinutes);
             eventTypeData.ClearAlarm = Convert.ToInt32(agencyEvent.ClearAlarm.TotalMinutes);
-            // Sent as 1 or 0. If this property can be null, the cast throws instead of sending 0.
-            eventTypeData.DispositionCodeRequired = (((bool)agencyEvent.DispositionCodeRequired) ? 1 : 0);
+            // Sent as 1 or 0.
+            eventTypeData.DispositionCodeRequired = (agencyEvent.DispositionCodeRequired ? 1 : 0);
             eventTypeData.TransportAlarm = 0;
             eventTypeData.TransportArriveAlarm = 0;
             eventTypeData.Source = String.Empty;

@@ -30,7 +30,7 @@ namespace Pelrenor.GARVAREN.CADCore.Utility
             }
             // Reads tracking state from the object context bound to the current command scope. An
             // entity attached to a different context will not be found here.
-            ObjectStateManager om = ((ObjectContext)CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<TorraRiaEntities>()).ObjectStateManager;
+            ObjectStateManager om = CADSystem.CadContext.CommandScope.CommandContext.GetObjectContext<TorraRiaEntities>().ObjectStateManager;
 
             ObjectStateEntry state;
             // Only a direct member access such as e => e.Status is supported. Any other selector
