@@ -553,8 +553,8 @@ namespace Pelrenor.GARVAREN.CADCore
             string[] columns = new string[] { "crew_id", "crew_status", "avail_stn_dts", "restriction_type", "log_off" };
             string[] tables = new string[] { "cd_crews" };
 
-            string[] columns3 = new string[] { "act_restriction.crew_id", "restriction" };
-            string[] tables3 = new string[] { "act_restriction", "cd_crews" };
+            string[] restrictionColumns = new string[] { "act_restriction.crew_id", "restriction" };
+            string[] restrictionTables = new string[] { "act_restriction", "cd_crews" };
 
             StringBuilder where = new StringBuilder();
             SqlStringFormatter formatter = new SqlStringFormatter();
@@ -596,7 +596,7 @@ namespace Pelrenor.GARVAREN.CADCore
                 where.AppendFormat(formatter, "act_restriction.crew_id=cd_crews.crew_id AND ");
                 where.AppendFormat(formatter, "station={0:sql}", _StationId);
 
-                sqlStateMachine = SqlStatementFactory.CreateSelect(columns3, tables3, where.ToString(), null, null, null);
+                sqlStateMachine = SqlStatementFactory.CreateSelect(restrictionColumns, restrictionTables, where.ToString(), null, null, null);
                 command.CommandText = sqlStateMachine.ToString();
                 rdr = command.ExecuteReader();
                 // Each restriction row is matched to its crew by ID; a restriction for a crew not

@@ -1133,9 +1133,9 @@ namespace Pelrenor.GARVAREN.CADCore {
 
 			// The unit's active assignment must be on the given event. This ties the unit to the
 			// request's own incident.
-			string agencyEvtId1 = validUnitData.ActiveUnit.AgencyEvent.AgencyEventId;
+			string unitAgencyEventId = validUnitData.ActiveUnit.AgencyEvent.AgencyEventId;
 
-			if (agencyEvtId1 != agencyEventId)
+			if (unitAgencyEventId != agencyEventId)
 			{
 				throw new ArgumentException(String.Format(CADCore.GetString("InvalidUnitforEvent"), validUnitData.UnitId, agencyEventId));
 			}

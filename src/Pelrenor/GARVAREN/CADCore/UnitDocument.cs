@@ -604,13 +604,13 @@ namespace Pelrenor.GARVAREN.CADCore
             {
                 bool needsDisposing;
 
-                var value1 = value;
+                var stationId = value;
 
                 var ec = this.GetCadEntities(out needsDisposing);
                 try
                 {
                     DefinedStationData station =
-                    (from s in ec.DefinedStationData where s.StationId == value1 select s).FirstOrDefault();
+                    (from s in ec.DefinedStationData where s.StationId == stationId select s).FirstOrDefault();
 
                     _activeUnit.DefinedStation = station;
                 }
