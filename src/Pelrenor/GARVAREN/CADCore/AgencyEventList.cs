@@ -106,8 +106,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
 			// FirstOrDefault returns null when nothing matches; if more than one row shares the
 			// id, only the first is returned, with no error.
-			var firstOrDefault = query.FirstOrDefault();
-			return firstOrDefault;
+			return query.FirstOrDefault();
 		}
 
 		#region ICollection

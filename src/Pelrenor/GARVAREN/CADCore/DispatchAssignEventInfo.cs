@@ -632,8 +632,7 @@ namespace Pelrenor.GARVAREN.CADCore
         /// <returns></returns>
         public System.Collections.ArrayList Get()
         {
-            System.Collections.ArrayList copyMe = new System.Collections.ArrayList(this);
-            return copyMe;
+            return new System.Collections.ArrayList(this);
         }
 
         public bool IsFixedSize

@@ -233,8 +233,7 @@ namespace Pelrenor.GARVAREN.CADCore
             // The text is parsed through the shared CADSystem.LocationVerify.
             LocationData data = cadLocate.ParseLocation(location, 0, true);
             DataLocation parsed = new DataLocation(data);
-            Location cadLocation = new Location(parsed);
-            return cadLocation;
+            return new Location(parsed);
         }
 
         internal static Location Build(ILocationData data)

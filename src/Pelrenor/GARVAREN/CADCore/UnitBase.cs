@@ -1393,8 +1393,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
         internal bool RemovePerson(IActiveUnitEmployeeData item)
         {
-            bool result = _activeUnitData.ActiveUnitEmployees.Remove(item);
-            return result;
+            return _activeUnitData.ActiveUnitEmployees.Remove(item);
         }
 
         /// <summary>

@@ -159,13 +159,11 @@ namespace Pelrenor.GARVAREN.CADCore
                     {
                         // Relocate actions have no status code or parameter. The text comes only
                         // from localized resources.
-                        string mnemonic = CADCore.GetString("RelocateAction");
-                        return mnemonic;
+                        return CADCore.GetString("RelocateAction");
                     }
                 case UnitActionCode.RelocateComplete:
                     {
-                        string mnemonic = CADCore.GetString("RelocateBackAction");
-                        return mnemonic;
+                        return CADCore.GetString("RelocateBackAction");
                     }
 
                 case UnitActionCode.ExchangeBegin:
@@ -371,13 +369,11 @@ namespace Pelrenor.GARVAREN.CADCore
                     }
                 case UnitActionCode.DispatchAssignPlanned:
                     {
-                        string mnemonic = CADCore.GetString("DispatchAssignPlannedAction");
-                        return mnemonic;
+                        return CADCore.GetString("DispatchAssignPlannedAction");
                     }
                 case UnitActionCode.DispatchAssignCommitted:
                     {
-                        string mnemonic = CADCore.GetString("DispatchAssignCommittedAction");
-                        return mnemonic;
+                        return CADCore.GetString("DispatchAssignCommittedAction");
                     }
 
                 default:
