@@ -293,9 +293,9 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                     _AgencyEvent._ClosingPerson = 0;
                     _AgencyEvent._ClosingComments = "";
                     EventTimesData eventTimes = EventInformation.GetEventTimes(_AgencyEvent.Agency,
-                                                                          _AgencyEvent.Type,
-                                                                          _AgencyEvent.SubType,
-                                                                          _AgencyEvent.AlarmLevel.ToString());
+                                                                               _AgencyEvent.Type,
+                                                                               _AgencyEvent.SubType,
+                                                                               _AgencyEvent.AlarmLevel.ToString());
                     if (TimeSpan.Zero == eventTimes.CallbackTime)
                     {
                         _AgencyEvent._CallbackTimeUtc = DateTime.MinValue;

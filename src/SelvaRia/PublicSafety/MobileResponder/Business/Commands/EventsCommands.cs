@@ -355,16 +355,16 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
             string[] columns = { "AGENCY_EVENT_IS_PENDING(NUM_1) AS pending" };
             string condition = string.Format("NUM_1='{0}'", EscapeSqlLiteral(num1));
 
-            XElement pendingxml = null;
+            XElement pendingXml = null;
             try
             {
                 using (var loadclient = new ExecuteSqlClient())
                 {
-                    pendingxml = loadclient.ExecuteSelect(columns, table, condition);
-                    if (pendingxml != null)
+                    pendingXml = loadclient.ExecuteSelect(columns, table, condition);
+                    if (pendingXml != null)
                     {
                         // The result is true only when the selected value is exactly "T".
-                        return (pendingxml.Value ?? "").Equals("T");
+                        return (pendingXml.Value ?? "").Equals("T");
                     }
 
                     return false;
