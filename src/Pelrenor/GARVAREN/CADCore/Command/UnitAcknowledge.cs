@@ -6,7 +6,7 @@ using Pelrenor.GARVAREN.PacketTypes;
 namespace Pelrenor.GARVAREN.CADCore.Command
 {
     /// <summary>
-    /// Marks a unit available (status 15). Its message is queued only after DoCommand has built the
+    /// Marks a unit acknowledged (status 15). Its message is queued only after DoCommand has built the
     /// packet.
     /// </summary>
     internal class UnitAcknowledge : ICommand, IHasListenerMessages
@@ -83,7 +83,7 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             _Unit._CurrentStatus = _acknowledgedStatus;
 
             // The alarm time is taken after the status change, so it uses the alarm interval for
-            // the available status.
+            // the acknowledged status.
             _Unit._TimeAlarm = Convert.ToInt32(_Unit.GetAlarmTimeForStatus().TotalMinutes);
             _Unit._LastStatusChangeUtc = DateTime.UtcNow;
             // The alarm flag is recomputed from expired timers only when AlarmUnit is off.
