@@ -42,10 +42,10 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
                 // "UserInfo" is the element name and "custom" is the namespace. The service finds
                 // the header by this exact pair, so a typo here silently sends a message without a
                 // usable identity.
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
                 // OperationContext.Current is the context the enclosing scope just created.
                 // Outside such a scope it may be null or belong to another call.
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 // The call must run on the same thread and inside the using block. A call moved
                 // outside the block goes out without the header.
                 base.Channel.AddAlarmsSupplementalInfo(args);
@@ -66,8 +66,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(uHeader);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.AddEventComments(args);
             }
         }
@@ -91,8 +91,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.CancelEvent(args);
             }
         }
@@ -107,8 +107,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.ChangeUnitStatus(args);
             }
         }
@@ -155,8 +155,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 return base.Channel.CreateEvent(args);
             }
         }
@@ -171,8 +171,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 return base.Channel.CreateEventExtended(args);
             }
         }
@@ -187,8 +187,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.CrossReferenceEvent(args);
             }
         }
@@ -203,8 +203,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.DispatchAssignUnit(args);
             }
         }
@@ -219,8 +219,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.DispatchUnit(args);
             }
         }
@@ -249,8 +249,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.LogOffUnit(args);
             }
         }
@@ -265,8 +265,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.LogOnUnit(args);
             }
         }
@@ -281,8 +281,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.PreemptUnit(args);
             }
         }
@@ -297,8 +297,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.RelocateUnit(args);
             }
         }
@@ -313,8 +313,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.RelocateUnitBack(args);
             }
         }
@@ -329,8 +329,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.ReopenEvent(args);
             }
         }
@@ -353,8 +353,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.SendCadMessage(args);
             }
         }
@@ -376,8 +376,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.SendCadMessage(destinations, args);
             }
         }
@@ -392,8 +392,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitArrive(args);
             }
         }
@@ -408,8 +408,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitAvailableInQuarters(args);
             }
         }
@@ -424,8 +424,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitAvailableOnPager(args);
             }
         }
@@ -440,8 +440,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitAvailableOnRadio(args);
             }
         }
@@ -456,8 +456,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitAvailableOnScene(args);
             }
         }
@@ -472,8 +472,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitChangeLocation(args);
             }
         }
@@ -488,8 +488,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitClear(args);
             }
         }
@@ -504,8 +504,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitEnroute(args);
             }
         }
@@ -520,8 +520,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitHistory(args);
             }
         }
@@ -536,8 +536,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitIntoService(args);
             }
         }
@@ -552,8 +552,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitOutOfService(args);
             }
         }
@@ -568,8 +568,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitTransport(args);
             }
         }
@@ -584,8 +584,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitTransportArrive(args);
             }
         }
@@ -600,8 +600,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UpdateEvent(args);
             }
         }
@@ -616,8 +616,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UpdateUnit(args);
             }
         }
@@ -642,8 +642,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.AddEventCommentsList(args);
             }
         }
@@ -658,8 +658,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.ChangeUnitStatusById(args);
             }
         }
@@ -674,8 +674,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.ChangeUnitStatusByMnemonic(args);
             }
         }
@@ -697,8 +697,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using(new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 return base.Channel.FieldEventBasic(args, patientName, age, months, sex, originEvent, callerPhone);
             }
         }
@@ -713,8 +713,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UnitUpdateAVL(args);
             }
         }
@@ -761,8 +761,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(InnerChannel))
             {
                 MessageHeader<UserInfoHeader> messageHeaderUserInfo = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = messageHeaderUserInfo.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = messageHeaderUserInfo.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 // A null args throws here, after the header was added but before any message is
                 // sent.
                 if (args.Count > 0)
@@ -785,8 +785,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 return base.Channel.ValidateUserPassword(empId, password);
             }
         }
@@ -805,8 +805,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.ChangePassword(empId, oldPassword, newPassword);
             }
         }
@@ -821,8 +821,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.ChangeUnitLogonData(args);
             }
         }
@@ -841,8 +841,8 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
             using (new OperationContextScope(base.InnerChannel))
             {
                 MessageHeader<UserInfoHeader> header = new MessageHeader<UserInfoHeader>(userInfo);
-                MessageHeader uotHeader1 = header.GetUntypedHeader("UserInfo", "custom");
-                OperationContext.Current.OutgoingMessageHeaders.Add(uotHeader1);
+                MessageHeader untypedHeader = header.GetUntypedHeader("UserInfo", "custom");
+                OperationContext.Current.OutgoingMessageHeaders.Add(untypedHeader);
                 base.Channel.UpdateHospitalLocationForAutoArrive(unitId, agencyEventId, hospital);
             }
         }
