@@ -239,7 +239,7 @@ namespace Host
             return Do(r, c => C.UnitsCommands.ChangeUnitLogonData(c, new UnitLogonArgs
             {
                 UnitId = c.UnitId, VehicleMDTId = c.MdtId.ToString(), Agency = c.AgencyId, DispatchGroup = c.DispatchGroup, Vehicle = c.VehicleId,
-                CurrentAvailableStatus = 4, DefaultAvailableStatus = 4, Mileage = (r.Mileage ?? 0).ToString(), Comments = r.Comments ?? "",
+                CurrentAvailableStatus = (short)UnitStatus.AvailableOnMDT, DefaultAvailableStatus = (short)UnitStatus.AvailableOnMDT, Mileage = (r.Mileage ?? 0).ToString(), Comments = r.Comments ?? "",
                 EmployeesList = r.AdditionalUsers == null ? null : r.AdditionalUsers.Select((u, i) => new UnitEmployeeInformation { EmployeeId = int.Parse(u), Primary = i == 0 }).ToArray()
             }));
         }

@@ -349,9 +349,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 Agency = credentials.AgencyId,
                 DispatchGroup = credentials.DispatchGroup,
                 EmployeesList = employees.ToArray(),
-                CurrentAvailableStatus = 4
+                CurrentAvailableStatus = (short)UnitStatus.AvailableOnMDT
                 ,Vehicle = credentials.VehicleId
-                ,DefaultAvailableStatus = 4
+                ,DefaultAvailableStatus = (short)UnitStatus.AvailableOnMDT
                 ,Mileage = "0"
                 ,Comments = ""
             };
@@ -462,9 +462,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                 Agency = credentials.AgencyId,
                 DispatchGroup = credentials.DispatchGroup,
                 EmployeesList = employees.ToArray(),
-                CurrentAvailableStatus = 4
+                CurrentAvailableStatus = (short)UnitStatus.AvailableOnMDT
                 ,Vehicle = credentials.VehicleId
-                ,DefaultAvailableStatus = 4
+                ,DefaultAvailableStatus = (short)UnitStatus.AvailableOnMDT
                 ,Mileage = "0"
                 ,Comments = ""
             };

@@ -326,9 +326,9 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
                     Agency = credentials.AgencyId,
                     DispatchGroup = credentials.DispatchGroup,
                     EmployeesList = null,
-                    CurrentAvailableStatus = 4,
+                    CurrentAvailableStatus = (short)UnitStatus.AvailableOnMDT,
                     Vehicle = credentials.VehicleId,
-                    DefaultAvailableStatus = 4,
+                    DefaultAvailableStatus = (short)UnitStatus.AvailableOnMDT,
                     Mileage = "0",
                     Comments = ""
                 };
