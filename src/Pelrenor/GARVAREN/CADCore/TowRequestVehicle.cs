@@ -102,9 +102,12 @@ namespace Pelrenor.GARVAREN.CADCore
                 string CompanyRemark;
                 // The remark is only built when the company changes and the request is marked
                 // special; otherwise Remarks is left as it is.
-                ObjectStateEntry vehicleEntry;
-                bool companyChanged = IsInTransaction &&
-                    CadEntities.ObjectStateManager.TryGetObjectStateEntry(trVehicleData, out vehicleEntry) &&
+                // The vehicle's original values come from its state entry, looked up once for the
+                // company and the status checks.
+                ObjectStateEntry vehicleEntry = null;
+                bool hasOriginalValues = IsInTransaction &&
+                    CadEntities.ObjectStateManager.TryGetObjectStateEntry(trVehicleData, out vehicleEntry);
+                bool companyChanged = hasOriginalValues &&
                     !string.Equals(vehicleEntry.OriginalValues["CompanyName"] as string, trVehicleData.CompanyName);
                 if (companyChanged && trVehicleData.IsSpecialRequest)
                 {
@@ -190,8 +193,7 @@ namespace Pelrenor.GARVAREN.CADCore
 
                 // The change time is stamped only when the status value really changes, so saving
                 // the same status again keeps the original time.
-                if (IsInTransaction &&
-                    CadEntities.ObjectStateManager.TryGetObjectStateEntry(trVehicleData, out vehicleEntry) &&
+                if (hasOriginalValues &&
                     !object.Equals(vehicleEntry.OriginalValues["TowStatus"], trVehicleData.TowStatus))
                 {
                     _towRequestVehicleData.TowStatus = trVehicleData.TowStatus;
