@@ -60,10 +60,13 @@ namespace Backend.Tests
 
             var weekly = next(new WeeklyRecurrence(WeekDays.Monday, 9, 0), new DateTime(2025, 3, 3, 8, 0, 0, DateTimeKind.Local));
             var secondMonday = next(new MonthlyDWMRecurrence(WeekOfMonth.Second, DayOfWeek.Monday, 9, 0), new DateTime(2025, 3, 3, 8, 0, 0, DateTimeKind.Local));
+            // Wednesday is day 3, not the days of bits 1 and 2.
+            var wednesday = next(new WeeklyRecurrence(WeekDays.Wednesday, 9, 0), new DateTime(2025, 3, 5, 8, 0, 0, DateTimeKind.Local));
 
-            Assert.True(Task.WaitAll(new Task[] { weekly, secondMonday }, TimeSpan.FromSeconds(30)));
+            Assert.True(Task.WaitAll(new Task[] { weekly, secondMonday, wednesday }, TimeSpan.FromSeconds(30)));
             Assert.Equal(new DateTime(2025, 3, 3, 9, 0, 0), weekly.Result);
             Assert.Equal(new DateTime(2025, 3, 10, 9, 0, 0), secondMonday.Result);
+            Assert.Equal(new DateTime(2025, 3, 5, 9, 0, 0), wednesday.Result);
         }
 
         [Fact]

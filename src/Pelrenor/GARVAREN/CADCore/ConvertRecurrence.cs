@@ -71,8 +71,8 @@ namespace Pelrenor.GARVAREN.CADCore
             else if (recurrence.GetType() == typeof(WeeklyRecurrence))
             {
                 WeeklyRecurrence r = (WeeklyRecurrence)recurrence;
-                // Stores the whole WeekDays value as a single entry. If it combines several days
-                // it will not equal any single DayOfWeek number in CheckDaysOfWeek.
+                // Stores the WeekDays day number as a single entry, compared with the DayOfWeek
+                // number in CheckDaysOfWeek.
                 _rdaysOfWeek.Add(r.DaysOfWeek);
                 _rhours.Add(r.Hour);
                 _rminutes.Add(r.Minute);

@@ -24,8 +24,7 @@ namespace Pelrenor.GARVAREN.CADCore
 			RWeekOfMonth	= (int)weekOfMonth;
 			RHour		= hour;
 			RMinute		= minute;
-			// This setter reads its value as a bit mask, so the cast enum number is taken as bits,
-			// not as a single day index.
+			// The cast enum number is stored as the day number.
 			RDayOfWeek	= (int)dayOfWeek;
 		}
 

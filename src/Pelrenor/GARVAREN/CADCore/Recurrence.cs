@@ -212,9 +212,8 @@ namespace Pelrenor.GARVAREN.CADCore
 
             set
             {
-                // The value is a bit mask; each set bit becomes a 1-based day index, so 5 (binary
-                // 101) adds days 1 and 3.
-                int[] days = MaskToIndices(value);
+                // The value is one day number, from Sunday = 0, as System.DayOfWeek.
+                int[] days = { value };
                 for (int ix = 0; ix < days.GetLength(0); ix++)
                 {
                     int dayindex = (int)days.GetValue(ix);
@@ -245,7 +244,7 @@ namespace Pelrenor.GARVAREN.CADCore
             }
             set
             {
-                // Like RDayOfWeek, this setter reads the value as a mask and stores each set bit
+                // Unlike RDayOfWeek, this setter reads the value as a mask and stores each set bit
                 // as a 1-based day index.
                 foreach (int dayindex in MaskToIndices(value))
                 {

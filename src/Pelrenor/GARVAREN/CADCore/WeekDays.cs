@@ -4,12 +4,11 @@ namespace Pelrenor.GARVAREN.CADCore
     /// <summary>
     /// Days of the week
     /// </summary>
-    [Flags]
     public enum WeekDays
     {
         /// <summary>
-        /// Plain day numbers from Sunday = 0. Combining them bitwise does not produce a distinct
-        /// set of days.
+        /// Plain day numbers from Sunday = 0, as System.DayOfWeek; one value is one day, and values
+        /// are not combined.
         /// </summary>
         Sunday = 0,
         Monday = 1,

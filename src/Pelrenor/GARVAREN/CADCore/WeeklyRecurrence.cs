@@ -19,8 +19,7 @@ namespace Pelrenor.GARVAREN.CADCore
 		{
 			RHour		= hour;
 			RMinute		= minute;
-			// The days are read as a mask, so one weekly recurrence can cover several days at
-			// once.
+			// The day is stored as its day number, the numbering the schedule lists use.
 			RDayOfWeek	= (int)daysOfWeek;
 		}
 
