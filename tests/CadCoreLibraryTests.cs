@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using Pelrenor.GARVAREN.Cad.Data;
 using Pelrenor.GARVAREN.CADCore;
+using Pelrenor.GARVAREN.Interop;
 using Pelrenor.GARVAREN.PacketTypes;
 using Xunit;
 
@@ -28,6 +29,12 @@ namespace Backend.Tests
         public void InterfaceWriteOutsideACommandIsRefused()
         {
             InLibrary(library => Assert.Equal("NoTransactionException NoTransactionException ", library.WriteTimerOutsideACommand()));
+        }
+
+        [Fact]
+        public void AdminCallbackToAllArrivesAsAnAllCallback()
+        {
+            InLibrary(library => Assert.Equal("All", library.SendAdminCallbackToAll()));
         }
 
         static void InLibrary(Action<Library> test)
@@ -95,6 +102,24 @@ namespace Backend.Tests
                 Example.Program.Run(unitId, agencyEventId, (sender, e) => received = e.Data);
                 return string.Join(" ", AppDomain.CurrentDomain.GetData("DateFormatter.UseUtc"), received.NetworkUnit.UnitId,
                     received.AgencyEventId, received.NetworkUnit.CurrentStatus);
+            }
+
+            public string SendAdminCallbackToAll()
+            {
+                Stubs.CadDatabase.Build();
+                using (var system = new CadSystemSimple())
+                {
+                    system.AddService(typeof(IListener), new Stubs.CadNetwork());
+                    CADSystem.TheSystem = system;
+                    var received = new List<string>();
+                    using (var distributor = new PacketDistributor(CADSystem.Network))
+                    {
+                        distributor.CadAdminMessageCallbackAllReceived += (sender, e) => received.Add("All");
+                        distributor.CadAdminMessageCallbackGroupReceived += (sender, e) => received.Add("Group");
+                        distributor.Send(new CadAdminMessageCallbackAll());
+                    }
+                    return string.Join(" ", received);
+                }
             }
 
             public string WriteTimerOutsideACommand()

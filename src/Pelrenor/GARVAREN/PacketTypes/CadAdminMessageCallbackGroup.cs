@@ -66,9 +66,9 @@ namespace Pelrenor.GARVAREN.PacketTypes
         public static new bool MatchesPacket(NetworkPacket packet)
         {
 
-			// Adds no condition of its own, so every base callback also matches here. Where
-			// callers test several types, this one must be tested after the All and Node variants.
-			return (CadAdminMessageCallback.MatchesPacket(packet));
+			// Only a callback sent to a group matches, so node and all callbacks keep their own
+			// types whatever order callers test them in.
+			return (CadAdminMessageCallback.MatchesPacket(packet) && packet.dest_type == NetworkDestinationType.Group);
         
         }
         /// <summary>
