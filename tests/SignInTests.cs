@@ -33,8 +33,11 @@ namespace Backend.Tests
             Assert.Same(credentials, MobileToken.RequestTokenData(token));
 
             var refused = Assert.Throws<MobileException>(() =>
-                MobileAccessHelper.SignIn("mobile", "1.0", "n1", Hash("other-key", "1.0", "mobile", "n1"), credentials));
+                MobileAccessHelper.SignIn("mobile", "1.0", "n2", Hash("other-key", "1.0", "mobile", "n2"), credentials));
             Assert.Equal(ResultCode.InvalidCredential, refused.Code);
+            // The same request sent again is refused: its nonce has been used.
+            Assert.Equal(ResultCode.InvalidCredential, Assert.Throws<MobileException>(() =>
+                MobileAccessHelper.SignIn("mobile", "1.0", "n1", Hash(Key, "1.0", "mobile", "n1"), credentials)).Code);
             Assert.Equal(ResultCode.InvalidToken,
                 Assert.Throws<MobileException>(() => MobileToken.Instance.CheckToken("unknown")).Code);
         }

@@ -42,7 +42,8 @@ namespace Backend.Tests
 
         public string SignIn()
         {
-            return (string)Call("SignIn", new { application = "mobile", versionId = "1.0", nonce = "n1", hash = SignInTests.Hash(SignInTests.Key, "1.0", "mobile", "n1") })["Data"];
+            var nonce = Guid.NewGuid().ToString("N");
+            return (string)Call("SignIn", new { application = "mobile", versionId = "1.0", nonce, hash = SignInTests.Hash(SignInTests.Key, "1.0", "mobile", nonce) })["Data"];
         }
 
         public void Dispose()
