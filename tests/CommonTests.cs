@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using Pelrenor.GARVAREN.Cad.Data;
+using SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Contracts;
 using SelvaRia.PublicSafety.Interoperability.Inquiry.Clients;
 using SelvaRia.PublicSafety.MobileResponder.Business.Helpers;
 using SelvaRia.PublicSafety.MobileResponder.Configuration;
@@ -79,6 +85,17 @@ namespace Backend.Tests
             for (var i = 0; i < 30; i++, System.Threading.Thread.Sleep(100))
                 told += start.Call("GetUnitUpdates", new { token })["Data"].Count(a => (string)a["Message"]?["Content"] == "AOS GRUPOS");
             Assert.Equal(2, told);
+        }
+
+        // The first-due stations, a query on the service side, go through the contract's reply type both ways.
+        [Fact]
+        public void FirstDueStationsReplySerializes()
+        {
+            var serializer = new DataContractSerializer(typeof(ICadDataService).GetMethod("GetFirstDueStations").ReturnType);
+            var reply = new MemoryStream();
+            serializer.WriteObject(reply, new[] { DefinedStationData.CreateDefinedStationData("SAMU", 1001, "CAD01", DateTimeOffset.UtcNow, "CENTRAL", "E1") }.AsQueryable());
+            reply.Position = 0;
+            Assert.Equal("E1", ((IEnumerable<DefinedStationData>)serializer.ReadObject(reply)).Single().StationId);
         }
     }
 }

@@ -67,10 +67,10 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Clients
 
 
         /// <summary>
-        /// The result is only an IQueryable over data already deserialized on the client, so
-        /// further query operators run locally and not on the service.
+        /// The result is the stations already deserialized on the client, so further query
+        /// operators run locally and not on the service.
         /// </summary>
-        public IQueryable<DefinedStationData> GetFirstDueStations(UorsData coordinate, Int32 maxBeats)
+        public IEnumerable<DefinedStationData> GetFirstDueStations(UorsData coordinate, Int32 maxBeats)
         {
             return Channel.GetFirstDueStations(coordinate, maxBeats);
         }

@@ -60,7 +60,7 @@ namespace SelvaRia.PublicSafety.Interoperability.IFCADPlusPlus.Contracts
         /// convert with ConvertLatLongToUors first.
         /// </summary>
         [OperationContract]
-        IQueryable<DefinedStationData> GetFirstDueStations(UorsData coordinate, int maxBeats);
+        IEnumerable<DefinedStationData> GetFirstDueStations(UorsData coordinate, int maxBeats);
 
         [OperationContract]
         [return: MessageParameter(Name = "GeneralTimerData")]
