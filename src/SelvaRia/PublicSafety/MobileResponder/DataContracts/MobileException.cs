@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -15,7 +16,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts
         /// Caches the DetailsAttribute found for each ResultCode so the enum field is read by
         /// reflection only once per code.
         /// </summary>
-        private static Dictionary<ResultCode, DetailsAttribute> DetailsCache = new Dictionary<ResultCode, DetailsAttribute>();
+        private static ConcurrentDictionary<ResultCode, DetailsAttribute> DetailsCache = new ConcurrentDictionary<ResultCode, DetailsAttribute>();
 
         /// <summary>
         /// Lock object that guards additions to DetailsCache.
@@ -72,8 +73,8 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts
         {
             DetailsAttribute detail;
             // First lookup runs without the lock so codes already cached return without
-            // contention; a miss is checked again under the lock so two threads cannot both Add
-            // the same key, which would throw.
+            // contention, which the concurrent dictionary allows while another thread adds; a
+            // miss is checked again under the lock so each code is looked up only once.
             if (!DetailsCache.TryGetValue(resultCode, out detail))
             {
                 lock (sync)
@@ -85,7 +86,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts
                         // which is cached, and the private constructor then fails when it reads
                         // Description.
                         detail = typeof(ResultCode).GetField(resultCode.ToString()).GetCustomAttributes(typeof(DetailsAttribute), false).FirstOrDefault() as DetailsAttribute;
-                        DetailsCache.Add(resultCode, detail);
+                        DetailsCache.TryAdd(resultCode, detail);
                     }
                 }
             }

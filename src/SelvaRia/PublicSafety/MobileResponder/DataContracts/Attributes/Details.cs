@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -15,7 +16,7 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts.Attributes
         /// of that T.
         /// </summary>
         private static readonly Object _sync = new Object();
-        private readonly Dictionary<T, DetailsAttribute> cache = new Dictionary<T, DetailsAttribute>();
+        private readonly ConcurrentDictionary<T, DetailsAttribute> cache = new ConcurrentDictionary<T, DetailsAttribute>();
 
         public DetailsAttribute GetDetails(T field)
         {
@@ -24,15 +25,16 @@ namespace SelvaRia.PublicSafety.MobileResponder.DataContracts.Attributes
             {
                 lock (_sync)
                 {
-                    // Checked again under the lock so two threads that both missed do not both Add
-                    // the same key, which would throw.
+                    // The first read runs without the lock, which the concurrent dictionary allows
+                    // while another thread adds; checked again under the lock so two threads that
+                    // both missed do not both look the value up.
                     if (!cache.TryGetValue(field, out attribute))
                     {
                         // Only named enum members resolve here. For an unnamed numeric value,
                         // ToString gives digits, GetField returns null and this line throws. A
                         // member without the attribute yields null, and that null is cached too.
                         attribute = typeof(T).GetField(field.ToString()).GetCustomAttributes(typeof(DetailsAttribute), false).FirstOrDefault() as DetailsAttribute;
-                        cache.Add(field, attribute);
+                        cache.TryAdd(field, attribute);
                     }
                 }
             }
