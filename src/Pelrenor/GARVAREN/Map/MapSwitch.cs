@@ -251,9 +251,10 @@ namespace Pelrenor.GARVAREN.Map
             {
                 lock (_syncRoot)
                 {
-                    // The state is only re-read when the connection string differs from the
-                    // default loaded at construction; otherwise the cached state is kept.
-                    if (_dbDefaultString != MapParameters.DBConnectString)
+                    // The packet tells of a switch in the default database, so the state is re-read
+                    // when the map reads that database, the connection string loaded at
+                    // construction; otherwise the cached state is kept.
+                    if (_dbDefaultString == MapParameters.DBConnectString)
                     {
                         // Reset first so that an empty table leaves the state unknown instead of
                         // stale.
