@@ -120,7 +120,7 @@ namespace Stubs
                     if (!get)
                         return found.Length == 0 ? (404, Error("Nenhum registro encontrado")) : (200, National(found[0]));
                     var people = new JObject { ["cod_retorno"] = found.Length == 0 ? 1 : 0, ["mensagem_retorno"] = found.Length == 0 ? "Nenhum registro encontrado" : "OK", ["qtd_registros"] = found.Length };
-                    if (found.Length > 0) people["lstIndividuoBase"] = found[0];
+                    if (found.Length > 0) people["lstIndividuoBase"] = new JArray(found);
                     return (200, Wrap(true, "ListPeople", people));
                 }
                 case "arresteds/listByName":

@@ -1,5 +1,6 @@
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using SelvaRia.PublicSafety.Interoperability.Inquiry.Clients;
 using SelvaRia.PublicSafety.MobileResponder.DataContracts;
 using Xunit;
 
@@ -46,6 +47,14 @@ namespace Backend.Tests
             var nickname = Results("FindArrestedByNickname", "nickname", "cicatriz").Single();
             Assert.Equal(new[] { "Nome=JOSE CARLOS PEREIRA", "Descrição=CICATRIZ NO ROSTO" }, nickname.Take(2));
             Assert.Contains("Mandado em aberto=True", nickname);
+        }
+
+        [Fact]
+        public void NameSearchThroughTheWcfClientBindsEveryMatch()
+        {
+            // The reply lists the matching people under lstIndividuoBase.
+            using (var client = new PeopleClient())
+                Assert.Equal(new[] { "JOSÉ CARLOS PEREIRA", "JOSE DA SILVA SANTOS" }, client.FindByName("jose").Data.Select(p => p.Name));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 
@@ -11,12 +12,11 @@ namespace SelvaRia.PublicSafety.Interoperability.Inquiry.Entities
     public class People
     {
         /// <summary>
-        /// Mapped to a single Person, not a list, so a reply holding an array under this key will
-        /// not bind here.
+        /// The matching people, which the reply holds as an array under this key.
         /// </summary>
         [DataMember(Name = "lstIndividuoBase")]
         [JsonProperty]
-        public Person Data { get; set; }
+        public List<Person> Data { get; set; }
 
         [DataMember(Name = "cod_retorno")]
         [JsonProperty]
