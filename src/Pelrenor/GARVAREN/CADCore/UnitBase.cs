@@ -651,9 +651,9 @@ namespace Pelrenor.GARVAREN.CADCore
             }
             set
             {
-                // Matched on the vehicle row's UnitId, not on a vehicle id. An id with no match
-                // quietly sets the vehicle to null, as a null value does.
-                _activeUnitData.ActiveUnitVehicle = value == null ? null : CadEntities.ActiveUnitVehicleData.FirstOrDefault(v => v.UnitId == value);
+                // Matched on the vehicle row's VehicleId, the id the getter returns. An id with no
+                // match quietly sets the vehicle to null, as a null value does.
+                _activeUnitData.ActiveUnitVehicle = value == null ? null : CadEntities.ActiveUnitVehicleData.FirstOrDefault(v => v.VehicleId == value);
             }
         }
 
