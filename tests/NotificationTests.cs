@@ -50,6 +50,18 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AnotherUnitsLogoffKeepsThisUnitsPendingActions()
+        {
+            var token = LogOn();
+            Assert.Equal(0, (int)start.Call("OutOfService", new { token, code = "QTR", comments = "almoco" })["ResultCode"]);
+            // USA01 logs on and off: the gateway's unit-removed notice names USA01 alone.
+            var other = start.SignIn();
+            start.Call("UnitLogon", new { token = other, username = "1001", password = "senha1", phone = "5511990000001", unitId = "USA01", imei = "356938035643809" });
+            Assert.Equal(0, (int)start.Call("UnitLogoff", new { token = other })["ResultCode"]);
+            Assert.Equal(new[] { "ChangeStatusAction: 12" }, After(token, "GetUnit", new { unitId = "USA04" }, 1, "ChangeStatus"));
+        }
+
+        [Fact]
         public void CadMessageReachesItsDestination()
         {
             var token = LogOn();

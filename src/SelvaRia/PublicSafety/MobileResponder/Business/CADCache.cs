@@ -258,9 +258,10 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business
 		{
 			lock (sync)
 			{
-				// Every logged-on unit and its pending actions are dropped, not only the one named
-				// in the packet. A unit gets back in through UnitLogon or its next GetUnitUpdates.
-				unitUpdates.Clear();
+				// Only the unit named in the packet and its pending actions are dropped. It gets back
+				// in through UnitLogon or its next GetUnitUpdates.
+				foreach (var credentials in unitUpdates.Keys.Where(p => p.UnitId == data.NetworkUnit.UnitId).ToList())
+					unitUpdates.Remove(credentials);
 			}
 		}
 
