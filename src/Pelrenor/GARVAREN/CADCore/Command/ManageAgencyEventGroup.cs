@@ -143,9 +143,9 @@ namespace Pelrenor.GARVAREN.CADCore.Command
             this._group._addList.ForEach(
                 ae =>
                     {
-                        // GroupOrder must already be set on each added incident; Value throws
-                        // InvalidOperationException when it is null.
-                        int groupOrder = ae.AgencyEventData.GroupOrder.Value;
+                        // An incident that has no order yet is numbered after the group's largest
+                        // order, the first one at 0 as the create command numbers its members.
+                        int groupOrder = ae.AgencyEventData.GroupOrder ?? (this.MaxGroupOrder = (this.MaxGroupOrder ?? this.CadEntities.AgencyEventGroupData.MaxOrder(this._group.GroupId) ?? -1) + 1).Value;
                         ae.GroupOrder = groupOrder;
 
                         ae.AgencyEventData.UpdatedEmployeeId = CADSystem.CadContext.User.EmployeeId;
