@@ -11,7 +11,8 @@ INSERT INTO PERSL VALUES
   (1002, 'msouza', 'Maria', 'Souza', 'senha2', 'SAMU', 64, 'T', 'USA02', 'MOBILE', NULL),
   (1003, 'pcosta', 'Paulo', 'Costa', 'senha3', 'PM', 100, 'F', NULL, NULL, NULL),
   (1004, 'acarvalho', 'Ana', 'Carvalho', 'senha4', 'SAMU', 127, 'T', 'CAD01', 'CAD', NULL),
-  (1005, 'rlima', 'Rafael', 'Lima', 'senha5', 'SAMU', 127, 'F', NULL, NULL, NULL);
+  (1005, 'rlima', 'Rafael', 'Lima', 'senha5', 'SAMU', 127, 'F', NULL, NULL, NULL),
+  (1006, 'tnunes', 'Tiago', 'Nunes', 'senha6', 'SAMU', 3, 'F', NULL, NULL, NULL);
 INSERT INTO DEF_VEHIC VALUES ('V01', '1A', 'AVL01', '356938035643809'), ('V02', '2B', 'AVL02', '356938035643810'),
   ('V03', '3C', NULL, '356938035643811'), ('V04', '4D', 'AVL04', '356938035643812');
 INSERT INTO DEF_UNIT VALUES ('USA01', 'SAMU', 'CENTRAL'), ('USA02', 'SAMU', 'CENTRAL'), ('VTR03', 'PM', 'NORTE'), ('USA04', 'SAMU', 'CENTRAL');

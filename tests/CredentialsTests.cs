@@ -63,6 +63,7 @@ namespace Backend.Tests
             var token = start.SignIn();
             Assert.Equal("Joao", (string)start.Call("GetEmployee", new { token, employeeId = 1001 })["Data"]["FirstName"]);
             Assert.True((bool)start.Call("IsSupervisor", new { token, employeeId = 1001 })["Data"]);
+            Assert.True((bool)start.Call("IsSupervisor", new { token, employeeId = 1006 })["Data"]); // mask 3, two binary digits
             Assert.False((bool?)start.Call("IsSupervisor", new { token, employeeId = 1003 })["Data"] ?? false); // false, the default, is left out of the answer
         }
 

@@ -216,13 +216,10 @@ namespace SelvaRia.PublicSafety.MobileResponder.Business.Commands
 
                         if (!string.IsNullOrEmpty(cadCommandMask))
                         {
-                            // The mask is an Int32 shown in binary without leading zeros, so bit
-                            // positions depend on its length. With mask 100 the string is
-                            // "1100100", the first seven characters are "1100100", and the result
-                            // is false because the seventh character is '0'. A mask below 64 has
-                            // fewer than seven binary digits and makes Substring throw, which the
-                            // catch below turns into a CADException.
-                            return (Convert.ToString(Convert.ToInt32(cadCommandMask), 2)).Substring(0, 7).EndsWith("1");
+                            // The supervisor flag is the mask's lowest bit, the seventh binary digit
+                            // of a seven-digit mask: 127 gives true, 100 ("1100100") false, and a
+                            // shorter or longer mask reads the same bit.
+                            return (Convert.ToInt32(cadCommandMask) & 1) == 1;
                         }
                     }
                 }
