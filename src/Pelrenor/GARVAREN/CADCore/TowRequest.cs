@@ -822,12 +822,11 @@ namespace Pelrenor.GARVAREN.CADCore {
 				_towRequestData.ValidUnit = requestData.ValidUnit;
 			}
 
-			// The verified flag is recomputed from the coordinates: any non-zero X or Y counts as
-			// verified. A location stored as (0,0) therefore always reads back as unverified.
+			// The verified flag is kept as set from the pickup location, whatever its coordinates.
 			if (requestData.EntityState == System.Data.EntityState.Added || requestData.EntityState == System.Data.EntityState.Modified)
 			{
 				_towRequestData.HasCancelBeenRequested = requestData.HasCancelBeenRequested;
-				_towRequestData.IsPickupLocationVerified = (requestData.PickupLocationXCoordinate != 0 || requestData.PickupLocationYCoordinate != 0);
+				_towRequestData.IsPickupLocationVerified = requestData.IsPickupLocationVerified;
 				_towRequestData.PickupLocation = requestData.PickupLocation;
 				_towRequestData.PickupLocationXCoordinate = requestData.PickupLocationXCoordinate;
 				_towRequestData.PickupLocationYCoordinate = requestData.PickupLocationYCoordinate;
