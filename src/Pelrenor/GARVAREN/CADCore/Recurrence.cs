@@ -213,19 +213,13 @@ namespace Pelrenor.GARVAREN.CADCore
             set
             {
                 // The value is one day number, from Sunday = 0, as System.DayOfWeek.
-                int[] days = { value };
-                for (int ix = 0; ix < days.GetLength(0); ix++)
+                if (value >= 0 && value <= NUM_DAYSOFWEEK)
                 {
-                    int dayindex = (int)days.GetValue(ix);
-
-                    if (dayindex >= 0 && dayindex <= NUM_DAYSOFWEEK)
-                    {
-                        _rdaysOfWeek.Add(dayindex);
-                    }
-                    else
-                    {
-                        throw new ScheduledItemException(string.Format(CADCore.GetString("CMAP_E_INVDATETIME")));
-                    }
+                    _rdaysOfWeek.Add(value);
+                }
+                else
+                {
+                    throw new ScheduledItemException(string.Format(CADCore.GetString("CMAP_E_INVDATETIME")));
                 }
             }
         }
