@@ -145,7 +145,11 @@ namespace Pelrenor.GARVAREN.CADCore.Command
                     {
                         // An incident that has no order yet is numbered after the group's largest
                         // order, the first one at 0 as the create command numbers its members.
-                        int groupOrder = ae.AgencyEventData.GroupOrder ?? (this.MaxGroupOrder = (this.MaxGroupOrder ?? this.CadEntities.AgencyEventGroupData.MaxOrder(this._group.GroupId) ?? -1) + 1).Value;
+                        if (ae.AgencyEventData.GroupOrder == null)
+                        {
+                            this.MaxGroupOrder = (this.MaxGroupOrder ?? this.CadEntities.AgencyEventGroupData.MaxOrder(this._group.GroupId) ?? -1) + 1;
+                        }
+                        int groupOrder = ae.AgencyEventData.GroupOrder ?? this.MaxGroupOrder.Value;
                         ae.GroupOrder = groupOrder;
 
                         ae.AgencyEventData.UpdatedEmployeeId = CADSystem.CadContext.User.EmployeeId;
